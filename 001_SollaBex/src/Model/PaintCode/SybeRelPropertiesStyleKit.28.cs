@@ -1,0 +1,458 @@
+using SkiaSharp;
+using System.Drawing;
+
+namespace SollaBex.Model.PaintCode
+{
+    public partial class SybeRelPropertiesStyleKit
+    {
+        /// <summary>
+        /// Draws the icon at fixed offsets from the frame's top-left corner and never scales to the
+        /// frame's size. The shapes span about 3 to 187.5 horizontally and 33 to 157 vertically
+        /// from frame.Left and frame.Top. Note the parameter order: the blue component b comes
+        /// last, after showShadow.
+        /// </summary>
+        public static void drawWhiteBalance_AutoNaturalLight(SKCanvas canvas, SKRect frame, float r, float g, bool showShadow, float b)
+        {
+            // This paint is shared and reused for every shape below, so each shape calls Reset on
+            // it first. That way no style, colour or blur left by the previous shape carries over.
+            SKPaint linearGradient = ShapeGroup22.Paint1;
+
+            // This is the raised shadow: black at alpha 191 of 255 (about 75% opaque), blur 1, and
+            // the offset scale and rotation given here.
+            PaintCodeShadow shadow = ShapeGroup22.Shadow1.get(color: PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), blur: 1, shadowOffsetScale: 1, rotate: 0);
+
+            // This is the flat shadow. Its alpha is 0, so the whole shadow pass still runs for
+            // every shape but leaves nothing visible.
+            PaintCodeShadow shadow2 = ShapeGroup22.Shadow2.get(color: PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), blur: 3, shadowOffsetScale: 3, rotate: 5);
+
+            // Each of r, g and b is expected in 0..1 and is scaled to a byte by truncation. For
+            // example, 0.5 * 255 = 127.5 becomes 127, and 1.0 becomes 255. One colour fills every
+            // shape in the icon.
+            SKColor color3 = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+
+            // Picking between the two shadows here lets every shape below use the same code path
+            // whether or not a shadow is shown.
+            PaintCodeShadow shownShadow = showShadow ? shadow : shadow2;
+
+
+            // This is the sun disc. The oval spans 41..89 by 71..119, so its centre is at (65, 95)
+            // with radius 24. The rays below are placed around this centre.
+            SKRect ovalRect = new SKRect(frame.Left + 41f, frame.Top + 71f, frame.Left + 89f, frame.Top + 119f);
+            // The path objects come from ShapeGroup22 and are reused across calls. Reset clears
+            // the geometry from the previous draw, so shapes do not pile up.
+            SKPath ovalPath = ShapeGroup22.Path1;
+            ovalPath.Reset();
+
+            ovalPath.AddOval(ovalRect, SKPathDirection.Clockwise);
+
+            // Resetting before cloning means the shadow clone starts from a default paint. Its own
+            // colour doesn't matter, because the SrcIn layer below replaces it with the shadow
+            // colour.
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+
+            SKPaint context = Helpers.PaintWithAlpha(255);
+            // The outer layer limits the translate and the SrcIn recolouring to the shadow alone.
+            // Once it is restored, the real shape is drawn untranslated on top.
+            canvas.SaveLayer(context);
+
+            // The shadow is drawn offset by the shadow's dx and dy. The matching Restore undoes
+            // this shift before the visible fill.
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+
+            SKPaint clonelinearGradient = linearGradient.Clone();
+            // Only the clone gets the blur, so the shared paint used for the sharp fill stays
+            // unblurred.
+            shownShadow.setBlurOfPaint(clonelinearGradient);
+
+            canvas.DrawPath(ovalPath, clonelinearGradient);
+            // With SrcIn, flooding the nested layer with the shadow colour keeps only the pixels
+            // where the blurred shape was drawn. This turns the blurred shape into a shadow of
+            // that colour.
+            clonelinearGradient.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient);
+            // Src writes the shadow colour, including its alpha, straight into the nested layer
+            // without blending. On Restore, that layer is merged through the SrcIn paint.
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            // Each shape gets a fresh clone and disposes it right after use, so native paint
+            // memory does not build up across the many shapes.
+            clonelinearGradient.Dispose();
+
+            // Popping the outer layer here, before the fill, keeps the order shadow first and
+            // shape second. Swapping the order would let the shadow cover the shape.
+            canvas.Restore();
+
+            // The shared paint still has its reset defaults at this point. The fill style and the
+            // chosen colour are set only now, after the shadow pass.
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(ovalPath, linearGradient);
+
+            // This is the top ray: a 7 by 28 bar spanning x 62..69, centred near the disc's x of
+            // 65 and ending 10 above the disc's top edge at 71.
+            SKRect rectangleRect = new SKRect(frame.Left + 62f, frame.Top + 33f, frame.Left + 69f, frame.Top + 61f);
+            SKPath rectanglePath = ShapeGroup22.Path2;
+            rectanglePath.Reset();
+            rectanglePath.MoveTo(rectangleRect.Left, rectangleRect.Top);
+            rectanglePath.LineTo(rectangleRect.Right, rectangleRect.Top);
+            rectanglePath.LineTo(rectangleRect.Right, rectangleRect.Bottom);
+            rectanglePath.LineTo(rectangleRect.Left, rectangleRect.Bottom);
+            rectanglePath.Close();
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context2 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context2);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient2 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient2);
+            canvas.DrawPath(rectanglePath, clonelinearGradient2);
+            clonelinearGradient2.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient2);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient2.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rectanglePath, linearGradient);
+
+            // This is the bottom ray, a mirror of the top one. It spans y 129..157 and starts 10
+            // below the disc's bottom edge at 119.
+            SKRect rect003Rect = new SKRect(frame.Left + 62f, frame.Top + 129f, frame.Left + 69f, frame.Top + 157f);
+            SKPath rect003Path = ShapeGroup22.Path3;
+            rect003Path.Reset();
+            rect003Path.MoveTo(rect003Rect.Left, rect003Rect.Top);
+            rect003Path.LineTo(rect003Rect.Right, rect003Rect.Top);
+            rect003Path.LineTo(rect003Rect.Right, rect003Rect.Bottom);
+            rect003Path.LineTo(rect003Rect.Left, rect003Rect.Bottom);
+            rect003Path.Close();
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context3 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context3);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient3 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient3);
+            canvas.DrawPath(rect003Path, clonelinearGradient3);
+            clonelinearGradient3.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient3);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient3.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rect003Path, linearGradient);
+
+            // This is a diagonal ray up and to the right. The path has only four points and is
+            // never closed, but filling a path closes each contour implicitly, so it still fills
+            // as a quadrilateral.
+            SKPath rectPath = ShapeGroup22.Path4;
+            rectPath.Reset();
+            rectPath.MoveTo(frame.Left + 79, frame.Top + 64);
+            rectPath.LineTo(frame.Left + 93, frame.Top + 40);
+            rectPath.LineTo(frame.Left + 99, frame.Top + 44);
+            rectPath.LineTo(frame.Left + 85, frame.Top + 67);
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context4 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context4);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient4 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient4);
+            canvas.DrawPath(rectPath, clonelinearGradient4);
+            clonelinearGradient4.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient4);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient4.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rectPath, linearGradient);
+
+            // This is a shallower diagonal ray to the right, above the horizontal one. As with the
+            // other slanted rays, the open path is closed implicitly when filled.
+            SKPath rect002Path = ShapeGroup22.Path5;
+            rect002Path.Reset();
+            rect002Path.MoveTo(frame.Left + 94, frame.Top + 77.58f);
+            rect002Path.LineTo(frame.Left + 116.75f, frame.Top + 61);
+            rect002Path.LineTo(frame.Left + 120, frame.Top + 66.53f);
+            rect002Path.LineTo(frame.Left + 98.33f, frame.Top + 82);
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context5 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context5);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient5 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient5);
+            canvas.DrawPath(rect002Path, clonelinearGradient5);
+            clonelinearGradient5.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient5);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient5.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rect002Path, linearGradient);
+
+            // This is the right horizontal ray: 28 by 6, spanning y 92..98 and centred on the
+            // disc's y of 95.
+            SKRect rect001Rect = new SKRect(frame.Left + 99, frame.Top + 92, frame.Left + 127, frame.Top + 98);
+            SKPath rect001Path = ShapeGroup22.Path6;
+            rect001Path.Reset();
+            rect001Path.MoveTo(rect001Rect.Left, rect001Rect.Top);
+            rect001Path.LineTo(rect001Rect.Right, rect001Rect.Top);
+            rect001Path.LineTo(rect001Rect.Right, rect001Rect.Bottom);
+            rect001Path.LineTo(rect001Rect.Left, rect001Rect.Bottom);
+            rect001Path.Close();
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context6 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context6);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient6 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient6);
+            canvas.DrawPath(rect001Path, clonelinearGradient6);
+            clonelinearGradient6.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient6);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient6.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rect001Path, linearGradient);
+
+            // This is a diagonal ray down and to the right, the vertical mirror of the upper-right
+            // ray around y 95.
+            SKPath rectSPath = ShapeGroup22.Path7;
+            rectSPath.Reset();
+            rectSPath.MoveTo(frame.Left + 79, frame.Top + 126);
+            rectSPath.LineTo(frame.Left + 93, frame.Top + 150);
+            rectSPath.LineTo(frame.Left + 99, frame.Top + 146);
+            rectSPath.LineTo(frame.Left + 85, frame.Top + 123);
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context7 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context7);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient7 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient7);
+            canvas.DrawPath(rectSPath, clonelinearGradient7);
+            clonelinearGradient7.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient7);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient7.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rectSPath, linearGradient);
+
+            SKPath rect002SPath = ShapeGroup22.Path8;
+            rect002SPath.Reset();
+            rect002SPath.MoveTo(frame.Left + 94f, frame.Top + 111.42f);
+            rect002SPath.LineTo(frame.Left + 116.75f, frame.Top + 128);
+            rect002SPath.LineTo(frame.Left + 120, frame.Top + 122.47f);
+            rect002SPath.LineTo(frame.Left + 98.33f, frame.Top + 107);
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context8 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context8);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient8 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient8);
+            canvas.DrawPath(rect002SPath, clonelinearGradient8);
+            clonelinearGradient8.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient8);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient8.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rect002SPath, linearGradient);
+
+            // This is a diagonal ray up and to the left, the horizontal mirror of the upper-right
+            // ray around x 65.5.
+            SKPath rect2Path = ShapeGroup22.Path9;
+            rect2Path.Reset();
+            rect2Path.MoveTo(frame.Left + 52, frame.Top + 64);
+            rect2Path.LineTo(frame.Left + 38, frame.Top + 40);
+            rect2Path.LineTo(frame.Left + 32, frame.Top + 44);
+            rect2Path.LineTo(frame.Left + 46, frame.Top + 67);
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context9 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context9);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient9 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient9);
+            canvas.DrawPath(rect2Path, clonelinearGradient9);
+            clonelinearGradient9.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient9);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient9.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rect2Path, linearGradient);
+
+            // This is a shallower ray to the left. Its y values are one unit lower than the
+            // right-hand version's, so the mirror is not exact.
+            SKPath rect002wPath = ShapeGroup22.Path10;
+            rect002wPath.Reset();
+            rect002wPath.MoveTo(frame.Left + 38, frame.Top + 78.58f);
+            rect002wPath.LineTo(frame.Left + 15.25f, frame.Top + 62);
+            rect002wPath.LineTo(frame.Left + 12, frame.Top + 67.53f);
+            rect002wPath.LineTo(frame.Left + 33.67f, frame.Top + 83);
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context10 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context10);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient10 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient10);
+            canvas.DrawPath(rect002wPath, clonelinearGradient10);
+            clonelinearGradient10.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient10);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient10.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rect002wPath, linearGradient);
+
+            // This is the left horizontal ray. It spans x 3..31 and matches the right ray's 92..98
+            // band.
+            SKRect rect001wRect = new SKRect(frame.Left + 3, frame.Top + 92, frame.Left + 31, frame.Top + 98);
+            SKPath rect001wPath = ShapeGroup22.Path11;
+            rect001wPath.Reset();
+            rect001wPath.MoveTo(rect001wRect.Left, rect001wRect.Top);
+            rect001wPath.LineTo(rect001wRect.Right, rect001wRect.Top);
+            rect001wPath.LineTo(rect001wRect.Right, rect001wRect.Bottom);
+            rect001wPath.LineTo(rect001wRect.Left, rect001wRect.Bottom);
+            rect001wPath.Close();
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context11 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context11);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient11 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient11);
+            canvas.DrawPath(rect001wPath, clonelinearGradient11);
+            clonelinearGradient11.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient11);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient11.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rect001wPath, linearGradient);
+
+            // This is a diagonal ray down and to the left. Its coordinates are close to, but not
+            // an exact mirror of, the lower-right ray.
+            SKPath rect3Path = ShapeGroup22.Path12;
+            rect3Path.Reset();
+            rect3Path.MoveTo(frame.Left + 31, frame.Top + 146);
+            rect3Path.LineTo(frame.Left + 45, frame.Top + 122);
+            rect3Path.LineTo(frame.Left + 51, frame.Top + 126);
+            rect3Path.LineTo(frame.Left + 37, frame.Top + 149);
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context12 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context12);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient12 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient12);
+            canvas.DrawPath(rect3Path, clonelinearGradient12);
+            clonelinearGradient12.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient12);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient12.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rect3Path, linearGradient);
+
+            // This is a shallower ray down and to the left, paired with the one at the lower
+            // right.
+            SKPath rect002mPath = ShapeGroup22.Path13;
+            rect002mPath.Reset();
+            rect002mPath.MoveTo(frame.Left + 39, frame.Top + 111.42f);
+            rect002mPath.LineTo(frame.Left + 16.25f, frame.Top + 128);
+            rect002mPath.LineTo(frame.Left + 13, frame.Top + 122.47f);
+            rect002mPath.LineTo(frame.Left + 34.67f, frame.Top + 107);
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context13 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context13);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient13 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient13);
+            canvas.DrawPath(rect002mPath, clonelinearGradient13);
+            clonelinearGradient13.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient13);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient13.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            canvas.DrawPath(rect002mPath, linearGradient);
+
+            // This is the letter "A", drawn to the right of the sun. The first contour is the
+            // small triangle inside the letter, and the second is the outer outline. How the two
+            // combine depends on the path's fill type and the direction of each contour.
+            SKPath tPath = ShapeGroup22.Path14;
+            tPath.Reset();
+            tPath.MoveTo(frame.Left + 158.5f, frame.Top + 76.5f);
+            tPath.LineTo(frame.Left + 149.5f, frame.Top + 102.5f);
+            tPath.LineTo(frame.Left + 165.5f, frame.Top + 102.5f);
+            tPath.LineTo(frame.Left + 158.5f, frame.Top + 77.5f);
+            tPath.LineTo(frame.Left + 158.5f, frame.Top + 76.5f);
+            tPath.Close();
+            tPath.MoveTo(frame.Left + 165.5f, frame.Top + 64.5f);
+            // The control points equal the endpoints, so this cubic is a straight line down the
+            // right leg of the letter.
+            tPath.CubicTo(frame.Left + 165.5f, frame.Top + 64.5f, frame.Left + 187.5f, frame.Top + 127.5f, frame.Left + 187.5f, frame.Top + 127.5f);
+            tPath.LineTo(frame.Left + 173.5f, frame.Top + 127.5f);
+            tPath.LineTo(frame.Left + 169.5f, frame.Top + 112.5f);
+            tPath.LineTo(frame.Left + 146.5f, frame.Top + 112.5f);
+            tPath.LineTo(frame.Left + 141.5f, frame.Top + 127.5f);
+            tPath.LineTo(frame.Left + 127.5f, frame.Top + 127.5f);
+            tPath.LineTo(frame.Left + 150.5f, frame.Top + 64.5f);
+            // This point repeats the start point, and the next line repeats it again. These
+            // zero-length segments add no area.
+            tPath.LineTo(frame.Left + 165.5f, frame.Top + 64.5f);
+            tPath.LineTo(frame.Left + 165.5f, frame.Top + 64.5f);
+            tPath.Close();
+            linearGradient.Reset();
+            linearGradient.IsAntialias = true;
+            SKPaint context14 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(context14);
+            canvas.Translate(shownShadow.dx, shownShadow.dy);
+            SKPaint clonelinearGradient14 = linearGradient.Clone();
+            shownShadow.setBlurOfPaint(clonelinearGradient14);
+            canvas.DrawPath(tPath, clonelinearGradient14);
+            clonelinearGradient14.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(clonelinearGradient14);
+            canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
+            canvas.Restore();
+            clonelinearGradient14.Dispose();
+            canvas.Restore();
+            linearGradient.Style = SKPaintStyle.Fill;
+            linearGradient.Color = color3;
+            // The letter is the last shape drawn, so its fill lands on top of every earlier shape
+            // and shadow.
+            canvas.DrawPath(tPath, linearGradient);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Windows;
+
+namespace SollaBex.Views {
+	/// <summary>
+	/// Interaction logic for TripodOnlyWindow.xaml
+	/// </summary>
+	public partial class TripodOnlyWindow : Window {
+
+		public TripodOnlyWindow() {
+			InitializeComponent();
+			// Standalone window: the close button is hidden, because it targets a parent popup
+			// this window never sets.
+			oTripodControl.SetTitleBarVisibility( false );
+		}
+
+		public static void ShowTripodOnlyWindow() {
+			// Only an open SettingsWindow is searched for and activated; otherwise a new modal
+			// tripod window opens.
+			foreach ( Window win in System.Windows.Application.Current.Windows ) {
+				if ( win is SettingsWindow ) {
+					win.Activate();
+					return;
+				}
+			}
+
+			TripodOnlyWindow oWindow = new TripodOnlyWindow();
+			oWindow.ShowDialog();
+		}
+
+		public static void ShowTripodOnlyWindow( Window parentWindow ) {
+			TripodOnlyWindow oWindow = new TripodOnlyWindow();
+			oWindow.Owner = parentWindow;
+			oWindow.ShowDialog();
+		}
+
+	} // TripodOnlyWindow
+
+} // SollaBex.Views

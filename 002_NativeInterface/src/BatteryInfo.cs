@@ -1,0 +1,9 @@
+namespace NativeInterface
+{
+	public class BatteryInfo
+	{
+		public BatteryInfo()
+		{
+		}
+	}
+}
