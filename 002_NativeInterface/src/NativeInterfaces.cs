@@ -597,6 +597,49 @@ namespace NativeInterface
     };
 
     /// <summary>
+    /// The maker of the connected camera, as Ptp.dll reports it. Fuji, fuj and SELNEVEL are other
+    /// names of the same makers.
+    /// </summary>
+    public enum CameraManufacturerValues : ushort
+    {
+        NoCameraManufacturer = 0,
+        Nikon = 0x0A,
+        Selnevel = 0x0B,
+        Pentax = 0x0D,
+        Fujifilm = 0x0E,
+        Sony = 0x11,
+        Samsung = 0x1A,
+        Leica = 0x1C,
+        OM = 0x1D,
+        NikonWireless = 0x8A,
+        Selnevel_WPD = 0x8B,
+        DJIPhantom4 = 0x90,
+        Fuji = Fujifilm,
+        fuj = Fujifilm,
+        SELNEVEL = Selnevel,
+    }
+
+    /// <summary>
+    /// The SybeRel box's battery gauge, as Comms_GetSybeRelBatteryInfo fills it: voltage in mV,
+    /// capacities in mAh, currents in mA (negative while discharging), timeToEmpty in minutes
+    /// (0xFFFF when unknown), stateOfCharge in percent, internalTemperature in tenths of a degree.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 4)]
+    public struct BatteryInfoStruct
+    {
+        public UInt16 voltage;
+        public UInt16 fullAvailableCapacity;
+        public UInt16 fullChargeCapacity;
+        public UInt16 remainingCapacity;
+        public UInt16 averageCurrent;
+        public UInt16 timeToEmpty;
+        public UInt16 stateOfCharge;
+        public UInt16 internalTemperature;
+        public UInt16 stateOfHealthStatus;
+        public Int16 instantaneousCurrent;
+    };
+
+    /// <summary>
     /// The flag values run 0xA0 to 0xA2, with 0 meaning no relay. They are distinct values, not
     /// bits to combine: IncludeSelf 0xA1 is not Distribute 0xA0 ORed with another member.
     /// </summary>

@@ -25,6 +25,11 @@ namespace NativeInterface
         public const int LOG_LEVEL_NONE = 0x11;
         #endregion
 
+        public const ushort PTP_RC_OK = 0x2001;
+
+        /// <summary>The folder the SybeRel's SD card names begin with.</summary>
+        public const string RootFolderPath = "/sdcard/";
+
         #region singleton
         public delegate void SessionStartedDelegate(PtpConstants.CameraSupportType status);
 
@@ -212,7 +217,7 @@ namespace NativeInterface
         /// </summary>
         static private EventDelegate dispatchingEventDelegate = EventDispatch;
         static private Thread SDKDispatchThread = null;
-        static private Dispatcher SDKDispatcher = null;
+        static private Dispatcher SDKDispatcher;
 
         /// <summary>Handling Async/Event-driven Programming:
         /// https://msdn.microsoft.com/en-us/library/ff730837.aspx
@@ -1450,7 +1455,7 @@ namespace NativeInterface
 
             try
             {
-                objectInfoPtr = Marshal.AllocHGlobal(600);
+                objectInfoPtr = Marshal.AllocHGlobal(Marshal.SizeOf<PtpObjectInfoStruct>());
                 Marshal.StructureToPtr(objectInfoStruct, objectInfoPtr, false);
                 ushort result = Native_GetObjectInfo(objectInfoPtr, forceFetch ? (byte)1 : (byte)0);
                 objectInfoStruct = Marshal.PtrToStructure<PtpObjectInfoStruct>(objectInfoPtr);

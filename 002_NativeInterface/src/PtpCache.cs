@@ -71,7 +71,7 @@ namespace NativeInterface
             }
             catch (Exception ex)
             {
-                Ptp.Log(Ptp.LogLevels.Warn, "Error clearing cache " + cachePath + ": " + ex.Message, Ptp.LogColor.Normal, "PtpCache.cs");
+                Ptp.Log(Ptp.LOG_LEVEL_WARNING, "Error clearing cache " + cachePath + ": " + ex.Message);
                 return;
             }
             PtpCache_WipeCacheMemory();
@@ -113,7 +113,7 @@ namespace NativeInterface
             }
             catch (Exception ex)
             {
-                Ptp.Log(Ptp.LogLevels.Warn, "Error loading object metadata: " + ex.Message, Ptp.LogColor.Normal, "PtpCache.cs");
+                Ptp.Log(Ptp.LOG_LEVEL_WARNING, "Error loading object metadata: " + ex.Message);
                 return null;
             }
             finally

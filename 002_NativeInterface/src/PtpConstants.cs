@@ -237,6 +237,8 @@ namespace NativeInterface
             Allowed = 0xff10,
             Unsupported = 0xff0f,
             Invalid = -1,
+            Unkown = Unsupported,
+            NotDetected = Invalid,
         }
 
         /// <summary>
@@ -263,7 +265,9 @@ namespace NativeInterface
             Event_UnreportedStatus          = 0x400E,
             Event_CommunicationError        = 0x4444,
             Event_ObjectContentChanged      = 0xC188,
-            Event_EOS_OlcInfoChanged        = 0xC1A5
+            Event_EOS_OlcInfoChanged        = 0xC1A5,
+            FujiImageDownload1              = 0xC004,
+            FujiImageDownload2              = 0xC005
         }
 
         public const int MAX_EOS_AF_BOXES = 64;

@@ -60,7 +60,7 @@ namespace NativeInterface
             {
                 // Any exception is logged and reported as a failed authentication rather than
                 // thrown.
-                Ptp.Log(LogMessageType.Error, ex.Message, 49, "SerialInterface.cs");
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, ex.Message, 49, "SerialInterface.cs");
             }
             return false;
         }
