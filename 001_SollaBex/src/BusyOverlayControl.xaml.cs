@@ -37,7 +37,7 @@ internal class BusyRunner
 		m_bSerialize = serialize;
 	}
 	private void CallWorkCompleted( int result ) {
-		Ptp.Log( (int) Log.LOG, $"WorkWitOverlay.CallWorkCompleted for {m_oWorkDelegate} body invoked ==> {m_oWorkCompletedCallback}", 50 );
+		Ptp.Log( Ptp.LOG_LEVEL_INFO, $"WorkWitOverlay.CallWorkCompleted for {m_oWorkDelegate} body invoked ==> {m_oWorkCompletedCallback}", 50 );
 		// Set before the overlay is torn down, so a DoSignalMonitor still queued behind this skips
 		// showing it.
 		m_bDidComplete = true;
@@ -46,14 +46,14 @@ internal class BusyRunner
 			// The parent may be null if no overlay was shown; the exception is logged and ignored.
 			m_oParentWindow.IsEnabled = true;
 		} catch ( System.Exception e ) {
-			Ptp.Log( (int) Log.ERROR, e.Message, 60 );
+			Ptp.Log( Ptp.LOG_LEVEL_ERROR, e.Message, 60 );
 		}
 		m_oParentWindow = null;
 
 		try {
 			m_oBusyOverlay.DialogHost.IsOpen = false;
 		} catch ( System.Exception e ) {
-			Ptp.Log( (int) Log.ERROR, e.Message, 75 );
+			Ptp.Log( Ptp.LOG_LEVEL_ERROR, e.Message, 75 );
 		}
 		m_oBusyOverlay = null;
 
@@ -63,22 +63,22 @@ internal class BusyRunner
 	}
 	private void HandleDoWork() {
 		int result;
-		Ptp.Log( (int) Log.LOG, $"WorkWitOverlay.HandleDoWork for {m_oWorkDelegate} body invoking ==> ", 85 );
+		Ptp.Log( Ptp.LOG_LEVEL_INFO, $"WorkWitOverlay.HandleDoWork for {m_oWorkDelegate} body invoking ==> ", 85 );
 		// wait for serialization
 		if ( m_bSerialize ) {
-			Ptp.Log( (int)Log.LOG, $"WorkWitOverlay.HandleDoWork waiting for semaphore", 88 );
+			Ptp.Log( Ptp.LOG_LEVEL_INFO, $"WorkWitOverlay.HandleDoWork waiting for semaphore", 88 );
 			m_signal.Wait();
-			Ptp.Log( (int) Log.LOG, $"WorkWitOverlay.HandleDoWork obtained semaphore", 91 );
+			Ptp.Log( Ptp.LOG_LEVEL_INFO, $"WorkWitOverlay.HandleDoWork obtained semaphore", 91 );
 		}
 
         // An exception here skips the semaphore release and completion, leaving later serialized
         // runs blocked.
         result = m_oWorkDelegate();
 
-		Ptp.Log( (int) Log.LOG, $"WorkWitOverlay.HandleDoWork releasing semaphore", 94 );
+		Ptp.Log( Ptp.LOG_LEVEL_INFO, $"WorkWitOverlay.HandleDoWork releasing semaphore", 94 );
 		//End serialization
 		if ( m_bSerialize ) {
-			Ptp.Log( (int) Log.LOG, $"WorkWitOverlay.HandleDoWork releasing semaphore", 97 );
+			Ptp.Log( Ptp.LOG_LEVEL_INFO, $"WorkWitOverlay.HandleDoWork releasing semaphore", 97 );
 			m_signal.Release();
 		}
 
@@ -91,7 +91,7 @@ internal class BusyRunner
 	// HandleDoWork
 
 	private void StartThread() {
-		Ptp.Log( (int) Log.LOG, $"WorkWithOverlay.StartThread() ==> ", 110 );
+		Ptp.Log( Ptp.LOG_LEVEL_INFO, $"WorkWithOverlay.StartThread() ==> ", 110 );
 		m_bDidComplete = false;
 		m_oThread = new System.Threading.Thread( InvokeSignalMonitor );
 		// Runs at highest priority and in the background, so work never blocks process exit.
@@ -151,7 +151,7 @@ internal class BusyRunner
 		} );
 		HandleDoWork();
 
-		Ptp.Log( (int) Log.LOG, $"WorkWithOverlay.InvokeSignalMonitor ==> ", 153 );
+		Ptp.Log( Ptp.LOG_LEVEL_INFO, $"WorkWithOverlay.InvokeSignalMonitor ==> ", 153 );
 	} // InvokeSignalMonitor
 
 	void DoSignalMonitor() {
@@ -179,3 +179,46 @@ internal class BusyRunner
 
 
 } // BusyRunner
+
+namespace SollaBex.Views
+{
+	/// <summary>
+	/// Interaction logic for BusyOverlayControl.xaml: a title, a progress bar and, when allowed, a
+	/// cancel button.
+	/// </summary>
+	public partial class BusyOverlayControl : System.Windows.Controls.UserControl
+	{
+		public delegate void CancelOverlayDelegate( BusyOverlayControl sender );
+		public event CancelOverlayDelegate Cancelled;
+
+		public MaterialDesignThemes.Wpf.DialogHost DialogHost { get; set; }
+		public bool WasCancelled { get; private set; }
+
+		public BusyOverlayControl() {
+			InitializeComponent();
+		}
+
+		public BusyOverlayControl( string message, bool allowCancel ) : this() {
+			UpdateTitle( message );
+			SetAllowCancellation( allowCancel );
+		}
+
+		public void UpdateTitle( string title ) {
+			oTitleTextBlock.Text = title;
+		}
+
+		public void UpdateProgress( int percent ) {
+			oProgressBar.IsIndeterminate = false;
+			oProgressBar.Value = percent;
+		}
+
+		public void SetAllowCancellation( bool allowCancel ) {
+			oCancelButton.Visibility = allowCancel ? Visibility.Visible : Visibility.Collapsed;
+		}
+
+		void CancelButton_Click( object sender, RoutedEventArgs e ) {
+			WasCancelled = true;
+			Cancelled?.Invoke( this );
+		}
+	}
+}

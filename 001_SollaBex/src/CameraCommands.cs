@@ -161,7 +161,7 @@ class CameraCommands
             if (!String.IsNullOrEmpty(localIpAddress) && localIpAddress.Contains("192.168.82"))
                 return NativeInterface.Ptp.ConnectToServer(DEFAULT_IP, DEFAULT_PORT);
 
-            NativeInterface.Ptp.Log((int)NativeInterface.Mode.Warning,
+            NativeInterface.Ptp.Log(NativeInterface.Ptp.LOG_LEVEL_WARNING,
                 "No camera located via mDNS and not connected to an expected SybeRel network.", 94,
                 "src\\main.cs");
             return false;
@@ -182,11 +182,11 @@ class CameraCommands
     {
         try
         {
-            NativeInterface.Ptp.Log((int)NativeInterface.Mode.DebugInfo, "Querying networks for available devices..", 117, "src\\main.cs");
+            NativeInterface.Ptp.Log(NativeInterface.Ptp.LOG_LEVEL_DEBUG, "Querying networks for available devices..", 117, "src\\main.cs");
             var searchTime = new TimeSpan(0,0,4);
             // Searches for 4 seconds, with 2 retries spaced 500 ms apart.
             var results = await ZeroconfResolver.ResolveAsync(SERVICE_NAME, searchTime, 2, 500);
-            NativeInterface.Ptp.Log((int)NativeInterface.Mode.DebugInfo, "Results:"+results, 120, "src\\main.cs");
+            NativeInterface.Ptp.Log(NativeInterface.Ptp.LOG_LEVEL_DEBUG, "Results:"+results, 120, "src\\main.cs");
 
             if (results != null && results.Count > 0)
             {
@@ -199,7 +199,7 @@ class CameraCommands
         {
             // Any discovery failure is logged and turned into a null result, so Connect takes the
             // fallback path.
-            NativeInterface.Ptp.Log((int)NativeInterface.Mode.Error, "Error while connecting: " + exc.Message, 128, "src\\main.cs");
+            NativeInterface.Ptp.Log(NativeInterface.Ptp.LOG_LEVEL_ERROR, "Error while connecting: " + exc.Message, 128, "src\\main.cs");
         }
 
         return null;

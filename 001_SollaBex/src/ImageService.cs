@@ -5,7 +5,6 @@ using NativeInterface;
 using System.Timers;
 using System.ComponentModel;
 using System.Windows;
-using SollaBex.PopUps;
 using SollaBex.Utilities;
 using SollaBex.Views;
 using System.Windows.Controls;
@@ -73,7 +72,7 @@ class ImageService
             }
             catch (Exception ex)
             {
-                Ptp.Log((int)LogLevel.Error, "Error: could not create directory:" + CacheDirectory + ": " + ex.Message);
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error: could not create directory:" + CacheDirectory + ": " + ex.Message);
                 ImageService.ShowError("Error: could not create directory:" + CacheDirectory + ": " + ex.Message);
                 // Returning here leaves PtpCache unconfigured and skips trimming.
                 return;
@@ -88,7 +87,7 @@ class ImageService
             }
             catch (Exception ex)
             {
-                Ptp.Log((int)LogLevel.Error, "Error: could not create directory:" + Settings.FilePath + ": " + ex.Message);
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error: could not create directory:" + Settings.FilePath + ": " + ex.Message);
                 ImageService.ShowError("Error: could not create directory:" + Settings.FilePath + ": " + ex.Message);
                 return;
             }
@@ -111,7 +110,7 @@ class ImageService
             }
             catch (Exception ex)
             {
-                Ptp.Log((int)LogLevel.Error, "Error: could not create directory:" + Settings.FilePath + ": " + ex.Message);
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error: could not create directory:" + Settings.FilePath + ": " + ex.Message);
                 ImageService.ShowError("Error: could not create directory:" + Settings.FilePath + ": " + ex.Message);
                 return;
             }
@@ -140,7 +139,7 @@ class ImageService
             // A file whose object info cannot be loaded is skipped without a log entry and stays
             // on disk. Only a failed delete is logged.
             if (ok && !PtpCache.DeleteObject(ref poi))
-                Ptp.Log((int)LogLevel.Error, String.Format("Error: Cache object:{0} not deleted", sorted[i].FullName));
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("Error: Cache object:{0} not deleted", sorted[i].FullName));
         }
     }
 
@@ -206,13 +205,13 @@ class ImageService
 
     public static void StartDownload(PtpObjectInfo selectedImage)
     {
-        Ptp.Log((int)LogLevel.Info, String.Format("Will attempt to get {0}", selectedImage.FileName));
+        Ptp.Log(Ptp.LOG_LEVEL_INFO, String.Format("Will attempt to get {0}", selectedImage.FileName));
 
         // The name comes from the camera and is joined to Settings.FilePath. A separator or ".."
         // in it would place the file outside that folder.
         if (!IsPlainFileName(selectedImage.FileName))
         {
-            Ptp.Log((int)LogLevel.Error, String.Format("Error: invalid object file name: {0}", selectedImage.FileName));
+            Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("Error: invalid object file name: {0}", selectedImage.FileName));
             ImageService.ShowError(String.Format("Error: invalid object file name: {0}", selectedImage.FileName));
             return;
         }
@@ -264,14 +263,14 @@ class ImageService
     {
         if (e.Cancelled)
         {
-            Ptp.Log((int)LogLevel.Info, "get object cancelled");
+            Ptp.Log(Ptp.LOG_LEVEL_INFO, "get object cancelled");
             try
             {
                 System.IO.File.Delete(mGetObjectFullFilePath);
             }
             catch (Exception ex)
             {
-                Ptp.Log((int)LogLevel.Error, 
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, 
                     String.Format("Error: Could not delete get object file path: {0} : {1}", mGetObjectFullFilePath, ex.Message));
             }
 
@@ -316,7 +315,7 @@ class ImageService
                     byte[] data;
                     ResCode = Ptp.GetPartialObject(ref objectInfoToGet, theOffset, readSizeInBytes, out data, out dataWritten, false);
                     // A non-OK status ends the download with that code as the result.
-                    if (ResCode != (ushort) StatusCode.PTP_OK)
+                    if (ResCode != Ptp.PTP_RC_OK)
                     {
                         e.Result = ResCode;
                         return;
@@ -350,7 +349,7 @@ class ImageService
                     // continued from where it stopped.
                     theOffset += dataWritten;
                 }
-                e.Result = (uint)StatusCode.PTP_OK;
+                e.Result = Ptp.PTP_RC_OK;
             }
             finally
             {
@@ -367,32 +366,32 @@ class ImageService
     {
         lock (mLockObject)
         {
-            Ptp.Log((int)LogLevel.Info, "Attempting to get from cache:" + ptpObjectInfo.FileName);
+            Ptp.Log(Ptp.LOG_LEVEL_INFO, "Attempting to get from cache:" + ptpObjectInfo.FileName);
             UInt16 ret;
             imagePath = Ptp.GetImageCachePath(ref ptpObjectInfo, Settings.QuickRaw, thumbnail, out ret, out didDecode);
-            if (ret != (ushort)StatusCode.PTP_OK)
+            if (ret != Ptp.PTP_RC_OK)
             {
                 return ret;
             }
         }
 
-        return (int)StatusCode.PTP_OK;
+        return Ptp.PTP_RC_OK;
     }
     
     public static UInt16 GetThumbnail(ref PtpObjectInfo ptpObjectInfo, out byte[] retStr, bool fast)
     {
-        Ptp.Log((int)LogLevel.Debug, "Get Thumb: " + ptpObjectInfo?.FileName);
+        Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Get Thumb: " + ptpObjectInfo?.FileName);
 
         // The null check comes before the lock, so a null argument never waits on a download.
         if (ptpObjectInfo == null)
         {
-            Ptp.Log((int)LogLevel.Error, "Error: ptpObjectInfo is null");
+            Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error: ptpObjectInfo is null");
             retStr = null;
             return (ushort) 0xFF15;
         }
         lock (mLockObject)
         {
-            Ptp.Log((int)LogLevel.Info, "completed Try Lock PTP.GetThumb: " + ptpObjectInfo.FileName);
+            Ptp.Log(Ptp.LOG_LEVEL_INFO, "completed Try Lock PTP.GetThumb: " + ptpObjectInfo.FileName);
 
             uint size;
 
@@ -451,7 +450,7 @@ class ImageService
             // On success, a message is sent so the collection browser drops the image. Real camera
             // objects are deleted without sending that message here.
             var ret = CameraCommands.DeleteSdFile(objectToDelete.FileName);
-            if (ret == (UInt16)StatusCode.PTP_OK)
+            if (ret == Ptp.PTP_RC_OK)
             {
                 // trigger Collection browser to update
                 Messenger.Default.Send(objectToDelete, "DeleteImageCachedMessage");
@@ -477,9 +476,9 @@ class ImageService
 
         BusyRunner.CompletedCallback deleteActionCompleted = result =>
         {
-            if (result != (int)StatusCode.PTP_OK)
+            if (result != Ptp.PTP_RC_OK)
             {
-                NativeInterface.Ptp.Log((int)LogLevel.Error, String.Format("Error: could not delete obj: {0}, : {1}", objectToDelete.FileName, result));
+                NativeInterface.Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("Error: could not delete obj: {0}, : {1}", objectToDelete.FileName, result));
                 ShowPtpError(String.Format("Could not delete object: {0}", objectToDelete.FileName), (ushort)result);
             }
         };

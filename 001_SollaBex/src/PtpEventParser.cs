@@ -1,4 +1,4 @@
-using SollaBex.Model.NativeInterface;
+using NativeInterface;
 using SollaBex.Resx.Localized;
 using GalaSoft.MvvmLight.Messaging;
 using System;

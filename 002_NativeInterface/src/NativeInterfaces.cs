@@ -389,10 +389,10 @@ namespace NativeInterface
     /// </summary>
     public enum LiveViewStatus
     {
-        LiveViewStatusOff = 0,
-        LiveViewStatusOn = 1,
-        LiveViewStatusMovieOn = 2,
-        LiveViewStatusMovieRecording = 3
+        NotInLiveView = 0,
+        StandardLiveViewOn = 1,
+        MovieLiveViewOn = 2,
+        MovieRecording = 3
     };
 
     /// <summary>
@@ -638,6 +638,18 @@ namespace NativeInterface
         public UInt16 stateOfHealthStatus;
         public Int16 instantaneousCurrent;
     };
+
+    /// <summary>
+    /// An image's orientation as the camera reports it (PtpConstants.ORIENTATION_*).
+    /// </summary>
+    public enum ExifOrientation : byte
+    {
+        Degrees_0 = PtpConstants.ORIENTATION_0_DEG,
+        Degrees_90 = PtpConstants.ORIENTATION_90_DEG,
+        Degrees_180 = PtpConstants.ORIENTATION_180_DEG,
+        Degrees_270 = PtpConstants.ORIENTATION_270_DEG,
+        Degrees_NA = PtpConstants.ORIENTATION_OFF
+    }
 
     /// <summary>
     /// The flag values run 0xA0 to 0xA2, with 0 meaning no relay. They are distinct values, not

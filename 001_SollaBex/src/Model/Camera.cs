@@ -7,7 +7,7 @@ using System.Timers;
 using System.Windows;
 using SollaBex.Utilities;
 using SollaBex.Views;
-using Exif = SollaBex.Helpers.Exif;
+using Exif = SollaBex.Model.Exif;
 using MaterialDesignThemes.Wpf;
 using NativeInterface;
 using GalaSoft.MvvmLight.Messaging;

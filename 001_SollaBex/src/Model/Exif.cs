@@ -10,6 +10,7 @@ using SollaBex.Model.PaintCode;
 using MetadataExtractor;
 using MetadataExtractor.Formats.Exif;
 using MetadataExtractor.Formats.Exif.Makernotes;
+using SelnevelMakernoteDirectory = MetadataExtractor.Formats.Exif.Makernotes.CanonMakernoteDirectory;
 
 // ReSharper disable InconsistentNaming
 
@@ -86,7 +87,7 @@ namespace SollaBex.Model {
       // A file without an IFD0 Make tag leaves makerFromFile null. IndexOf then throws, and the
       // constructor logs the failure.
       if(makerFromFile.IndexOf(@"selnevel",StringComparison.OrdinalIgnoreCase)>=0) {
-        manf=CameraManufacturerValues.SelnevelDigital;
+        manf=CameraManufacturerValues.Selnevel;
         selnevelDirectory=directories.OfType<SelnevelMakernoteDirectory>().FirstOrDefault();
       } else if(makerFromFile.IndexOf(@"nikon",StringComparison.OrdinalIgnoreCase)>=0) {
         // Nikon files can carry several SubIFD directories. Tags from the second one onward are
@@ -97,13 +98,13 @@ namespace SollaBex.Model {
             exifSubIfdDirectory.Set(item.Type, extraExif.GetObject(item.Type));
           }
         }
-        manf=CameraManufacturerValues.NikonDigital;
+        manf=CameraManufacturerValues.Nikon;
         nikonDirectory= directories.OfType<NikonType2MakernoteDirectory>().FirstOrDefault();
       } else if(makerFromFile.IndexOf(@"sony", StringComparison.OrdinalIgnoreCase)>= 0) {
-        manf=CameraManufacturerValues.SonyDigital;
+        manf=CameraManufacturerValues.Sony;
         sonyDirectory= directories.OfType<SonyType1MakernoteDirectory>().FirstOrDefault();
       } else if(makerFromFile.IndexOf(@"fuji", StringComparison.OrdinalIgnoreCase)>= 0) {
-        manf=CameraManufacturerValues.FujifilmDigital;        
+        manf=CameraManufacturerValues.Fujifilm;        
       }
       ShutterSpeed=@"";
       // Casting the nullable result to float throws when there is no SubIFD, so only files with a
@@ -112,10 +113,10 @@ namespace SollaBex.Model {
       if(val<1f) {
         // The second Nikon branch can never run, because any value above 0.34 is also above 0.25.
         // A Nikon 0.3 s prints as "3".
-        if(manf==CameraManufacturerValues.NikonDigital && val>0.25f) {
+        if(manf==CameraManufacturerValues.Nikon && val>0.25f) {
           string s=string.Format(@"{0:0.###}",val);
           ShutterSpeed=s.Replace(@"0.",@"");
-        } else if(manf==CameraManufacturerValues.NikonDigital && val>0.34f) {
+        } else if(manf==CameraManufacturerValues.Nikon && val>0.34f) {
           if(Math.Abs(val-0.5)<0.01) {
             ShutterSpeed=string.Format(@"1/{0}",(int)Math.Round(1.0/val));
           } else {
@@ -169,7 +170,7 @@ namespace SollaBex.Model {
       ImageMpSize=@"";
       // Which width and height tags hold the real image size depends on the file format code.
       // Formats not listed here leave ImageMpSize empty.
-      if((int)format==0x3000||(manf==CameraManufacturerValues.NikonDigital&&rawIncludedFullJpg==true)) {
+      if((int)format==0x3000||(manf==CameraManufacturerValues.Nikon&&rawIncludedFullJpg==true)) {
         realX=exifSubIfdDirectory?.GetInt32(ExifDirectoryBase.TagImageWidth)??0;
         realY=exifSubIfdDirectory?.GetInt32(ExifDirectoryBase.TagImageHeight)??0;
       }else if((int)format==0x3801) {
@@ -191,7 +192,7 @@ namespace SollaBex.Model {
       // Each brand's metering value is remapped into the numbering that PropertyVisual uses for
       // that brand's property code. Values without a case pass through unchanged.
       if(manf!=CameraManufacturerValues.NoCameraManufacturer) {
-        if(manf==CameraManufacturerValues.NikonDigital) {
+        if(manf==CameraManufacturerValues.Nikon) {
           switch(meteringMode) {       
           case 0x02:
             meteringMode=0x02;
@@ -203,7 +204,7 @@ namespace SollaBex.Model {
             meteringMode=0x03;
             break;       
           }
-        } else if(manf==CameraManufacturerValues.SelnevelDigital) {
+        } else if(manf==CameraManufacturerValues.Selnevel) {
           switch(meteringMode) {       
           case 0x02:
             meteringMode=0x05;
@@ -218,7 +219,7 @@ namespace SollaBex.Model {
             meteringMode=0x04;
             break;          
           }
-        } else if(manf==CameraManufacturerValues.SonyDigital) {
+        } else if(manf==CameraManufacturerValues.Sony) {
           switch(meteringMode) {
           case 0x04:
             break;
@@ -238,7 +239,7 @@ namespace SollaBex.Model {
             meteringMode=32774;
             break;       
           }
-        } else if(manf==CameraManufacturerValues.FujifilmDigital) {
+        } else if(manf==CameraManufacturerValues.Fujifilm) {
           switch(meteringMode) {
           case 0x03:
             meteringMode=0x04;
@@ -252,29 +253,29 @@ namespace SollaBex.Model {
       // When no brand is known, mp stays 0, and the metering value is passed on with that property
       // code.
       uint mp=0;
-      if(manf==CameraManufacturerValues.SelnevelDigital) {
+      if(manf==CameraManufacturerValues.Selnevel) {
         mp=0xD107;
-      } else if(manf==CameraManufacturerValues.NikonDigital) {
+      } else if(manf==CameraManufacturerValues.Nikon) {
         mp=0x500B;
-      } else if(manf==CameraManufacturerValues.SonyDigital) {
+      } else if(manf==CameraManufacturerValues.Sony) {
         mp=0x500B;
-      } else if(manf==CameraManufacturerValues.FujifilmDigital) {
+      } else if(manf==CameraManufacturerValues.Fujifilm) {
         mp=0x500B;
       }
       MeteringModeSource=PropertyVisual.MeteringModeVisual(mp, (uint)meteringMode,new Size(40,40),false,false,false);      
       WhiteBalanceSource=null;
       int whiteBalance;
-      if(manf==CameraManufacturerValues.NikonDigital) {
+      if(manf==CameraManufacturerValues.Nikon) {
         whiteBalance=exifSubIfdDirectory?.GetInt32(ExifDirectoryBase.TagWhiteBalance)??0;
-      } else if(manf==CameraManufacturerValues.SonyDigital) {
+      } else if(manf==CameraManufacturerValues.Sony) {
         // If the Sony makernote is missing, the cast of the null result throws. The same applies
         // to the Selnevel branch below, which also handles Fuji and unknown makes.
         whiteBalance=(int)sonyDirectory?.GetInt32(277);        
       } else {
         whiteBalance=(int)selnevelDirectory?.GetInt32(50183);
       }
-      if(manf==CameraManufacturerValues.NikonDigital||manf==CameraManufacturerValues.SonyDigital) {
-        if(manf==CameraManufacturerValues.NikonDigital) {
+      if(manf==CameraManufacturerValues.Nikon||manf==CameraManufacturerValues.Sony) {
+        if(manf==CameraManufacturerValues.Nikon) {
           switch(whiteBalance) {       
           case 0x09:
             whiteBalance=4;
@@ -309,7 +310,7 @@ namespace SollaBex.Model {
             whiteBalance=2;
             break;
           }
-        } else if(manf==CameraManufacturerValues.SonyDigital) {
+        } else if(manf==CameraManufacturerValues.Sony) {
           switch(whiteBalance) {
           case 0x00:
             whiteBalance=0x02;
@@ -359,13 +360,13 @@ namespace SollaBex.Model {
       // The white balance property code depends on the brand. The icon lookup receives 0 when no
       // brand is recognised.
       uint ptpProp=0;
-      if(manf==CameraManufacturerValues.SelnevelDigital) {
+      if(manf==CameraManufacturerValues.Selnevel) {
         ptpProp=0xD109;
-      } else if(manf==CameraManufacturerValues.NikonDigital) {
+      } else if(manf==CameraManufacturerValues.Nikon) {
         ptpProp=0x5005;
-      } else if(manf==CameraManufacturerValues.SonyDigital) {
+      } else if(manf==CameraManufacturerValues.Sony) {
         ptpProp=0x5005;
-      } else if(manf==CameraManufacturerValues.FujifilmDigital) {
+      } else if(manf==CameraManufacturerValues.Fujifilm) {
         ptpProp=0x5005;
       }
       WhiteBalanceSource=PropertyVisual.WhiteBalanceVisual(ptpProp, (uint)whiteBalance,new Size(40,40),false,false,false);

@@ -1,4 +1,4 @@
-using SollaBex.Model.NativeInterface;
+using NativeInterface;
 using SollaBex.Resx.Localized;
 using SollaBex.Utilities;
 using GalaSoft.MvvmLight.Messaging;
@@ -64,7 +64,7 @@ namespace SollaBex.Model
             },
             (aWStatus) =>
             {
-                if (aWStatus != Constants.PTP_RC_OK)
+                if (aWStatus != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(8, Resources.CameraConnectionFailed, 70, Resources.CameraConnectionLogging);
                     Messenger.Default.Send(ConnectionStatus.ConnectionSybeRelDisconnected, Resources.sybeRelConnectionStatusRegistration);
@@ -91,7 +91,7 @@ namespace SollaBex.Model
         {
             sVersion = 0;
             var code = CameraCommands.GetHardwareVersion(out sVersion);
-            if (code != Constants.PTP_RC_OK)
+            if (code != Ptp.PTP_RC_OK)
             {
                 Ptp.Log(16, Resources.CameraFirmwareVersionFail, 93,
                     Resources.FirmwareVersionLogging);
@@ -113,7 +113,7 @@ namespace SollaBex.Model
         public static bool SendSharingEnabledFlag()
         {
             var retVal = CameraCommands.SetSharing(Settings.SybeRelShareEnabled);
-            if (retVal != Constants.PTP_RC_OK)
+            if (retVal != Ptp.PTP_RC_OK)
             {
                 Settings.SybeRelShareEnabled = false;
                 return false;
@@ -160,7 +160,7 @@ namespace SollaBex.Model
             },
             (aWStatus) =>
             {
-                if (aWStatus != Constants.PTP_RC_OK)
+                if (aWStatus != Ptp.PTP_RC_OK)
                 {
                     ImageService.ShowError(Resources.SaveCameraObjectToSdCardSetObjectFail);
                 }
@@ -183,7 +183,7 @@ namespace SollaBex.Model
             },
             (aWStatus) =>
             {
-                if (aWStatus != Constants.PTP_RC_OK)
+                if (aWStatus != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(8, Resources.SetSdTransferFail, 180, Resources.saveAndTransferLogging);
                     ImageService.ShowError(Resources.SetSdTransferFail);
@@ -206,7 +206,7 @@ namespace SollaBex.Model
 
             (aWStatus) =>
             {
-                if (aWStatus != Constants.PTP_RC_OK)
+                if (aWStatus != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(8, Resources.SetFujiSaveRawsFail, 202, Resources.FujiSaveRawsLogging);
                     ImageService.ShowError(Resources.SetFujiSaveRawsMessage);
@@ -224,7 +224,7 @@ namespace SollaBex.Model
             },
             (aWStatus) =>
             {
-                if (aWStatus != Constants.PTP_RC_OK)
+                if (aWStatus != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(8, Resources.GetBatteryInfoFail, 220, Resources.CameraBatteryUpdated);
                     ImageService.ShowError(Resources.GetBatteryInfoFail);

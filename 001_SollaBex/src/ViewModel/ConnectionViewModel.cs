@@ -99,9 +99,9 @@ namespace SollaBex.ViewModel
 
         async Task<bool> ShowTripodOnlyDevice()
         {
-            var d = new ButtonDialog(Settings.AppName + " doesn't connect to the " +
+            var d = new ButtonDialog(Resources.AppName + " doesn't connect to the " +
                                      "Manfrotto Tripod Only device. Click ok to close and " +
-                                     "continue to another device, otherwise cancel", Settings.Copyright, "OK");
+                                     "continue to another device, otherwise cancel", Resources.Copyright, "OK");
             try
             {
                 var result = await DialogHost.Show(d, "MainDialogHost");
@@ -150,7 +150,7 @@ namespace SollaBex.ViewModel
                 case ConnectionStatus.ConnectionSybeRelDisconnected:
                     if (oldStatus == ConnectionStatus.ConnectionSybeRelConnecting)
                     {
-                        message = Settings.AppName + " can't find a camera. Please ensure that your iPhone or iPad is on Wi-Fi.";
+                        message = Resources.AppName + " can't find a camera. Please ensure that your iPhone or iPad is on Wi-Fi.";
                         caption = Resources.Help;
                     }
                     else if (oldStatus == ConnectionStatus.ConnectionCameraConnecting)
@@ -159,7 +159,7 @@ namespace SollaBex.ViewModel
                     }
                     else if (Model.SybeRel.ConnectionStatus != ConnectionStatus.ConnectionSybeRelDisconnected)
                     {
-                        message = "Lost connection to the " + Settings.AppName +
+                        message = "Lost connection to the " + Resources.AppName +
                                   " server. Make sure your iPhone or iPad is on Wi-Fi";
                     }
                     break;
@@ -175,7 +175,7 @@ namespace SollaBex.ViewModel
                             DispatcherHelper.CheckBeginInvokeOnUI(ConfirmTripodOnlyDevice);
                             return;
                         }
-                        message = "The " + Settings.AppName
+                        message = "The " + Resources.AppName
                                          + " app could not communicate with the camera device";
                         caption = Resources.Help;
                     }
@@ -201,13 +201,13 @@ namespace SollaBex.ViewModel
                 }
 
                 case ConnectionStatus.ConnectionStatusUnknown:
-                    message = "The" + Settings.AppName
-                              + " app could not communicate with the " + Settings.AppName + " server";
+                    message = "The" + Resources.AppName
+                              + " app could not communicate with the " + Resources.AppName + " server";
                     break;
 
                 case ConnectionStatus.ConnectionCameraDisconnected:
-                    message = Settings.AppName + " can't find a camera. Please ensure that your camera is on and connected to "
-                                + Settings.AppName;
+                    message = Resources.AppName + " can't find a camera. Please ensure that your camera is on and connected to "
+                                + Resources.AppName;
                     caption = Resources.Help;
                     break;
             }

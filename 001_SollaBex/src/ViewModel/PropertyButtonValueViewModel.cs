@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Timers;
-using SollaBex.PopUps;
 using SollaBex.Views;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
@@ -78,7 +77,7 @@ namespace SollaBex.ViewModel
                         () =>
                         {
                             bool ignoreFStop = false;
-                            if (NativeInterface.Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerSony)
+                            if (NativeInterface.Ptp.CameraManufacturer == CameraManufacturerValues.Sony)
                             {
                                 // For Sony, these two codes set the value with ignoreFStop true.
                                 if (mPropertyCode == 0x5013 || mPropertyCode == 0xd1a1)

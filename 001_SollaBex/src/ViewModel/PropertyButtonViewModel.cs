@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Timers;
-using SollaBex.PopUps;
 using SollaBex.Views;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
@@ -12,7 +11,6 @@ using System.Windows.Media.Imaging;
 using System.Windows.Media;
 using SollaBex.Utilities;
 using System.Threading;
-using SollaBex.Views.SettingsPages;
 using System.Windows.Media.Animation;
 using SollaBex.Model.PaintCode;
 using SollaBex.Model;
@@ -124,17 +122,17 @@ namespace SollaBex.ViewModel
 
             Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(propertyCode), UpdatedPropertyNotification);
 
-            if (NativeInterface.Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerSony && propertyCode == 0x5004)
+            if (NativeInterface.Ptp.CameraManufacturer == CameraManufacturerValues.Sony && propertyCode == 0x5004)
             {
                 Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(0x5003), TvUpdatedPropertyNotification);
                 Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(0xd0b6), EOSConnectUpdatedPropertyNotification);
             }
-            else if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.CameraManufacturerFuji && propertyCode == NativeInterface.PtpProperty.ImageFormatPropertyCode())
+            else if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.Fujifilm && propertyCode == NativeInterface.PtpProperty.ImageFormatPropertyCode())
             {
                 Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(0x5003), ModeChangedPropertyNotification);
                 Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(0xd022), FujiISOChangedPropertyNotification);
             }
-            else if (NativeInterface.Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerSelnevel)
+            else if (NativeInterface.Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel)
             {
                 // For Selnevel, a profile change clears the OLC flag without repainting.
                 Messenger.Default.Register<int>(this, "Profile Changed", ProfileChangedNotification);
@@ -200,7 +198,7 @@ namespace SollaBex.ViewModel
             uint exposureMode = mProperty.IntValue;
 
             newIsEnabled = mProperty.WriteEnabled;
-            if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.CameraManufacturerSelnevel)
+            if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.Selnevel)
             {
                 if ( mProperty.PropertyCode == 0xd102 ||
                      mProperty.PropertyCode == 0xd101 )                     
@@ -215,12 +213,12 @@ namespace SollaBex.ViewModel
                 }
             }
 
-            if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.CameraManufacturerSelnevel &&
+            if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.Selnevel &&
                 mProperty.PropertyCode == 0xd108)
             {
                 newIsEnabled = false;
             }
-            else if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.CameraManufacturerFuji &&
+            else if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.Fujifilm &&
                 mProperty.PropertyCode == 0xd018)
             {
                // For Fuji, the painted value is replaced with the current image format read from
@@ -262,11 +260,11 @@ namespace SollaBex.ViewModel
             }
             if (olcMode == 0 || olcMode == 0xFFFF)
             {
-                NativeInterface.Ptp.Log((int)LogLevel.Warn, "ShutterSpeed:No OLCInfo");
+                NativeInterface.Ptp.Log(Ptp.LOG_LEVEL_WARNING, "ShutterSpeed:No OLCInfo");
                 return;
             }
 
-            NativeInterface.Ptp.Log((int)LogLevel.Debug, $"olcMode = {olcMode}");
+            NativeInterface.Ptp.Log(Ptp.LOG_LEVEL_DEBUG, $"olcMode = {olcMode}");
             PropertyString = (string)PropertyVisual.Visual(mProperty.PropertyCode, mProperty.Name, olcMode, mButtonSize, false, !mProperty.WriteEnabled);
             mPropertyFontStyle = FontStyles.Italic;
 

@@ -36,7 +36,7 @@ namespace SollaBex.ViewModel
         }
         private void OnSetupClass()
         {
-            DispatcherHelper.CheckBeginInvokeOnUI(() => (this.SelectedThumbnail = null));
+            DispatcherHelper.CheckBeginInvokeOnUI(() => this.SelectedThumbnail = null);
         }
         /// <summary>
         /// A photo already in the strip is just selected; otherwise its thumbnail is requested only

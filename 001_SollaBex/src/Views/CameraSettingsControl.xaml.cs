@@ -108,7 +108,7 @@ namespace SollaBex.Views
 
 			Messenger.Default.Register<bool>(this, "LiveViewStatus", HandleLiveViewStatus);
 			Messenger.Default.Register<bool>(this, "MovieModeUpdated", MovieModeMessageReceived);
-			Messenger.Default.Register<bool>(this, "MediaFormatStatus", isRecording => Nikon_HandleLiveViewStatus(isRecording ? LiveViewStatus.ShootingMovie : LiveViewStatus.ShootingOn));
+			Messenger.Default.Register<bool>(this, "MediaFormatStatus", isRecording => Nikon_HandleLiveViewStatus(isRecording ? LiveViewStatus.MovieLiveViewOn : LiveViewStatus.StandardLiveViewOn));
 
 			Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PtpProperty.FocusModePropertyCode()), property => UpdateCaptureButton());
 			// Each camera brand gets its own event subscriptions. The Nikon movie exposure
@@ -637,7 +637,7 @@ namespace SollaBex.Views
 				var liveViewStatus = Camera.CurrentLiveViewStatus;
 				// The exposure indicator is used only outside live view. Inside live view the
 				// movie exposure compensation value drives the offset.
-				if (liveViewStatus == LiveViewStatus.ShootingOn || liveViewStatus == LiveViewStatus.ShootingMovie)
+				if (liveViewStatus == LiveViewStatus.StandardLiveViewOn || liveViewStatus == LiveViewStatus.MovieLiveViewOn)
 				{
 					return;
 				}
@@ -659,7 +659,7 @@ namespace SollaBex.Views
 			else if (property.PropertyCode == PtpProperty.ExposureCompensationPropertyCode() || property.PropertyCode == NikonMovieExposureCompensationCode)
 			{
 				var liveViewStatus = Camera.CurrentLiveViewStatus;
-				bool inLiveView = liveViewStatus == LiveViewStatus.ShootingOn || liveViewStatus == LiveViewStatus.ShootingMovie;
+				bool inLiveView = liveViewStatus == LiveViewStatus.StandardLiveViewOn || liveViewStatus == LiveViewStatus.MovieLiveViewOn;
 				// In live view only the movie code is honoured, and outside it only the still
 				// code, so the two values never overwrite each other.
 				if ((inLiveView && property.PropertyCode == PtpProperty.ExposureCompensationPropertyCode())
@@ -869,7 +869,7 @@ namespace SollaBex.Views
 		{
 			// While a movie is recording, both mode toggles are locked so the mode cannot be
 			// switched mid-recording.
-			if (liveViewState == LiveViewStatus.ShootingMovie)
+			if (liveViewState == LiveViewStatus.MovieLiveViewOn)
 			{
 				_CaptureButton.Content = string.Format("Capturing...");
 				_LiveViewToggleButton.IsEnabled = false;
@@ -879,7 +879,7 @@ namespace SollaBex.Views
 			{
 				_LiveViewToggleButton.IsEnabled = true;
 				_MovieToggleButton.IsEnabled = true;
-				if (liveViewState == LiveViewStatus.ShootingOn)
+				if (liveViewState == LiveViewStatus.StandardLiveViewOn)
 				{
 					_CaptureButton.Content = "_CaptureMovie";
 				}
@@ -955,7 +955,7 @@ namespace SollaBex.Views
 		{
 			var liveViewStatus = Camera.CurrentLiveViewStatus;
 			// This mirrors PropertyUpdated: the movie value applies only in live view.
-			if (!(liveViewStatus == LiveViewStatus.ShootingOn || liveViewStatus == LiveViewStatus.ShootingMovie))
+			if (!(liveViewStatus == LiveViewStatus.StandardLiveViewOn || liveViewStatus == LiveViewStatus.MovieLiveViewOn))
 			{
 				return;
 			}
@@ -986,7 +986,7 @@ namespace SollaBex.Views
 			}
 
 			var liveViewStatus = Camera.CurrentLiveViewStatus;
-			bool inLiveView = liveViewStatus == LiveViewStatus.ShootingOn || liveViewStatus == LiveViewStatus.ShootingMovie;
+			bool inLiveView = liveViewStatus == LiveViewStatus.StandardLiveViewOn || liveViewStatus == LiveViewStatus.MovieLiveViewOn;
 			_ExposureCompensationView.ExposureOffset = offset;
 			// The compensation limits depend on whether live view is active.
 			_ExposureCompensationView.MaxExposureComp = Ptp.MaxExposureCompensationStop(inLiveView);

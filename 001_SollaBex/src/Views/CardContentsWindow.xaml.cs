@@ -172,7 +172,7 @@ namespace SollaBex.Views
 
         void MainWindow_Loaded(object args, RoutedEventArgs arg2)
         {
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "MainWindow_Loaded start", 148, "MainWindow_Loaded");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "MainWindow_Loaded start", 148, "MainWindow_Loaded");
             // Stops any loader and waits until it has exited before starting a fresh load.
             ReleaseLock(true);
             LoadThumbnails();
@@ -206,7 +206,7 @@ namespace SollaBex.Views
             // completion callback clears it. A reload requested during a fetch is dropped.
             if (mCancelThreads)
             {
-                Ptp.Log(LogBuffer.Flag_ThumbBrowser, "CancelThreads getting out", 172, "LoadThumbnails");
+                Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "CancelThreads getting out", 172, "LoadThumbnails");
                 return;
             }
 
@@ -214,7 +214,7 @@ namespace SollaBex.Views
             {
                 DispatcherHelper.CheckBeginInvokeOnUI(LoadThumbnails);
             }
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "Start", 183, "LoadThumbnails");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Start", 183, "LoadThumbnails");
 
             // The source lists are rebuilt on every load. The loaders consume them from the front,
             // so what remains in a list is exactly what has not been shown yet.
@@ -257,7 +257,7 @@ namespace SollaBex.Views
 
         void GetObjectListFromCamera()
         {
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "GetObjectListFromCamera", 220, "GetObjectListFromCamera");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "GetObjectListFromCamera", 220, "GetObjectListFromCamera");
             if (mIsSdMode)
             {
                 GetSdFileListFromCamera();
@@ -330,7 +330,7 @@ namespace SollaBex.Views
         {
             ushort ret;
             uint objectFormat = 0;
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "Start", 292, "GetEosFileListFromCamera");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Start", 292, "GetEosFileListFromCamera");
             mEosDeviceInfoList = new List<EOS_ExtendedInfo>();
             List<EOS_ExtendedInfo> deviceInfoList;
 
@@ -357,9 +357,9 @@ namespace SollaBex.Views
 
             // send the request to the camera
             ret = Ptp.GetEosObjectsInfo(out deviceInfoList, true, objectFormat);
-            if (ret != (ushort)ErrorCodes.OK || deviceInfoList == null)
+            if (ret != Ptp.PTP_RC_OK || deviceInfoList == null)
             {
-                Ptp.Log(LogBuffer.Flag_Error, String.Format("failed to get all FileNames, errorCode=0x{0:X}", ret), 317, "GetEosFileListFromCamera");
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("failed to get all FileNames, errorCode=0x{0:X}", ret), 317, "GetEosFileListFromCamera");
                 ImageService.ShowPtpError("Get File List Failed", ret);
                 return;
             }
@@ -390,7 +390,7 @@ namespace SollaBex.Views
             Ptp.Log(4, "Start", 341, "GetPtpFileListFromCamera");
 
             ushort ret = Ptp.GetObjectHandles(out mPtpObjectIdList);
-            if (ret != (ushort)ErrorCodes.OK)
+            if (ret != Ptp.PTP_RC_OK)
             {
                 Ptp.Log(1, String.Format("GetObjectHandles failed.error=0x{0:X}", ret), 346, "GetPtpFileListFromCamera");
                 ImageService.ShowPtpError("Get File List Failed", ret);
@@ -407,10 +407,10 @@ namespace SollaBex.Views
 
         void GetObjectInfoFromCameraSynchronously()
         {
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "Start", 369, "GetObjectInfoFromCameraSynchronously");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Start", 369, "GetObjectInfoFromCameraSynchronously");
             if (mIsLoading)
             {
-                Ptp.Log(LogBuffer.Flag_ThumbBrowser, "isLoading getting out", 372, "GetObjectInfoFromCameraSynchronously");
+                Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "isLoading getting out", 372, "GetObjectInfoFromCameraSynchronously");
                 return;
             }
 
@@ -418,7 +418,7 @@ namespace SollaBex.Views
             // enough content below the visible area.
             if (AreVerticalScrollBarsNearBottom())
             {
-                Ptp.Log(LogBuffer.Flag_ThumbBrowser, "Scrollbar getting out", 378, "GetObjectInfoFromCameraSynchronously");
+                Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Scrollbar getting out", 378, "GetObjectInfoFromCameraSynchronously");
                 return;
             }
             else
@@ -434,7 +434,7 @@ namespace SollaBex.Views
 
         void ReleaseLock(bool shouldWaitForLock)
         {
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "Start", 392, "ReleaseLock");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Start", 392, "ReleaseLock");
             // Setting the flag first makes the loader leave its loop. When waiting is requested,
             // Wait followed by Release only confirms that the loader has let go of the lock.
             mShouldCancelThread = true;
@@ -447,7 +447,7 @@ namespace SollaBex.Views
 
         void GetNextSetOfObjectsInfoFromCamera()
         {
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "GetNextSetOfObjectsInfoFromCamera", 403, "GetNextSetOfObjectsInfoFromCamera");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "GetNextSetOfObjectsInfoFromCamera", 403, "GetNextSetOfObjectsInfoFromCamera");
             if (mIsSdMode)
             {
                 GetNextSetOfObjectsInfoFromCameraSd();
@@ -500,9 +500,9 @@ namespace SollaBex.Views
                 Ptp.Log(1,
                     String.Format("executed GetThumbnail ret:{0:X}, tag={1}", ret, info.FileName),
                     443, "GetNextSetOfObjectsInfoFromCameraSd");
-                if (ret != (ushort)ErrorCodes.OK)
+                if (ret != Ptp.PTP_RC_OK)
                 {
-                    Ptp.Log(LogBuffer.Flag_Error, String.Format("GetThumbnail failed.ret=0x{0:X}", ret), 446, "GetNextSetOfObjectsInfoFromCameraSd");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("GetThumbnail failed.ret=0x{0:X}", ret), 446, "GetNextSetOfObjectsInfoFromCameraSd");
                     // The failing item is dropped before the loader stops, so the next page does
                     // not retry it.
                     mNameList.RemoveAt(0);
@@ -527,7 +527,7 @@ namespace SollaBex.Views
                 }
                 catch (Exception e)
                 {
-                    Ptp.Log(LogBuffer.Flag_Error, String.Format("GetThumbnail ret:{0:X}, error:{1}", ret, e.Message), 470, "GetNextSetOfObjectsInfoFromCameraSd");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("GetThumbnail ret:{0:X}, error:{1}", ret, e.Message), 470, "GetNextSetOfObjectsInfoFromCameraSd");
                     mNameList.RemoveAt(0);
 
                     ImageService.ShowPtpError("Parse Thumbnail Failed", ret);
@@ -594,9 +594,9 @@ namespace SollaBex.Views
 
                 PtpObjectInfoStruct objInfoStruct = new PtpObjectInfoStruct { objectId = objectId };
                 ushort ret = Ptp.GetObjectInfo(ref objInfoStruct, false);
-                if (ret != (ushort)ErrorCodes.OK)
+                if (ret != Ptp.PTP_RC_OK)
                 {
-                    Ptp.Log(LogBuffer.Flag_Error, String.Format("executed GetObjectInfo ret:0x{0:X}", ret), 534, "GetNextSetOfObjectsInfoFromCameraCommon");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("executed GetObjectInfo ret:0x{0:X}", ret), 534, "GetNextSetOfObjectsInfoFromCameraCommon");
                     mPtpObjectIdList.RemoveAt(0);
                     ImageService.ShowPtpError("GetThumbnail Failed", ret);
                     mThreadLock.Release();
@@ -645,9 +645,9 @@ namespace SollaBex.Views
                         String.Format("executed GetThumbnail count={0}, ret:{1:X}, name={2}",
                             count, ret, objInfo.FileName),
                         592, "GetNextSetOfObjectsInfoFromCameraCommon");
-                    if (ret != (ushort)ErrorCodes.OK)
+                    if (ret != Ptp.PTP_RC_OK)
                     {
-                        Ptp.Log(LogBuffer.Flag_Error, String.Format("GetThumbnail failed.ret=0x{0:X}", ret), 595, "GetNextSetOfObjectsInfoFromCameraCommon");
+                        Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("GetThumbnail failed.ret=0x{0:X}", ret), 595, "GetNextSetOfObjectsInfoFromCameraCommon");
                         mPtpObjectIdList.RemoveAt(0);
 
                         ImageService.ShowPtpError("GetThumbnail Failed", ret);
@@ -670,7 +670,7 @@ namespace SollaBex.Views
                     }
                     catch (Exception e)
                     {
-                        Ptp.Log(LogBuffer.Flag_Error,
+                        Ptp.Log(Ptp.LOG_LEVEL_ERROR,
                             String.Format("GetThumbnail ret:{0:X}, error:{1}", ret, e.Message), 618, "GetNextSetOfObjectsInfoFromCameraCommon");
                         mPtpObjectIdList.RemoveAt(0);
 
@@ -756,9 +756,9 @@ namespace SollaBex.Views
                 Ptp.Log(1,
                     String.Format("executed GetThumbnail ret:{0:X}, tag={1}", ret, info.FileName),
                     695, "GetNextSetOfObjectsInfoFromCameraSelnevel");
-                if (ret != (ushort)ErrorCodes.OK)
+                if (ret != Ptp.PTP_RC_OK)
                 {
-                    Ptp.Log(LogBuffer.Flag_Error, String.Format("GetPartialObject failed.ret=0x{0:X}", ret), 698, "GetNextSetOfObjectsInfoFromCameraSelnevel");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("GetPartialObject failed.ret=0x{0:X}", ret), 698, "GetNextSetOfObjectsInfoFromCameraSelnevel");
                     mEosDeviceInfoList.RemoveAt(0);
 
                     ImageService.ShowPtpError(String.Format("EOS Thumbnail {0} Failed", info.FileName), ret);
@@ -781,7 +781,7 @@ namespace SollaBex.Views
                 }
                 catch (Exception ex)
                 {
-                    Ptp.Log(LogBuffer.Flag_Error, String.Format("GetThumbnail ret:{0:X}, error:{1}", ret, ex.Message), 721, "GetNextSetOfObjectsInfoFromCameraSelnevel");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("GetThumbnail ret:{0:X}, error:{1}", ret, ex.Message), 721, "GetNextSetOfObjectsInfoFromCameraSelnevel");
                     mEosDeviceInfoList.RemoveAt(0);
 
                     ImageService.ShowPtpError(String.Format("EOS Parse Thumbnail {0} Failed", info.FileName), ret);
@@ -833,7 +833,7 @@ namespace SollaBex.Views
 
         void CardSource_Checked(object sender, RoutedEventArgs e)
         {
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "Start, sd mode", 771, "CardSource_Checked");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Start, sd mode", 771, "CardSource_Checked");
             mIsSdMode = true;
             // Switching source must wait for the old loader to exit, because the new load replaces
             // the lists that loader reads.
@@ -843,7 +843,7 @@ namespace SollaBex.Views
 
         void ButtonCardImages_Unchecked(object sender, RoutedEventArgs e)
         {
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "Start, camera mode", 780, "ButtonCardImages_Unchecked");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Start, camera mode", 780, "ButtonCardImages_Unchecked");
             mIsSdMode = false;
             ReleaseLock(true);
             LoadThumbnails();
@@ -855,7 +855,7 @@ namespace SollaBex.Views
         /// </summary>
         void DisableEnableDownloadButtons()
         {
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "DisableEnableDownloadButtons", 826, "DisableEnableDownloadButtons");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "DisableEnableDownloadButtons", 826, "DisableEnableDownloadButtons");
 
             // The Select All button flips between select and deselect to match the current
             // selection.
@@ -879,7 +879,7 @@ namespace SollaBex.Views
 
         void FilterButton_Checked(object sender, RoutedEventArgs e)
         {
-            Ptp.Log(LogBuffer.Flag_ThumbBrowser, "Start", 789, "FilterButton_Checked");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Start", 789, "FilterButton_Checked");
             FilterOption filterOption = FilterOption.All;
 
             if (sender == oFilterButtonJpg)
@@ -942,7 +942,7 @@ namespace SollaBex.Views
                 }
             }
 
-            ushort resultCode = (ushort)ErrorCodes.OK;
+            ushort resultCode = Ptp.PTP_RC_OK;
             new Thread(() =>
             {
                 bool isCancelled = false;
@@ -968,7 +968,7 @@ namespace SollaBex.Views
                     {
                         // The first failing item stops the loop, and its code is reported below.
                         resultCode = ImageService.GetCachedImagePath(thumbnail.ObjectInfo, out imagePath, false, out isCached);
-                        if (resultCode != (ushort)ErrorCodes.OK)
+                        if (resultCode != Ptp.PTP_RC_OK)
                         {
                             break;
                         }
@@ -983,7 +983,7 @@ namespace SollaBex.Views
 
                 // The busy dialog is closed before any error is shown.
                 DispatcherHelper.CheckBeginInvokeOnUI(() => DialogHost.CloseDialogCommand.Execute(null, null));
-                if (resultCode != (ushort)ErrorCodes.OK)
+                if (resultCode != Ptp.PTP_RC_OK)
                 {
                     ImageService.ShowPtpError("Download Failed", resultCode);
                 }
@@ -1038,19 +1038,19 @@ namespace SollaBex.Views
             foreach (Thumbnail thumbnail in thumbnails)
             {
                 ushort ret = ImageService.DeleteImage(thumbnail.ObjectInfo);
-                if (ret != (ushort)ErrorCodes.OK)
+                if (ret != Ptp.PTP_RC_OK)
                 {
                     return ret;
                 }
             }
-            return (ushort)ErrorCodes.OK;
+            return Ptp.PTP_RC_OK;
         }
 
         void OnDeleteComplete(int result)
         {
-            if (result != (ushort)ErrorCodes.OK)
+            if (result != Ptp.PTP_RC_OK)
             {
-                Ptp.Log(LogBuffer.Flag_Error, String.Format("DeleteImage failed.ret=0x{0:X}", result), 969, "OnDeleteComplete");
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("DeleteImage failed.ret=0x{0:X}", result), 969, "OnDeleteComplete");
                 ImageService.ShowPtpError("Delete Failed", (ushort)result);
                 return;
             }

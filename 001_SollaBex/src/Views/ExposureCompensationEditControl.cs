@@ -32,7 +32,7 @@ namespace SollaBex.Views
 
             Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PtpProperty.ExposureCompensationPropertyCode()), ExposureCompensationChanged);
             Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PtpProperty.ExposureBracketingPropertyCode()), ExposureBracketingChanged);
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerSony)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Sony)
             {
                 Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(SonyStillCaptureBracketCode), ExposureBracketingChanged);
                 Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(SonyMovieBracketCode), ExposureBracketingChanged);
@@ -40,10 +40,10 @@ namespace SollaBex.Views
 
             // Reads the camera's current compensation and bracketing once, so later edits can be
             // compared against these starting values.
-            _ev = Ptp.GetProperty(PtpProperty.ExposureCompensationPropertyCode());
+            _ev = Ptp.GetProperty(PtpProperty.ExposureCompensationPropertyCode(), false);
             _originalExposureCompensation = Ptp.StopForExposureCompensationValue((int)_ev.IntValue);
 
-            _bracket = Ptp.GetProperty(PtpProperty.ExposureBracketingPropertyCode());
+            _bracket = Ptp.GetProperty(PtpProperty.ExposureBracketingPropertyCode(), false);
             // When bracketing is not reported the compensation baseline is reset to zero and the
             // bracketing fields stay at zero.
             if (_bracket == null)
@@ -58,7 +58,7 @@ namespace SollaBex.Views
             _currentExposureBracketing = _originalExposureBracketing;
 
             LiveViewStatus status = Camera.CurrentLiveViewStatus;
-            bool liveView = (status == LiveViewStatus.LiveViewRunning || status == LiveViewStatus.LiveViewVideo);
+            bool liveView = (status == LiveViewStatus.StandardLiveViewOn || status == LiveViewStatus.MovieLiveViewOn);
 
             var maxComp = Ptp.MaxExposureCompensationStop(liveView);
             // A maximum of about zero means compensation has no range in this mode, so the working
@@ -97,7 +97,7 @@ namespace SollaBex.Views
 
         private void UpdateExposureBracketingStops()
         {
-            _bracket = Ptp.GetProperty(PtpProperty.ExposureBracketingPropertyCode());
+            _bracket = Ptp.GetProperty(PtpProperty.ExposureBracketingPropertyCode(), false);
             if (_bracket == null)
             {
                 return;
@@ -112,7 +112,7 @@ namespace SollaBex.Views
         private void UpdateBracketingControls()
         {
             LiveViewStatus status = Camera.CurrentLiveViewStatus;
-            bool liveviewMode = (status == LiveViewStatus.LiveViewRunning || status == LiveViewStatus.LiveViewVideo);
+            bool liveviewMode = (status == LiveViewStatus.StandardLiveViewOn || status == LiveViewStatus.MovieLiveViewOn);
             if (liveviewMode)
             {
                 oDecreaseExposureBracketingButton.IsEnabled = false;
@@ -144,7 +144,7 @@ namespace SollaBex.Views
         }
         private void UpdateExposureCompensationStops()
         {
-            _ev = Ptp.GetProperty(PtpProperty.ExposureCompensationPropertyCode());
+            _ev = Ptp.GetProperty(PtpProperty.ExposureCompensationPropertyCode(), false);
             if (_ev == null)
             {
                 return;
@@ -167,7 +167,7 @@ namespace SollaBex.Views
             else
             {
                 LiveViewStatus status = Camera.CurrentLiveViewStatus;
-                bool liveviewMode = (status == LiveViewStatus.LiveViewRunning || status == LiveViewStatus.LiveViewVideo);
+                bool liveviewMode = (status == LiveViewStatus.StandardLiveViewOn || status == LiveViewStatus.MovieLiveViewOn);
                 float maximumStop = Ptp.MaxExposureCompensationStop(liveviewMode);
                 // Comparisons use a 0.1 stop tolerance because thirds and halves are not exact in
                 // float.
@@ -240,11 +240,11 @@ namespace SollaBex.Views
                 UInt32 exposureCompProp;
 
                 exposureCompProp = PtpProperty.ExposureCompensationPropertyCode();
-                if (Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.CameraManufacturerSony && Ptp.IsPropertySupported(SonyLiveViewExposureCode))
+                if (Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.Sony && Ptp.IsPropertySupported(SonyLiveViewExposureCode))
                 {
                     // On Sony bodies that support it, live view uses its own exposure property in
                     // place of the standard one.
-                    if (Camera.CurrentLiveViewStatus == LiveViewStatus.LiveViewRunning || Camera.CurrentLiveViewStatus == LiveViewStatus.LiveViewVideo)
+                    if (Camera.CurrentLiveViewStatus == LiveViewStatus.StandardLiveViewOn || Camera.CurrentLiveViewStatus == LiveViewStatus.MovieLiveViewOn)
                     {
                         exposureCompProp = SonyLiveViewExposureCode;
                     }
@@ -262,9 +262,9 @@ namespace SollaBex.Views
                     return Ptp.SetBracketing(exposureBracketValue);
                 }, (int success) =>
                 {
-                    if (success != (int)CameraResponseCode.OK)
+                    if (success != Ptp.PTP_RC_OK)
                     {
-                        Ptp.Log((uint)LogLevel.Error, string.Format("Error: {0}", success), 0x110, MethodBase.GetCurrentMethod().Name);
+                        Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format("Error: {0}", success), 0x110, MethodBase.GetCurrentMethod().Name);
                         ImageService.ShowPtpError(Constants.CoultNotSendCommand, (ushort)success);
                         return;
                     }

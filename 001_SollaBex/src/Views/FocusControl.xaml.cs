@@ -68,21 +68,21 @@ namespace SollaBex.Views
             Messenger.Default.Register<bool>(this, "FocusModeResult", FocusModeResultHandler);
             Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PtpProperty.AperturePropertyCode()), AperturePropertyChangedHandler);
             Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PtpProperty.AutoExposurePropertyCode()), AutoExposurePropertyChangedHandler);
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.NikonManufacturer)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
             {
                 Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(FocalLengthPropertyCode), NikonFocalLengthPropertyChangedHandler);
                 Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(FocusModePropertyCode), NikonFocusModePropertyChangedHandler);
             }
 
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.FujiManufacturer ||
-                Ptp.CameraManufacturer == CameraManufacturerValues.OlympusManufacturer)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm ||
+                Ptp.CameraManufacturer == CameraManufacturerValues.OM)
             {
                 Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PtpProperty.FocusModePropertyCode()), FocusModePropertyChangedHandler);
             }
             // A page change clears both stored positions, because the lens may have moved
             // meanwhile.
             Messenger.Default.Register<int>(this, "CrPageChanged", ClearStackingPositions);
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.SelnevelManufacturer)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel)
             {
                 Messenger.Default.Register<UInt32>(this, "ParrotFocalLengthChanged", SelnevelFocalLengthPropertyChangedHandler);
             }
@@ -113,16 +113,16 @@ namespace SollaBex.Views
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
             {
                 // focus can only be controlled while liveview is running (except Fuji)
-                if (Ptp.CameraManufacturer != CameraManufacturerValues.FujiManufacturer &&
-                    Camera.CurrentLiveViewStatus == LiveViewStatus.Inactive)
+                if (Ptp.CameraManufacturer != CameraManufacturerValues.Fujifilm &&
+                    Camera.CurrentLiveViewStatus == LiveViewStatus.NotInLiveView)
                 {
                     oFocusDisabledTextBlock.Text = "Liveview must be running to control focus.";
                     oFocusDisabledBlock.Visibility = Visibility.Visible;
                     return;
                 }
 
-                if (Ptp.CameraManufacturer == CameraManufacturerValues.OlympusManufacturer ||
-                    Ptp.CameraManufacturer == CameraManufacturerValues.FujiManufacturer)
+                if (Ptp.CameraManufacturer == CameraManufacturerValues.OM ||
+                    Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm)
                 {
                     if (Ptp.IsFocusAuto())
                     {
@@ -133,7 +133,7 @@ namespace SollaBex.Views
                 }
 
                 // A failed Nikon focus check blocks both focus buttons and stacking.
-                if (Ptp.CameraManufacturer == CameraManufacturerValues.NikonManufacturer && !Ptp.NikonIsAutoFocus(true))
+                if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon && !Ptp.NikonIsAutoFocus(true))
                 {
                     oFocusDisabledTextBlock.Text = "You must focus at least once before doing focus stacking with Nikon";
                     oFocusDisabledBlock.Visibility = Visibility.Visible;
@@ -184,7 +184,7 @@ namespace SollaBex.Views
         {
             // Selnevel reports no focal length until one is found, so Start is turned into a "Find"
             // action.
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.SelnevelManufacturer &&
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel &&
                 mMaxFocalLength == 0)
             {
                 // allow special operation to find focal length
@@ -271,7 +271,7 @@ namespace SollaBex.Views
                 ushort iRes = CameraCommands.SendFocusChange(direction, (ushort)pos);
                 // Fuji reports an absolute position, so it is read back instead of accumulated.
                 // Other makes add the relative move after the call returns.
-                if (iRes == PTP_OK && Ptp.CameraManufacturer == CameraManufacturerValues.FujiManufacturer)
+                if (iRes == PTP_OK && Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm)
                 {
                     // Fuji reports its absolute focus position, so read it back
                     iRes = Ptp.RefreshPropertyValue(FujiFocusPositionPropertyCode);
@@ -308,7 +308,7 @@ namespace SollaBex.Views
                     InitializeToAdvancedMode();
                     return;
                 }
-                if (Ptp.CameraManufacturer != CameraManufacturerValues.FujiManufacturer)
+                if (Ptp.CameraManufacturer != CameraManufacturerValues.Fujifilm)
                 {
                     // The tracked position is relative to the last zero set by position 1 or by a
                     // reset.
@@ -324,7 +324,7 @@ namespace SollaBex.Views
 
             Ptp.Log(2, "ChangeMotor: " + pos.ToString(), 632, "_ChangeMotor");
 
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.FujiManufacturer)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm)
             {
                 var p = mFocusPosition1;
                 // Fuji drives to an absolute position, so the target is set directly rather than a
@@ -503,7 +503,7 @@ namespace SollaBex.Views
                         int calcValue = CalculateStep(apertureValue, (float)MaxFocalLength());
 
                         // CalculateStep made step in steps of 15 for nikon, show it in liveview units
-                        if (Ptp.CameraManufacturer == CameraManufacturerValues.NikonManufacturer)
+                        if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
                         {
                             // Nikon steps from CalculateStep are 15 times the liveview units. For
                             // example, 90 is shown as 6.
@@ -553,7 +553,7 @@ namespace SollaBex.Views
                 ImageService.ShowError("You must set focus position 2 first.");
                 return;
             }
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.NikonManufacturer && !Ptp.NikonIsAutoFocus(true))
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon && !Ptp.NikonIsAutoFocus(true))
             {
                 ImageService.ShowError("You must focus at least once before doing focus stacking with Nikon");
                 return;
@@ -621,7 +621,7 @@ namespace SollaBex.Views
             {
                 mFocusPosition1 = mMaxFocusValue;
             }
-            else if (Ptp.CameraManufacturer == CameraManufacturerValues.FujiManufacturer)
+            else if (Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm)
             {
                 PtpProperty prop = Ptp.GetProperty(FujiFocusPositionPropertyCode, false);
                 if (prop == null)
@@ -668,7 +668,7 @@ namespace SollaBex.Views
             {
                 mFocusPosition2 = mMaxFocusValue;
             }
-            else if (Ptp.CameraManufacturer == CameraManufacturerValues.FujiManufacturer)
+            else if (Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm)
             {
                 // set it to current camera focus
                 PtpProperty prop = Ptp.GetProperty(FujiFocusPositionPropertyCode, false);
@@ -705,7 +705,7 @@ namespace SollaBex.Views
         private uint MaxFocalLength()
         {
             // Selnevel focal length is refreshed on every use, so a zoom change is picked up.
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.SelnevelManufacturer)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel)
             {
                 mMaxFocalLength = Camera.FocalLength();
             }
@@ -717,14 +717,14 @@ namespace SollaBex.Views
             float step = 0;
 
             // step grows with the aperture and shrinks with the square of the focal length
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.SelnevelManufacturer)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel)
             {
                 // For example, f/8 at 50 mm gives 8 * 5775 / 2500 = 18.48, times 5 = 92.4. After
                 // the correction factor (1 here) it is floored to 92.
                 step = apertureValue * 5775f * (float)Math.Pow(focalLength, -2d);
                 step *= 5;
             }
-            else if (Ptp.CameraManufacturer == CameraManufacturerValues.NikonManufacturer)
+            else if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
             {
                 // For example, f/8 at 50 mm gives 8 * 4330 / 2500 = 13.86, times 15 = 207.8, which
                 // becomes 207 after the floor.
@@ -732,7 +732,7 @@ namespace SollaBex.Views
                 // for nikon, liveview focus closer / farther*15 //
                 step *= 15;
             }
-            else if (Ptp.CameraManufacturer == CameraManufacturerValues.FujiManufacturer)
+            else if (Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm)
             {
                 step = apertureValue * 7500f * (float)Math.Pow(focalLength, -2d);
             }
@@ -759,7 +759,7 @@ namespace SollaBex.Views
             ShowLongDistanceChangeStartMessage(numShots);
 
             // stop liveview stream during operation
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.FujiManufacturer)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm)
             {
                 if (Camera.Instance.IsLiveViewOn(true))
                 {
@@ -787,7 +787,7 @@ namespace SollaBex.Views
 
         private void StartClassicFocusStack()
         {
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.OlympusManufacturer)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.OM)
             {
                 if (NativeInterface.Ptp.IsFocusAuto())
                 {
@@ -918,7 +918,7 @@ namespace SollaBex.Views
             }
 
             // Fuji cannot shoot while its liveview stream runs, so the stream is stopped first.
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.FujiManufacturer && Camera.CurrentLiveViewStatus != LiveViewStatus.Inactive)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm && Camera.CurrentLiveViewStatus != LiveViewStatus.NotInLiveView)
             {
                 // The lock is released while the stream is stopped and taken again afterwards, so
                 // the worker still holds it when the sequence continues.
@@ -1090,7 +1090,7 @@ namespace SollaBex.Views
                     // toward zero.
                     int diff1 = mFocusPosition1 - mCurrentFocusPosition;
                     int diff2 = mFocusPosition1 - mFocusPosition2;
-                    if (Ptp.CameraManufacturer == CameraManufacturerValues.NikonManufacturer)
+                    if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
                     {
                         diff1 /= 15;
                         diff2 /= 15;
@@ -1109,7 +1109,7 @@ namespace SollaBex.Views
 
                 // With no position 1 set, the display is the negated distance from the last zero.
                 int diff = -mCurrentFocusPosition;
-                if (Ptp.CameraManufacturer == CameraManufacturerValues.NikonManufacturer)
+                if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
                 {
                     diff /= 15;
                 }

@@ -14,8 +14,8 @@ namespace SollaBex.Views
     {
         #region private members
 
-        List<PropertyButtonUnbound> _jpgButtons;
-        List<PropertyButtonUnbound> _rawButtons;
+        List<PropertyButton> _jpgButtons;
+        List<PropertyButton> _rawButtons;
 
         /// <summary>
         /// reference to the thing that has all our property values
@@ -71,7 +71,7 @@ namespace SollaBex.Views
 
                 // This list is rebuilt on each load so that only the buttons from this load are
                 // matched on click and rehighlighted.
-                _rawButtons = new List<PropertyButtonUnbound>();
+                _rawButtons = new List<PropertyButton>();
 
                 // grab our current value to figure out what button to highlight.
                 // this gets updated to -1 if our value is not raw
@@ -88,7 +88,7 @@ namespace SollaBex.Views
 
                     // create an item for each choice. This can be raw+*
                     object _value = PropertyVisual.Visual(_parentProperty.PropertyCode, _parentProperty.Name, (uint)rawFormats[i], new Size(200, 200), isHighlighted: false, doDither: false);
-                    PropertyButtonUnbound _button = new PropertyButtonUnbound();
+                    PropertyButton _button = new PropertyButton();
 
                     // The visual is either text or a bitmap. Any other type leaves the button
                     // blank, although it still works.
@@ -158,7 +158,7 @@ namespace SollaBex.Views
                     oJpgValuesGrid.RowDefinitions.Add(_row);
                 }
 
-                _jpgButtons = new List<PropertyButtonUnbound>();
+                _jpgButtons = new List<PropertyButton>();
 
                 // grab our current value to figure out what button to highlight.
                 // this gets updated to -1 if our value is not JPG
@@ -173,7 +173,7 @@ namespace SollaBex.Views
 
                     // create an item for each choice. This can be raw+*
                     object _value = PropertyVisual.Visual(_parentProperty.PropertyCode, _parentProperty.Name, (uint)jpgFormats[i], new Size(200, 200), isHighlighted: false, doDither: false);
-                    PropertyButtonUnbound _button = new PropertyButtonUnbound();
+                    PropertyButton _button = new PropertyButton();
 
                     if (_value.GetType().Equals(typeof(string)))
                     {
@@ -238,7 +238,7 @@ namespace SollaBex.Views
             }
 
             // figure out which button that held the value so it can be highlighted
-            PropertyButtonUnbound _parent = (PropertyButtonUnbound)((System.Windows.Controls.Button)sender).Parent;
+            PropertyButton _parent = (PropertyButton)((System.Windows.Controls.Button)sender).Parent;
             int _newValue = Convert.ToInt32(_parent.Tag);
 
             // List membership decides which half of the pair changes. A button in neither list
@@ -277,7 +277,7 @@ namespace SollaBex.Views
             Camera.Instance.SetFormatValues(jpgFormat, rawFormat);
         }
 
-        public void SetButtonHighlighted(PropertyButtonUnbound button, bool isHighlighted)
+        public void SetButtonHighlighted(PropertyButton button, bool isHighlighted)
         {
             if (isHighlighted)
             {
@@ -311,11 +311,11 @@ namespace SollaBex.Views
                 return;
             }
 
-            foreach (PropertyButtonUnbound _button in _rawButtons)
+            foreach (PropertyButton _button in _rawButtons)
             {
                 SetButtonHighlighted(_button, (int)rawFormat == Convert.ToInt32(_button.Tag));
             }
-            foreach (PropertyButtonUnbound _button in _jpgButtons)
+            foreach (PropertyButton _button in _jpgButtons)
             {
                 SetButtonHighlighted(_button, (int)jpgFormat == Convert.ToInt32(_button.Tag));
             }

@@ -177,7 +177,7 @@ namespace SollaBex.Views
 				//
 				if (!Ptp.ExtractPreviewOffset(buffer, ref offset, ref size, Ptp.FormatForFileName(imagePath)))
 				{
-					Ptp.Log(LogPriorityLevel.Warning, string.Format("ImageViewControl.imageViewControl_Loaded: PTP.GetPtpObject() failed for '{0}'.", imagePath));
+					Ptp.Log(Ptp.LOG_LEVEL_WARNING, string.Format("ImageViewControl.imageViewControl_Loaded: PTP.GetPtpObject() failed for '{0}'.", imagePath));
 					return null;
 				}
 				//
@@ -190,7 +190,7 @@ namespace SollaBex.Views
 			}
 			catch (Exception ee)
 			{
-				Ptp.Log(LogPriorityLevel.Warning, string.Format("ImageViewControl.ExtractJpg failure for '{0}'\n{1}.", imagePath, ee.Message));
+				Ptp.Log(Ptp.LOG_LEVEL_WARNING, string.Format("ImageViewControl.ExtractJpg failure for '{0}'\n{1}.", imagePath, ee.Message));
 			}
 			//
 			return null;
@@ -243,7 +243,7 @@ namespace SollaBex.Views
 			ushort status = Ptp.FujiGetLiveViewPosition(out afCenterX, out afCenterY, out afWidth, out afHeight);
 			if (status != 0x2001)
 			{
-				Ptp.Log(LogPriorityLevel.Error, string.Format("ImageViewControl.CreateOverlaysForFuji returned {0}", status));
+				Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format("ImageViewControl.CreateOverlaysForFuji returned {0}", status));
 				oAfOverlayCanvas.Visibility = Visibility.Collapsed;
 				return;
 			}
@@ -469,7 +469,7 @@ namespace SollaBex.Views
 			if (afStatusProp == null)
 			{
 				oAfOverlayCanvas.Visibility = Visibility.Collapsed;
-				Ptp.Log(LogPriorityLevel.Error, "SetAfOverlaysForSony unable to read AF indicator property.");
+				Ptp.Log(Ptp.LOG_LEVEL_ERROR, "SetAfOverlaysForSony unable to read AF indicator property.");
 				return;
 			}
 			oAfOverlayCanvas.Width = oLiveViewImageView.ActualWidth;
@@ -521,7 +521,7 @@ namespace SollaBex.Views
 				}
 				else if (!Ptp.SonyGetLiveViewPosition(out afLeft, out afTop))
 				{
-					Ptp.Log(LogPriorityLevel.Error, "SetAfOverlaysForSony Unable to read AF overlay position data.");
+					Ptp.Log(Ptp.LOG_LEVEL_ERROR, "SetAfOverlaysForSony Unable to read AF overlay position data.");
 					oAfOverlayCanvas.Visibility = Visibility.Collapsed;
 				}
 				// 
@@ -608,7 +608,7 @@ namespace SollaBex.Views
 					//
 					if (!IsWithinBuffer(infoStruct.displayInfoLength, infoStruct.imageLength, liveViewDataPtrLength))
 					{
-						Ptp.Log(LogPriorityLevel.Error, "ShowLiveViewImage: live view image extends beyond received data.");
+						Ptp.Log(Ptp.LOG_LEVEL_ERROR, "ShowLiveViewImage: live view image extends beyond received data.");
 						return;
 					}
 					liveViewImageBytes = new byte[infoStruct.imageLength];
@@ -616,7 +616,7 @@ namespace SollaBex.Views
 					liveViewOrientation = (ExifOrientation)NativeInterface.Ptp.NikonConvertLiveViewOrientation(infoStruct.rotationDirection);
 					liveViewAngleY = (float)infoStruct.angleLevelRoll;
 					//
-					if (Model.Camera.CurrentLiveViewStatus == LiveViewStatus.VideoReady || Model.Camera.CurrentLiveViewStatus == LiveViewStatus.VideoRecording)
+					if (Model.Camera.CurrentLiveViewStatus == LiveViewStatus.MovieLiveViewOn || Model.Camera.CurrentLiveViewStatus == LiveViewStatus.MovieRecording)
 					{
 						// Nikon reports the remaining recording time. The first value seen is
 						// taken as the maximum, and elapsed time is that maximum minus the current
@@ -647,9 +647,9 @@ namespace SollaBex.Views
 						zoomAmount = infoStruct.zoomAmount;
 					}
 					//
-					if (Model.Camera.CurrentLiveViewStatus == LiveViewStatus.VideoReady || Model.Camera.CurrentLiveViewStatus == LiveViewStatus.VideoRecording)
+					if (Model.Camera.CurrentLiveViewStatus == LiveViewStatus.MovieLiveViewOn || Model.Camera.CurrentLiveViewStatus == LiveViewStatus.MovieRecording)
 					{
-						isVideoRecording = Model.Camera.CurrentLiveViewStatus == LiveViewStatus.VideoRecording;
+						isVideoRecording = Model.Camera.CurrentLiveViewStatus == LiveViewStatus.MovieRecording;
 						if (isVideoRecording)
 						{
 							double newVal = infoStruct.seconds + (double)infoStruct.mSeconds / 1000;
@@ -671,7 +671,7 @@ namespace SollaBex.Views
 					//
 					if (!IsWithinBuffer(0x550, infoStruct.liveViewImageLength, liveViewDataPtrLength))
 					{
-						Ptp.Log(LogPriorityLevel.Error, "ShowLiveViewImage: live view image extends beyond received data.");
+						Ptp.Log(Ptp.LOG_LEVEL_ERROR, "ShowLiveViewImage: live view image extends beyond received data.");
 						return;
 					}
 					liveViewImageBytes = new byte[infoStruct.liveViewImageLength];
@@ -679,7 +679,7 @@ namespace SollaBex.Views
 				}
 				else if (Ptp.CameraManufacturer == CameraManufacturerValues.Sony)
 				{
-					isVideoRecording = Model.Camera.CurrentLiveViewStatus == LiveViewStatus.VideoRecording;
+					isVideoRecording = Model.Camera.CurrentLiveViewStatus == LiveViewStatus.MovieRecording;
 					if (isVideoRecording)
 					{
 						// Sony timing uses the wall clock from the first recording frame.
@@ -707,7 +707,7 @@ namespace SollaBex.Views
 					// the array length below would underflow.
 					if (imageOffset > liveViewDataPtrLength)
 					{
-						Ptp.Log(LogPriorityLevel.Error, "ShowLiveViewImage: live view image offset beyond received data.");
+						Ptp.Log(Ptp.LOG_LEVEL_ERROR, "ShowLiveViewImage: live view image offset beyond received data.");
 						return;
 					}
 					System.Drawing.Rectangle afRectanlge = Ptp.SonyGetLiveViewFocusRect(liveViewDataPtr, liveViewDataPtrLength);
@@ -841,7 +841,7 @@ namespace SollaBex.Views
 			}
 			catch (Exception ee)
 			{
-				Ptp.Log(LogPriorityLevel.Error, "Exception in ShowLiveViewImage: " + ee.Message);
+				Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Exception in ShowLiveViewImage: " + ee.Message);
 			}
 		}
 
@@ -884,7 +884,7 @@ namespace SollaBex.Views
 				{
 					format = Ptp.FormatForFileName(imagePath);
 					jpgImagePath = string.Empty;
-					Ptp.Log(LogPriorityLevel.Verbose, "BitmapImage LoadImage: " + imagePath);
+					Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "BitmapImage LoadImage: " + imagePath);
 					//
 					try
 					{
@@ -901,7 +901,7 @@ namespace SollaBex.Views
 					}
 					catch (Exception e)
 					{
-						Ptp.Log(LogPriorityLevel.Warning, "Error loading BitmapImage: " + imagePath
+						Ptp.Log(Ptp.LOG_LEVEL_WARNING, "Error loading BitmapImage: " + imagePath
 							+ "\nError: " + e.Message);
 						ImageService.ShowError("Error loading BitmapImage: " + imagePath);
 						return 0;
@@ -911,7 +911,7 @@ namespace SollaBex.Views
 				}
 				catch (Exception e)
 				{
-					Ptp.Log(LogPriorityLevel.Error, "Error processing image: " + Path.GetFileName(imagePath)
+					Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error processing image: " + Path.GetFileName(imagePath)
 						+ "\nError: " + e.Message);
 					ImageService.ShowError("Error processing image: " + Path.GetFileName(imagePath)
 						+ "\nError: " + e.Message);
@@ -932,7 +932,7 @@ namespace SollaBex.Views
 				}
 				catch (Exception e)
 				{
-					Ptp.Log(LogPriorityLevel.Error, "Error reading image: " + Path.GetFileName(imagePath)
+					Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error reading image: " + Path.GetFileName(imagePath)
 						+ "\nError: " + e.Message);
 				}
 				return 0;
@@ -963,7 +963,7 @@ namespace SollaBex.Views
 					}
 					catch (Exception ee)
 					{
-						Ptp.Log(LogPriorityLevel.Error, "Error setting UI for image: " + Path.GetFileName(imagePath)
+						Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error setting UI for image: " + Path.GetFileName(imagePath)
 							+ "\nError: " + ee.Message);
 					}
 				}
@@ -974,7 +974,7 @@ namespace SollaBex.Views
 		{
 			if (exifData == null)
 			{
-				Ptp.Log(LogPriorityLevel.Warning, "ShowExif called with null data.");
+				Ptp.Log(Ptp.LOG_LEVEL_WARNING, "ShowExif called with null data.");
 				return;
 			}
 			String s;
@@ -1233,7 +1233,7 @@ namespace SollaBex.Views
 				Task.Run(async () =>
 				{
 					await Task.Delay((int)GetDoubleClickTime());
-					if (clickGuid == dblClickGuid && Model.Camera.CurrentLiveViewStatus != LiveViewStatus.ZoomedIn)   // Running in separate thread; value may have changed.
+					if (clickGuid == dblClickGuid && Model.Camera.CurrentLiveViewStatus != LiveViewStatus.NotInLiveView)   // Running in separate thread; value may have changed.
 					{
 						Model.Camera.Instance.LiveViewSingleTap(tapPoint);
 					}

@@ -65,8 +65,8 @@ namespace SollaBex.Views
             // and for Sony and Fuji cameras; other connected cameras lock it.
             if (SybeRel.ConnectionStatus != ConnectionStatus.ConnectionSybeRelDisconnected &&
                 SybeRel.ConnectionStatus != ConnectionStatus.ConnectionSybeRelPluggedIn &&
-                Ptp.CameraManufacturer != CameraManufacturerValues.CameraManufacturerSony &&
-                Ptp.CameraManufacturer != CameraManufacturerValues.CameraManufacturerFuji)
+                Ptp.CameraManufacturer != CameraManufacturerValues.Sony &&
+                Ptp.CameraManufacturer != CameraManufacturerValues.Fujifilm)
             {
                 oHostModeCheckBox.IsEnabled = false;
             }
@@ -75,7 +75,7 @@ namespace SollaBex.Views
                 oHostModeCheckBox.IsEnabled = true;
             }
             oAutoViewComboBox.SelectedIndex = Settings.AutoView;
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerSelnevel &&
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel &&
                 Ptp.SupportsMirrorUp() == true)
             {
                 oMirrorUpCheckBox.Visibility = System.Windows.Visibility.Visible;
@@ -88,12 +88,12 @@ namespace SollaBex.Views
             }
             // only enable 200 as preferred live view size if present
             o200LiveViewCheckBox.IsEnabled = Ptp.Has200ZoomLevel();
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerNikon)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
             {
                 oClassicFocusStackingCheckBox.IsEnabled = false;
             }
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerFuji ||
-                Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerNikon)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm ||
+                Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
             {
                 oSdCardAutoTransferCheckBox.IsEnabled = false;
             }
@@ -117,7 +117,7 @@ namespace SollaBex.Views
         {
             oAutoShareImages.IsEnabled = enable;
             oAutoShareThumbnails.IsEnabled = enable;
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerNikon)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
             {
                 // no live view for nikon
                 oShareLiveView.IsEnabled = false;

@@ -1,9 +1,7 @@
 using SollaBex.Model;
-using SollaBex.Pairing;
 using SollaBex.Utilities;
 using MaterialDesignThemes.Wpf;
 using NativeInterface;
-using NativeInterface.MTPLib;
 using System;
 using System.Threading;
 using System.Timers;
@@ -64,7 +62,7 @@ namespace SollaBex.Views
                 }
 
                 // Nikon doesn't report available shots
-                if (Ptp.CameraManufacturer != CameraManufacturerValues.CameraManufacturerNikon)
+                if (Ptp.CameraManufacturer != CameraManufacturerValues.Nikon)
                 {
                     // register to get updates to the available shots
                     Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PtpProperty.AvailableShotsPropertyCode()), shots => GetCameraShots(shots));
@@ -234,7 +232,7 @@ namespace SollaBex.Views
                 bool showsSdCardStatus = false;
                 bool autoTransferEnabled = false;
 
-                if (Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerNikon || Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerFuji)
+                if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon || Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm)
                 {
                     showsSdCardStatus = true;
                 }
@@ -388,7 +386,7 @@ namespace SollaBex.Views
         /// </summary>
         private void GetCameraShots()
         {
-            if (Ptp.CameraManufacturer == CameraManufacturerValues.CameraManufacturerNikon)
+            if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
             {
                 oCameraNumShotsTextBlock.Text = "";
                 return;

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows;
 using SollaBex.Model;
 using SollaBex.Utilities;
-using SollaBex.ViewModels;
 using GalaSoft.MvvmLight.Messaging;
 using GalaSoft.MvvmLight.Threading;
 using NativeInterface;
@@ -94,7 +93,7 @@ namespace SollaBex.Views
                 // Runs on a background thread so the download does not block the UI; IsBackground
                 // keeps it from holding the process open after the window closes.
                 ushort errorCode = ImageService.GetCachedImagePath(objectInfo, out string downloadPath, false, out bool _);
-                if (errorCode != Constants.PTP_RC_OK)
+                if (errorCode != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(16, $"DownloadImageObject: {objectInfo.FileName} error code {errorCode}");
                     ShowDownloadErrorWindow($"Cannot download {objectInfo.FileName}");

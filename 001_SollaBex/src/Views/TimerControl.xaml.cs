@@ -70,7 +70,7 @@ namespace SollaBex.Views
                 Thread t = new Thread(() =>
                 {
                     uint prop = HdrControl.PropertyCode();
-                    if (Ptp.RefreshPropertyValue(prop) == Ptp.PTP_OK)
+                    if (Ptp.RefreshPropertyValue(prop) == Ptp.PTP_RC_OK)
                     {
                         PtpProperty p = Ptp.GetProperty(prop, false);
                         if (p != null)
@@ -284,7 +284,7 @@ namespace SollaBex.Views
                 BusyRunner.ResultFunc task = () =>
                 {
                     // Turn LiveView off while running outside timer.
-                    if (Ptp.CameraManufacturer == CameraManufacturerValues.NikonWireless && SollaBex.Model.Camera.CurrentLiveViewStatus != LiveViewStatus.Off)
+                    if (Ptp.CameraManufacturer == CameraManufacturerValues.NikonWireless && SollaBex.Model.Camera.CurrentLiveViewStatus != LiveViewStatus.NotInLiveView)
                     {
                         // The semaphore starts with no permits, so Wait blocks this worker thread
                         // until ToggleLiveView releases it. Capture therefore only begins once
@@ -311,7 +311,7 @@ namespace SollaBex.Views
                         ImageService.ShowError("Could not start timer. Is this camera already in drive mode?");
                         return;
                     }
-                    if (result == Ptp.PTP_OK)
+                    if (result == Ptp.PTP_RC_OK)
                     {
                         // Shot 0 starts the countdown display. That count includes the initial
                         // delay.
@@ -337,7 +337,7 @@ namespace SollaBex.Views
                 ushort status = CameraCommands.CancelDelay();
                 // The bulb is stopped only when the cancel itself succeeded and the camera is in
                 // bulb mode.
-                if (status == Ptp.PTP_OK && Ptp.IsBulbMode())
+                if (status == Ptp.PTP_RC_OK && Ptp.IsBulbMode())
                 {
                     Ptp.StopBulb();
                 }
@@ -345,7 +345,7 @@ namespace SollaBex.Views
             };
             BusyRunner.CompletedCallback completion = result =>
             {
-                if (result != Ptp.PTP_OK)
+                if (result != Ptp.PTP_RC_OK)
                 {
                     ImageService.ShowError("Could not cancel the timer");
                 }
@@ -379,7 +379,7 @@ namespace SollaBex.Views
             };
             BusyRunner.CompletedCallback completion = result =>
             {
-                if (result != Ptp.PTP_OK)
+                if (result != Ptp.PTP_RC_OK)
                 {
                     ImageService.ShowPtpError("Could not start bulb exposure", (ushort)result);
                 }
@@ -591,7 +591,7 @@ namespace SollaBex.Views
         private void UpdateControlsForLiveViewStatusChanged()
         {
             LiveViewStatus status = SollaBex.Model.Camera.CurrentLiveViewStatus;
-            if (status == LiveViewStatus.Enabled || status == LiveViewStatus.Recording)
+            if (status == LiveViewStatus.StandardLiveViewOn || status == LiveViewStatus.MovieRecording)
             {
                 RefreshLiveViewControls();
                 return;
@@ -601,7 +601,7 @@ namespace SollaBex.Views
 
         private void RefreshLiveViewControls()
         {
-            if (SollaBex.Model.Camera.CurrentLiveViewStatus == LiveViewStatus.Enabled || SollaBex.Model.Camera.CurrentLiveViewStatus == LiveViewStatus.Recording)
+            if (SollaBex.Model.Camera.CurrentLiveViewStatus == LiveViewStatus.StandardLiveViewOn || SollaBex.Model.Camera.CurrentLiveViewStatus == LiveViewStatus.MovieRecording)
             {
                 DispatcherHelper.CheckBeginInvokeOnUI(() => { });
             }
@@ -622,7 +622,7 @@ namespace SollaBex.Views
                 {
                     reasonString = "Bulb not available, select Bulb via shutter speed control";
                 }
-                else if (SollaBex.Model.Camera.CurrentLiveViewStatus != LiveViewStatus.Off)
+                else if (SollaBex.Model.Camera.CurrentLiveViewStatus != LiveViewStatus.NotInLiveView)
                 {
                     reasonString = "Bulb not available while LiveView is active";
                 }

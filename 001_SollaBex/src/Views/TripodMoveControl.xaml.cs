@@ -64,7 +64,7 @@ namespace SollaBex.Views {
 		} // TripodMoveControl
 
 		public void Cleanup() {
-			m_oActionThread.Abort();
+			m_oActionThread.Interrupt();
 			m_oActionThread = null;
 		}
 
@@ -79,7 +79,7 @@ namespace SollaBex.Views {
 			double fRadius = System.Math.Sqrt( ( fDeltaX * fDeltaX ) + ( fDeltaY * fDeltaY ) );
 
             if ( fRadius < DEAD_ZONE ) {
-				return TripodDirection.Stop;
+				return TripodDirection.None;
 			}
 
 			// Atan, not Atan2, only gives -90..90 degrees, so the sign tests below pick the
@@ -204,7 +204,7 @@ namespace SollaBex.Views {
 			// A release ends movement only for a plain drag; after a double click the tripod keeps
 			// moving until the next single press and release.
 			if ( !m_bDoubleClickRepeat ) {
-				m_eLastDirection = TripodDirection.Stop;
+				m_eLastDirection = TripodDirection.None;
 				UpdateTripodState( m_eLastDirection );
 			}
 		} // OnMouseLeftButtonUp
@@ -227,7 +227,7 @@ namespace SollaBex.Views {
 			// The speed is captured by the closure; the slider range 0..1023 fits the ushort cast.
 			AddAction( () => {
 				if ( !SerialInterface.SetTripodSpeed( (ushort)speed ) ) {
-					Ptp.Log( (int) Log.ERROR, "Failed sending SetTripodSpeed", 226 );
+					Ptp.Log( Ptp.LOG_LEVEL_ERROR, "Failed sending SetTripodSpeed", 226 );
 					ImageService.ShowError( "Failed sending SetTripodSpeed" );
 				}
 			} );
@@ -236,7 +236,7 @@ namespace SollaBex.Views {
 		public void SetTripodDirection( TripodDirection direction ) {
 			AddAction( () => {
 				if ( !SerialInterface.SendMoveTripod( direction ) ) {
-					Ptp.Log( (int) Log.ERROR, "Failed sending MoveTripod", 242 );
+					Ptp.Log( Ptp.LOG_LEVEL_ERROR, "Failed sending MoveTripod", 242 );
 					ImageService.ShowError( "Failed sending MoveTripod" );
 				}
 			} );
@@ -248,7 +248,7 @@ namespace SollaBex.Views {
 				// Overwrites rather than queues, so a fast drag collapses to the newest direction.
 				lock (m_oActionLock) {
 					m_oAction = action;
-					Ptp.Log( (int) Log.ERROR, "!!! action added", 255 );
+					Ptp.Log( Ptp.LOG_LEVEL_ERROR, "!!! action added", 255 );
 					m_oActionAvailable.Set();
 				}
 			} catch {
@@ -258,7 +258,7 @@ namespace SollaBex.Views {
 		void ActionThreadProc() {
 			while (true) {
 				Action oAction;
-				m_oActionAvailable.WaitOne();
+				try { m_oActionAvailable.WaitOne(); } catch ( ThreadInterruptedException ) { return; }
 				lock ( m_oActionLock ) {
 					// The event can be set after the slot is already taken, so an empty wake-up is
 					// skipped.
