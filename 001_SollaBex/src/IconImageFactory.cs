@@ -26,9 +26,9 @@ class IconImageFactory
 
         SybeRelStyleKit.drawBattery(
         canvas: canvas,
-        targetRect: rect,
-        batteryFillLevel: batteryPercent,
-        batteryCharging: hasACAttached);
+        frame: rect,
+        batteryPercentage: batteryPercent,
+        isCharging: hasACAttached);
 
         bitmap.AddDirtyRect(new Int32Rect(0, 0, (int)size.Width, (int)size.Height));
         bitmap.Unlock();
@@ -43,7 +43,7 @@ class IconImageFactory
 
         SybeRelStyleKit.drawSelectAllSelectedWithText(
         canvas: canvas,
-        targetRect: rect);
+        frame: rect);
 
         bitmap.AddDirtyRect(new Int32Rect(0, 0, (int)size.Width, (int)size.Height));
         bitmap.Unlock();
@@ -58,7 +58,7 @@ class IconImageFactory
 
         SybeRelStyleKit.drawSelectAllUnselectedWithText(
         canvas: canvas,
-        targetRect: rect);
+        frame: rect);
 
         bitmap.AddDirtyRect(new Int32Rect(0, 0, (int)size.Width, (int)size.Height));
         bitmap.Unlock();
@@ -73,7 +73,7 @@ class IconImageFactory
 
         SybeRelStyleKit.drawWhiteTrashWithText(
         canvas: canvas,
-        targetRect: rect);
+        frame: rect);
 
         bitmap.AddDirtyRect(new Int32Rect(0, 0, (int)size.Width, (int)size.Height));
         bitmap.Unlock();
@@ -88,7 +88,7 @@ class IconImageFactory
 
         SybeRelStyleKit.drawShareWithText(
         canvas: canvas,
-        targetRect: rect);
+        frame: rect);
 
         bitmap.AddDirtyRect(new Int32Rect(0, 0, (int)size.Width, (int)size.Height));
         bitmap.Unlock();
@@ -103,8 +103,8 @@ class IconImageFactory
 
         SybeRelStyleKit.drawFocusArrowUp(
         canvas: canvas,
-        targetRect: rect,
-        isRed: false, isPressed: true);
+        frame: rect,
+        buttonHighlighted: false, buttonEnabled: true);
 
         bitmap.AddDirtyRect(new Int32Rect(0, 0, (int)size.Width, (int)size.Height));
         bitmap.Unlock();
@@ -119,8 +119,8 @@ class IconImageFactory
 
         SybeRelStyleKit.drawFocusArrowDown(
         canvas: canvas,
-        targetRect: rect,
-        isRed: false, isPressed: true);
+        frame: rect,
+        buttonHighlighted: false, buttonEnabled: true);
 
         bitmap.AddDirtyRect(new Int32Rect(0, 0, (int)size.Width, (int)size.Height));
         bitmap.Unlock();

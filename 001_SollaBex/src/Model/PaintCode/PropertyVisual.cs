@@ -82,7 +82,7 @@ namespace SollaBex.Model.PaintCode
             }
             catch (Exception ex)
             {
-                NativeInterface.Ptp.Log((int)MessageSeverity.Error, string.Format("Error drawing PropertyCode: 0x{0:X4} Value: {1} Exception: ", propertyCode, value) + ex.Message, (int?)MessageCategory.UI, "PropertyVisual.Visual()");
+                NativeInterface.Ptp.Log(NativeInterface.Ptp.LOG_LEVEL_ERROR, string.Format("Error drawing PropertyCode: 0x{0:X4} Value: {1} Exception: ", propertyCode, value) + ex.Message, caller: "PropertyVisual.Visual()");
             }
             // This is also reached after a logged exception, so a failed drawing still shows
             // something.
@@ -768,7 +768,7 @@ namespace SollaBex.Model.PaintCode
                 Boolean isRaw = false, isJpg = false;
                 String jpegSizeString = String.Empty;
                 String rawSizeString = String.Empty;
-                CompressionType compressionType = CompressionType.Normal;
+                CompressionType compressionType = CompressionType.compressionNormal;
 
                 // The format value is queried twice, once with selector 6 and once with selector
                 // 1. The RAW and JPEG readings below use the respective results. The outputs count
@@ -825,15 +825,15 @@ namespace SollaBex.Model.PaintCode
                         jpgColorType = 0;
                     }
                     if (jpgColorType == 0) {
-                        compressionType = CompressionType.Normal;
+                        compressionType = CompressionType.compressionNormal;
                     }
                     else if (jpgColorType == 3) {
-                        compressionType = CompressionType.Smooth;
+                        compressionType = CompressionType.compressionSmooth;
                     }
                     // Colour type 2 is checked as a separate test from the chain above. Any other
                     // colour type leaves the compression at its Normal default.
                     if (jpgColorType == 2) {
-                        compressionType = CompressionType.Compressed;
+                        compressionType = CompressionType.compressionCompressed;
                     }
                 }
                 try
@@ -863,7 +863,7 @@ namespace SollaBex.Model.PaintCode
                 }
                 catch (Exception ex)
                 {
-                    NativeInterface.Ptp.Log((int)MessageSeverity.Error, "Failed to paint image format:" + ex.Message, (int?)MessageCategory.Main, "PropertyVisual.ImageFormatVisual");
+                    NativeInterface.Ptp.Log(NativeInterface.Ptp.LOG_LEVEL_ERROR, "Failed to paint image format:" + ex.Message, caller: "PropertyVisual.ImageFormatVisual");
                 }
             }
             // Reached for an unknown code, and also after a drawing failure under 0xD120.
@@ -886,7 +886,7 @@ namespace SollaBex.Model.PaintCode
             float jpegTextSize = paint.MeasureText(jpgSizeString);
             float jpegPointX = (rect.Width - jpegTextSize) / 2;
 
-            if (compressionType != CompressionType.Normal) {
+            if (compressionType != CompressionType.compressionNormal) {
                 // The glyph is half the rect height and about 0.70 of that in width, placed a
                 // quarter of the way down. For a height of 40 it is 20 high, about 14.04 wide and
                 // starts at 10.
@@ -895,10 +895,10 @@ namespace SollaBex.Model.PaintCode
                 // combined width.
                 float totalWidth = starQuality.Width + jpegTextSize + 2;
                 starQuality = MakeRect(rect.Left + (rect.Width - totalWidth) / 2, starQuality.Top, starQuality.Width, starQuality.Height);
-                if (compressionType == CompressionType.Smooth) {
+                if (compressionType == CompressionType.compressionSmooth) {
                     SybeRelPropertiesStyleKit.drawImageFormat_Smooth(canvas, starQuality, red, blue, green);
                 }
-                else if (compressionType == CompressionType.Compressed) {
+                else if (compressionType == CompressionType.compressionCompressed) {
                     SybeRelPropertiesStyleKit.drawImageFormat_Compressed(canvas, starQuality, red, blue, green);
                 }
                 jpegPointX = starQuality.Left + starQuality.Width + 2;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using SkiaSharp;
-using NativeInterface.Helpers;
 
 namespace SollaBex.Model.PaintCode {
     public partial class SybeRelPropertiesStyleKit {

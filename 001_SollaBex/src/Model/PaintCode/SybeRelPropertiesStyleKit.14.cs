@@ -11,11 +11,11 @@ namespace SollaBex.Model.PaintCode{
         /// the other's geometry mid-draw.
         /// </summary>
         public static void drawDriveMode_SilentContinuousLow(SkiaSharp.SKCanvas canvas, SkiaSharp.SKRect frame, float r, float g, float b)
-		{	var PaintVar = DriveModeContinuousLowResources;
+		{
 
 			// One paint is reused for all five shapes. It is reset and reconfigured before each
 			// draw, so no state from an earlier call or shape carries over.
-			var PaintFill = PaintVar.Paint1;			
+			var PaintFill = DriveModeContinuousLowResources.Paint1;			
 			// The channels r, g and b are expected in 0..1 and scaled to 0..255 by a cast that
 			// truncates: 0.5 gives 127, not 128, and 1 gives 255. Alpha is always 255, so the icon
 			// is always opaque.
@@ -26,7 +26,7 @@ namespace SollaBex.Model.PaintCode{
 			// The path is shared and keeps its contours between calls. Without Reset, each call
 			// would append another copy of the outline, and the stored path would grow every time
 			// the icon is drawn.
-			var bezierPath	= PaintVar.Path1;		bezierPath. Reset();
+			var bezierPath	= DriveModeContinuousLowResources.Path1;		bezierPath. Reset();
 			// First contour: the inner rectangle, traced left, down, right, then up. Example: with
 			// frame at (10, 20) and size 150×150, this point is (10 + 150 × 0.64542, 20 + 150 ×
 			// 0.06404) ≈ (106.8, 29.6).
@@ -66,7 +66,7 @@ namespace SollaBex.Model.PaintCode{
 			// Second frame: an L-shaped strip covering the right and bottom edges of a rectangle
 			// shifted by 0.12 of width and height from the first (x 0.68667 to 0.80667, y 0.5 to
 			// 0.61333). This gives the stacked-frames look.
-			var bezier2Path	= PaintVar.Path2;		bezier2Path. Reset();
+			var bezier2Path	= DriveModeContinuousLowResources.Path2;		bezier2Path. Reset();
 			// The tiny offsets from 0.14 and the flat cubics are all straight edges. The outer
 			// edge of the strip is 0.04 thick and the inner edge 0.03, so the strip is drawn
 			// filled, not stroked.
@@ -90,7 +90,7 @@ namespace SollaBex.Model.PaintCode{
 			// Third frame: the same L shape as the previous one, shifted by another 0.12 (x to
 			// 0.92667, y to 0.73333). Keep that step if the shapes are moved, so the three frames
 			// stay evenly spaced.
-			var bezier3Path	= PaintVar.Path3;		bezier3Path. Reset();
+			var bezier3Path	= DriveModeContinuousLowResources.Path3;		bezier3Path. Reset();
 			bezier3Path.	MoveTo(frame. Left + frame. Width * 0.92667f, frame. Top + frame. Height * 0.26001f);
 			bezier3Path.	CubicTo(frame. Left + frame. Width * 0.92667f, frame. Top + frame. Height * 0.26f, frame. Left + frame. Width * 0.92667f, frame. Top + frame. Height * 0.73333f, frame. Left + frame. Width * 0.92667f, frame. Top + frame. Height * 0.73333f);
 			bezier3Path.	LineTo(frame. Left + frame. Width * 0.28667f, frame. Top + frame. Height * 0.73333f);
@@ -113,7 +113,7 @@ namespace SollaBex.Model.PaintCode{
 			// A single closed curved outline in the top-right corner, spanning about x 0.833 to
 			// 0.978 and y 0.033 to 0.222. It is the same outline that drawDriveMode_Silent draws,
 			// so edits here should be mirrored there.
-			var bezier4Path	= PaintVar.Path4;		bezier4Path. Reset();
+			var bezier4Path	= DriveModeContinuousLowResources.Path4;		bezier4Path. Reset();
 			// The contour starts and ends at (0.89082, 0.22128), so Close adds no visible segment.
 			bezier4Path.	MoveTo(frame. Left + frame. Width * 0.89082f, frame. Top + frame. Height * 0.22128f);
 			bezier4Path.	CubicTo(frame. Left + frame. Width * 0.86502f, frame. Top + frame. Height * 0.21785f, frame. Left + frame. Width * 0.84658f, frame. Top + frame. Height * 0.20416f, frame. Left + frame. Width * 0.8383f, frame. Top + frame. Height * 0.18228f);
@@ -156,7 +156,7 @@ namespace SollaBex.Model.PaintCode{
 			var ovalRect5	= new SkiaSharp.SKRect(frame. Left + 122, frame. Top + 117, frame. Left + 139, frame. Top + 142);
 			// A small L shape at the bottom right: a vertical bar 0.04 wide (x 0.81333 to 0.85333)
 			// from y 0.78, with a foot reaching x 0.92667 at the bottom (y 0.90667 to 0.94667).
-			var bezier5Path	= PaintVar.Path5;		bezier5Path. Reset();
+			var bezier5Path	= DriveModeContinuousLowResources.Path5;		bezier5Path. Reset();
 			// The cubic on this edge has all x values equal, so it is straight. It runs from y
 			// 0.78 down to y 0.90667.
 			bezier5Path.	MoveTo(frame. Left + frame. Width * 0.85333f, frame. Top + frame. Height * 0.78001f);
@@ -182,10 +182,10 @@ namespace SollaBex.Model.PaintCode{
 		/// and paths from DriveModeSilentResources instead.
 		/// </summary>
 		public static void drawDriveMode_Silent(SkiaSharp.SKCanvas canvas, SkiaSharp.SKRect frame, float r, float g, float b)
-		{	var PaintVar = DriveModeSilentResources;
+		{
 			// The paint is reset before each use, so earlier settings on it do not leak into this
 			// icon.
-			var PaintFill = PaintVar.Paint1;
+			var PaintFill = DriveModeSilentResources.Paint1;
 			// Same conversion as the other icon: a 0..1 channel is truncated to a byte, so 0.5
 			// gives 127 and 1 gives 255. The icon is always opaque.
 			var colorVar = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
@@ -194,7 +194,7 @@ namespace SollaBex.Model.PaintCode{
 			var ovalRect	= new SkiaSharp.SKRect(frame. Left + 4, frame. Top + 4, frame. Left + 103, frame. Top + 75);
 			// Same hollow frame as the first shape of the continuous icon. The inner and outer
 			// contours must keep their opposite directions for the hole to stay empty.
-			var bezierPath	= PaintVar.Path1;		bezierPath. Reset();
+			var bezierPath	= DriveModeSilentResources.Path1;		bezierPath. Reset();
 			bezierPath.		MoveTo(frame. Left + frame. Width * 0.64542f, frame. Top + frame. Height * 0.06404f);
 			bezierPath.		LineTo(frame. Left + frame. Width * 0.06792f, frame. Top + frame. Height * 0.06404f);
 			bezierPath.		LineTo(frame. Left + frame. Width * 0.06792f, frame. Top + frame. Height * 0.46263f);
@@ -218,7 +218,7 @@ namespace SollaBex.Model.PaintCode{
 			var ovalRect2	= new SkiaSharp.SKRect(frame. Left + 125, frame. Top + 5, frame. Left + 146.63f, frame. Top + 33.31f);
 			// The curved top-right outline, identical to the fourth shape of the continuous icon.
 			// Path2 is reset first, so nothing from an earlier call is appended.
-			var bezier2Path	= PaintVar.Path2;		bezier2Path. Reset();
+			var bezier2Path	= DriveModeSilentResources.Path2;		bezier2Path. Reset();
 			// Without the two stacked frames and the bottom-right mark, this outline and the frame
 			// above are the whole icon.
 			bezier2Path.	MoveTo(frame. Left + frame. Width * 0.89082f, frame. Top + frame. Height * 0.22128f);

@@ -49,7 +49,7 @@ namespace SollaBex.Model.PaintCode
             canvas.Save();
             // Text that is wider or taller than the box is cut off at its edges rather than
             // spilling into the badge or the other label.
-            canvas.ClipRect(textTextRect, clipOperation: SKClipOperation.Intersect);
+            canvas.ClipRect(textTextRect, operation: SKClipOperation.Intersect);
             canvas.Translate(textTextRect.Left, textTextRect.Top); 
 
             textTextStaticLayout.draw(canvas);
@@ -76,7 +76,7 @@ namespace SollaBex.Model.PaintCode
             // Same save, clip, translate and restore sequence as the top label; see the notes
             // there.
             canvas.Save();
-            canvas.ClipRect(text2TextRect, clipOperation: SKClipOperation.Intersect);
+            canvas.ClipRect(text2TextRect, operation: SKClipOperation.Intersect);
             canvas.Translate(text2TextRect.Left, text2TextRect.Top); 
 
             text2TextStaticLayout.draw(canvas);

@@ -1,6 +1,5 @@
 using System;
 using SkiaSharp;
-using PaintCodeSharp;
 
 namespace SollaBex.Model.PaintCode
 {

@@ -1,6 +1,6 @@
 using System;
 using SkiaSharp;
-using static SollaBex.Model.Helpers;
+using static SollaBex.Model.PaintCode.Helpers;
 
 namespace SollaBex.Model.PaintCode
 {

@@ -17,13 +17,13 @@ namespace SollaBex.Model.PaintCode
             // it first. That way no style, colour or blur left by the previous shape carries over.
             SKPaint linearGradient = ShapeGroup22.Paint1;
 
-            // This is the raised shadow: black at alpha 191 of 255 (about 75% opaque), blur 1, and
-            // the offset scale and rotation given here.
-            PaintCodeShadow shadow = ShapeGroup22.Shadow1.get(color: PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), blur: 1, shadowOffsetScale: 1, rotate: 0);
+            // This is the raised shadow: black at alpha 191 of 255 (about 75% opaque), offset 1, 1
+            // and no blur.
+            PaintCodeShadow shadow = ShapeGroup22.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1, 1, 0);
 
             // This is the flat shadow. Its alpha is 0, so the whole shadow pass still runs for
             // every shape but leaves nothing visible.
-            PaintCodeShadow shadow2 = ShapeGroup22.Shadow2.get(color: PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), blur: 3, shadowOffsetScale: 3, rotate: 5);
+            PaintCodeShadow shadow2 = ShapeGroup22.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3, 3, 5);
 
             // Each of r, g and b is expected in 0..1 and is scaled to a byte by truncation. For
             // example, 0.5 * 255 = 127.5 becomes 127, and 1.0 becomes 255. One colour fills every

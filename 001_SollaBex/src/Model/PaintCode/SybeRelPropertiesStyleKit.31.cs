@@ -1,6 +1,5 @@
 using SkiaSharp;
 
-using SollaBex.Model.SkiaSharp_Custom;
 
 namespace SollaBex.Model.PaintCode
 {

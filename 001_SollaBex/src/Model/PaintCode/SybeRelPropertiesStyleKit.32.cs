@@ -1,5 +1,4 @@
 using SkiaSharp;
-using SollaBex.Helpers;
 using System;
 
 namespace SollaBex.Model.PaintCode
@@ -16,7 +15,7 @@ namespace SollaBex.Model.PaintCode
             // r, g and b are expected in 0..1; each is scaled to 0..255 and cast to byte, so 0.5
             // becomes 127 because the cast truncates rather than rounds. Values outside 0..1 are
             // not clamped before the cast.
-            var nikon_MovieAfAreaColor = Helpers.Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+            var nikon_MovieAfAreaColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
             //// Nikon_MovieAfArea
             //// Group
             //// Bezier drawing
@@ -129,7 +128,7 @@ namespace SollaBex.Model.PaintCode
             var nikon_MovieAfAreaAPaint = MenuStyles2.Paint1;
             // Same colour conversion as the single-point icon: inputs in 0..1, truncated to a
             // byte, not clamped.
-            var nikon_MovieAfAreaAColor = Helpers.Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+            var nikon_MovieAfAreaAColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
             //// Nikon_MovieAfAreaA
             //// Group
             //// Bezier drawing

@@ -1,4 +1,3 @@
-using AForge.Imaging;
 using System.Windows;
 using System.Windows.Controls;
 

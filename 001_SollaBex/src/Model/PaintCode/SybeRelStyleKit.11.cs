@@ -1,5 +1,5 @@
 using SkiaSharp;
-using static SollaBex.Helpers;
+using static SollaBex.Model.PaintCode.Helpers;
 
 namespace SollaBex.Model.PaintCode {
     public partial class SybeRelStyleKit {

@@ -1,5 +1,5 @@
 using SkiaSharp;
-using static SollaBex.Model.Helpers;
+using static SollaBex.Model.PaintCode.Helpers;
 
 namespace SollaBex.Model.PaintCode
 {

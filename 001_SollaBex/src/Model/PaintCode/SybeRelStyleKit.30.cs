@@ -1,5 +1,4 @@
 using System;
-using SollaBex.Resources;
 using SkiaSharp;
 
 namespace SollaBex.Model.PaintCode

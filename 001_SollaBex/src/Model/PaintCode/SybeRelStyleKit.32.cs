@@ -1,4 +1,3 @@
-using SollaBex.View;
 using SkiaSharp;
 using System;
 using System.Drawing.Imaging;

@@ -1,4 +1,3 @@
-using MaterialDesignThemes.Wpf;
 using System;
 using System.Windows;
 using System.Windows.Media;

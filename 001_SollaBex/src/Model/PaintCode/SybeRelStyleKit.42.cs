@@ -496,5 +496,111 @@ namespace SollaBex.Model.PaintCode
             private static SKPath path2;
             private static SKPath path3;
         }
+
+        internal static class StyleResources
+        {
+            private static SKPaint compareWithTextPaint;
+            private static SKPath compareWithTextLabelPath;
+            private static SKPath compareWithTextIconPath;
+            public static SKPaint CompareWithTextPaint => compareWithTextPaint ?? (compareWithTextPaint = new SKPaint());
+            public static SKPath CompareWithTextLabelPath => compareWithTextLabelPath ?? (compareWithTextLabelPath = new SKPath());
+            public static SKPath CompareWithTextIconPath => compareWithTextIconPath ?? (compareWithTextIconPath = new SKPath());
+        }
+
+        internal static class SaveDiskCache
+        {
+            private static SKPaint fillPaint;
+            private static SKPath diskPath;
+            public static SKPaint FillPaint => fillPaint ?? (fillPaint = new SKPaint());
+            public static SKPath DiskPath => diskPath ?? (diskPath = new SKPath());
+        }
+
+        internal static class SelectAllSelectedCache
+        {
+            private static SKPaint paint;
+            private static SKPath rectanglePath;
+            private static SKPath checkPath;
+            private static SKPath textPath;
+            public static SKPaint Paint => paint ?? (paint = new SKPaint());
+            public static SKPath RectanglePath => rectanglePath ?? (rectanglePath = new SKPath());
+            public static SKPath CheckPath => checkPath ?? (checkPath = new SKPath());
+            public static SKPath TextPath => textPath ?? (textPath = new SKPath());
+        }
+
+        internal static class SelectAllUnselectedWithTextCache
+        {
+            private static SKPaint paint;
+            private static SKPath textPath;
+            private static SKPath rectanglePath;
+            public static SKPaint Paint => paint ?? (paint = new SKPaint());
+            public static SKPath TextPath => textPath ?? (textPath = new SKPath());
+            public static SKPath RectanglePath => rectanglePath ?? (rectanglePath = new SKPath());
+        }
+
+        internal static class FilterJpgWithTextCache
+        {
+            private static SKPaint fillPaint;
+            private static SKPath textPath;
+            private static SKPath shapePath;
+            public static SKPaint FillPaint => fillPaint ?? (fillPaint = new SKPaint());
+            public static SKPath TextPath => textPath ?? (textPath = new SKPath());
+            public static SKPath ShapePath => shapePath ?? (shapePath = new SKPath());
+        }
+
+        internal static class FilterRawTextAssets
+        {
+            private static SKPaint textPaint;
+            private static SKPath textPath;
+            private static SKPath lockPath;
+            public static SKPaint TextPaint => textPaint ?? (textPaint = new SKPaint());
+            public static SKPath TextPath => textPath ?? (textPath = new SKPath());
+            public static SKPath LockPath => lockPath ?? (lockPath = new SKPath());
+        }
+
+        internal static class FilterVideoWithTextCache
+        {
+            private static SKPaint paint;
+            private static SKPath bezierPath;
+            private static SKPath bezier3Path;
+            public static SKPaint Paint => paint ?? (paint = new SKPaint());
+            public static SKPath BezierPath => bezierPath ?? (bezierPath = new SKPath());
+            public static SKPath Bezier3Path => bezier3Path ?? (bezier3Path = new SKPath());
+        }
+
+        internal static class FilterAllAssets
+        {
+            private static SKPaint paint;
+            private static SKPath boxPath;
+            private static SKPath textPath;
+            public static SKPaint Paint => paint ?? (paint = new SKPaint());
+            public static SKPath BoxPath => boxPath ?? (boxPath = new SKPath());
+            public static SKPath TextPath => textPath ?? (textPath = new SKPath());
+        }
+
+        internal static class CropShapeAssets
+        {
+            private static SKPaint paint;
+            private static SKPath squarePath;
+            private static SKPath canvasPath;
+            public static SKPaint Paint => paint ?? (paint = new SKPaint());
+            public static SKPath SquarePath => squarePath ?? (squarePath = new SKPath());
+            public static SKPath CanvasPath => canvasPath ?? (canvasPath = new SKPath());
+        }
+
+        internal static class DeviceAssets
+        {
+            private static SKPaint paint;
+            private static SKPath focusPath;
+            private static SKPath leftEdgePath;
+            private static SKPath rightEdgePath;
+            private static SKPath leftFootPath;
+            private static SKPath rightFootPath;
+            public static SKPaint Paint => paint ?? (paint = new SKPaint());
+            public static SKPath FocusPath => focusPath ?? (focusPath = new SKPath());
+            public static SKPath LeftEdgePath => leftEdgePath ?? (leftEdgePath = new SKPath());
+            public static SKPath RightEdgePath => rightEdgePath ?? (rightEdgePath = new SKPath());
+            public static SKPath LeftFootPath => leftFootPath ?? (leftFootPath = new SKPath());
+            public static SKPath RightFootPath => rightFootPath ?? (rightFootPath = new SKPath());
+        }
     }
 }

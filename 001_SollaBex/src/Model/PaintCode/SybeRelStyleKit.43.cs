@@ -45,11 +45,11 @@ namespace SollaBex.Model.PaintCode
 			public static SKPath Path3 {
 				get {
 					// The backing field is created once, here, on the first read. Every later read
-					// returns that same path, whatever the field is named.
-					if (dir == null) {
-		                dir = new SKPath();
+					// returns that same path.
+					if (path3 == null) {
+		                path3 = new SKPath();
 					}
-					return dir;
+					return path3;
 				}
 			}
 		}

@@ -495,6 +495,9 @@ namespace SollaBex.Model.PaintCode
             /// </summary>
             public static SKPaint Paint29 { get { if (paint29 == null) paint29 = new SKPaint(); return paint29; } }
             public static SKPath Path29A { get { if (path29A == null) path29A = new SKPath(); return path29A; } }
+            public static SKPath LidShape { get { if (path29B == null) path29B = new SKPath(); return path29B; } }
+            public static SKPath BinShape { get { if (path29C == null) path29C = new SKPath(); return path29C; } }
+            public static SKPath LabelShape { get { if (path29D == null) path29D = new SKPath(); return path29D; } }
         }
     }
 }

@@ -1,6 +1,5 @@
 using SkiaSharp;
 using System;
-using PAINTCODE;
 
 namespace SollaBex.Model.PaintCode
 {
