@@ -85,12 +85,13 @@ namespace MaterialDesignThemes.Wpf
         }
 
         /// <summary>
-        /// Shows the content on the loaded host with that identifier; the task ends with the result
+        /// Shows the content on the newest loaded host with that identifier (the one in the window
+        /// opened last, where one window opens over another); the task ends with the result
         /// that the dialog is closed with (null when IsOpen is set false).
         /// </summary>
         public static Task<object> Show(object content, object identifier)
         {
-            DialogHost host = LoadedHosts.Find(h => Equals(h.Identifier, identifier));
+            DialogHost host = LoadedHosts.FindLast(h => Equals(h.Identifier, identifier));
             if (host == null)
             {
                 throw new InvalidOperationException("No loaded DialogHost has the identifier " + identifier + ".");

@@ -87,7 +87,7 @@ namespace SollaBex.Views
                     Ptp.Log(1, $"Raw Type: {rawFormats[i]}");
 
                     // create an item for each choice. This can be raw+*
-                    object _value = PropertyVisual.Visual(_parentProperty.PropertyCode, _parentProperty.Name, (uint)rawFormats[i], new Size(200, 200), isHighlighted: false, doDither: false);
+                    object _value = PropertyVisual.Visual(_parentProperty.PropertyCode, _parentProperty.Name, (uint)rawFormats[i], new Size(200, 200), isHighlighted: false, isDisabled: false);
                     PropertyButton _button = new PropertyButton();
 
                     // The visual is either text or a bitmap. Any other type leaves the button
@@ -172,7 +172,7 @@ namespace SollaBex.Views
                     Ptp.Log(1, $"Jpg Type: {jpgFormats[i]}");
 
                     // create an item for each choice. This can be raw+*
-                    object _value = PropertyVisual.Visual(_parentProperty.PropertyCode, _parentProperty.Name, (uint)jpgFormats[i], new Size(200, 200), isHighlighted: false, doDither: false);
+                    object _value = PropertyVisual.Visual(_parentProperty.PropertyCode, _parentProperty.Name, (uint)jpgFormats[i], new Size(200, 200), isHighlighted: false, isDisabled: false);
                     PropertyButton _button = new PropertyButton();
 
                     if (_value.GetType().Equals(typeof(string)))
