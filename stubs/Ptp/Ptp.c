@@ -275,3 +275,54 @@ EXPORT uint16_t Native_GetObjectInfo(ObjectInfo *objectInfo, uint8_t forceFetch)
     *objectInfo = o->info;
     return PTP_RC_OK;
 }
+
+/* ---- issue 6: the connection to the box and the camera session ---- */
+
+/* The simulated box listens on this machine at the app's port (a setting would move it); the
+ * camera behind it is connected as long as the box is. */
+static const char *boxHost = "127.0.0.1";
+static const char *boxPort = "8382";
+static int boxConnected = 0;
+static void (*eventCallback)(void) = NULL;
+static void (*oobCallback)(void *) = NULL;
+
+EXPORT int ConnectToServer(const char *hostName, const char *port)
+{
+    boxConnected = strcmp(hostName, boxHost) == 0 && strcmp(port, boxPort) == 0;
+    return boxConnected;
+}
+
+EXPORT int CloseServerConnection(void)
+{
+    int wasConnected = boxConnected;
+    boxConnected = 0;
+    return wasConnected;
+}
+
+/* The app's event callback; the simulated camera calls it only from its event loop. */
+EXPORT void PtpGenericInterface_Initialize(void *receivedCallback, void *errorCallback, void *eventReceivedCallback, void (*callback)(void))
+{
+    eventCallback = callback;
+}
+
+EXPORT void SetOOBDelegate(void (*callback)(void *))
+{
+    oobCallback = callback;
+}
+
+EXPORT uint16_t Comms_IsCameraConnected(uint8_t *res)
+{
+    if (!boxConnected)
+        return PTP_RC_GeneralError;
+    *res = 1;
+    return PTP_RC_OK;
+}
+
+/* A session needs the box and a camera of a maker the library knows. */
+EXPORT int PtpGenericInterface_StartSession(uint8_t isHost)
+{
+    if (!boxConnected)
+        return PTP_RC_GeneralError;
+    InitCamera();
+    return manufacturer ? PTP_RC_OK : 0xFF0F;
+}

@@ -290,7 +290,7 @@ namespace SollaBex.Model
             // should always send event so client can pull off connecting
             try
             {
-                Messenger.Default.Send(1, "SessionStarted");
+                Messenger.Default.Send(1, MessageKeys.SessionStartedKey);
             }
             catch (Exception ex)
             {

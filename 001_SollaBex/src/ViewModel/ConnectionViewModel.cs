@@ -37,6 +37,7 @@ namespace SollaBex.ViewModel
             // handlers registered below.
             DispatcherHelper.Initialize();
             Messenger.Default.Register<ConnectionStatus>(this, "StatusChanged", StatusChanged);
+            Messenger.Default.Register<ConnectionStatus>(this, ResourceStrings.eii(4538), StatusChanged);
             // A background thread keeps the folder setup from blocking the UI and does not keep
             // the process alive on exit.
             var connectionThread = new Thread(EnsureImageFolder) {IsBackground = true};
@@ -157,7 +158,7 @@ namespace SollaBex.ViewModel
                     {
                         message = "The camera device has disconnected";
                     }
-                    else if (Model.SybeRel.ConnectionStatus != ConnectionStatus.ConnectionSybeRelDisconnected)
+                    else if (oldStatus != ConnectionStatus.ConnectionSybeRelDisconnected)
                     {
                         message = "Lost connection to the " + Resources.AppName +
                                   " server. Make sure your iPhone or iPad is on Wi-Fi";

@@ -30,7 +30,7 @@ namespace SollaBex.Views
                 this.Title = "SybeRel for Windows " + commands[1];
             }
 
-            Messenger.Default.Register<ConnectionStatus>(this, "ConnectionStatus", ConnectionStatusChanged);
+            Messenger.Default.Register<ConnectionStatus>(this, ResourceStrings.eii(4538), ConnectionStatusChanged);
             Messenger.Default.Register<PtpObjectInfo>(this, "ObjectInfoAdded|ObjectInfoChanged", ObjectInfoAdded);
             ShowProgressControls();
             // Captures saved before this window opened are downloaded here, because the messenger

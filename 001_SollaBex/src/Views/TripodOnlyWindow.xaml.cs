@@ -14,10 +14,9 @@ namespace SollaBex.Views {
 		}
 
 		public static void ShowTripodOnlyWindow() {
-			// Only an open SettingsWindow is searched for and activated; otherwise a new modal
-			// tripod window opens.
+			// An open tripod window is activated; otherwise a new modal one opens.
 			foreach ( Window win in System.Windows.Application.Current.Windows ) {
-				if ( win is SettingsWindow ) {
+				if ( win is TripodOnlyWindow ) {
 					win.Activate();
 					return;
 				}

@@ -5,7 +5,7 @@ namespace SollaBex.Views
         public const string MSG_SELECTED_THUMBNAIL_ITEM = MessageKeys.ImageDownloadedKey;
         public const string MSG_PTP_OBJECT_DELETED = MessageKeys.ImageDeletedKey;
         public const string MSG_NEW_LIVE_VIEW_IMAGE = MessageKeys.LiveViewImageKey;
-        public const string MSG_CONNECTION_STATUS = MessageKeys.SybeRelConnectionStatusKey;
+        public static readonly string MSG_CONNECTION_STATUS = ResourceStrings.eii(4538);
         public const string MSG_PTP_PROPERTY_VALUES = MessageKeys.ShowPropertyValuesKey;
         public const string MSG_CLOSE_POPUP = MessageKeys.HidePropertyValuesKey;
         public const string MSG_EXPOSURE_COMPENSATION = MessageKeys.ShowExposureCompensationKey;
