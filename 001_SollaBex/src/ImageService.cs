@@ -155,7 +155,7 @@ class ImageService
         DispatcherHelper.CheckBeginInvokeOnUI(
                () =>
                {
-                       NotificationWindow.Show("viewAllErrors", NotificationWindow.NotificationType.NotificationTypeError, message, caption, persistent);
+                       NotificationWindow.Show(caption, NotificationWindow.NotificationType.NotificationTypeError, message, "viewAllErrors", !persistent);
                });
     }
 
@@ -453,7 +453,7 @@ class ImageService
             if (ret == Ptp.PTP_RC_OK)
             {
                 // trigger Collection browser to update
-                Messenger.Default.Send(objectToDelete, "DeleteImageCachedMessage");
+                Messenger.Default.Send(objectToDelete, MessageKeys.ImageDeletedKey);
 
             }
             return ret;

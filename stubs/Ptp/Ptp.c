@@ -275,3 +275,72 @@ EXPORT uint16_t Native_GetObjectInfo(ObjectInfo *objectInfo, uint8_t forceFetch)
     *objectInfo = o->info;
     return PTP_RC_OK;
 }
+
+/* ---- issue 8: the image jobs (thumbnails, the image cache, partial reads) ---- */
+
+#define THUMB_STEP 16
+static char cacheDir[1024] = "";
+
+/* The cache folder ends in a separator, so file names are appended to it directly. */
+EXPORT void PtpCache_SetCacheLocation(const char *cachePath, const char *imagePath)
+{
+    snprintf(cacheDir, sizeof(cacheDir), "%s", cachePath);
+}
+
+/* The thumbnail is the object's data scaled down to every 16th byte; its size goes back into the
+ * caller's object info. */
+EXPORT uint16_t Native_GetThumbnail(ObjectInfo *inputObjectStruct, unsigned char **outputImage, uint32_t *outputImageLength, uint8_t relayFlag)
+{
+    InitCamera();
+    CardObject *o = FindObject(inputObjectStruct->objectId);
+    if (!o)
+        return PTP_RC_InvalidObjectHandle;
+    uint32_t n = (o->info.objectCompressedSize + THUMB_STEP - 1) / THUMB_STEP;
+    *outputImage = malloc(n ? n : 1);
+    for (uint32_t i = 0; i < n; i++)
+        (*outputImage)[i] = o->data[i * THUMB_STEP];
+    *outputImageLength = inputObjectStruct->thumbCompressedSize = n;
+    return PTP_RC_OK;
+}
+
+/* The object's bytes from the offset on, at most as many as asked for. */
+EXPORT uint16_t Comms_GetPartialObject(ObjectInfo *objectInfo, uint32_t requestedOffset, uint32_t requestedLength, unsigned char **outputData, uint32_t *length, uint8_t relayFlag)
+{
+    InitCamera();
+    CardObject *o = FindObject(objectInfo->objectId);
+    if (!o)
+        return PTP_RC_InvalidObjectHandle;
+    if (requestedOffset > o->info.objectCompressedSize)
+        return PTP_RC_GeneralError;
+    uint32_t n = o->info.objectCompressedSize - requestedOffset;
+    *length = n = n < requestedLength ? n : requestedLength;
+    *outputData = malloc(n ? n : 1);
+    memcpy(*outputData, o->data + requestedOffset, n);
+    return PTP_RC_OK;
+}
+
+/* The object's image is downloaded once into the cache folder under its file name;
+ * initialDownload tells whether this call wrote it. The path stays valid until the next call. */
+EXPORT const char *Native_GetImageCachePath(ObjectInfo *objectStruct, uint8_t quickRaw, uint8_t relayFlag, uint16_t *errorCode, uint8_t *initialDownload)
+{
+    static char path[1400];
+    InitCamera();
+    CardObject *o = FindObject(objectStruct->objectId);
+    *initialDownload = 0;
+    *errorCode = o ? PTP_RC_OK : PTP_RC_InvalidObjectHandle;
+    if (!o)
+        return NULL;
+    snprintf(path, sizeof(path), "%s%s", cacheDir, o->info.fileName);
+    FILE *f = fopen(path, "rb");
+    if (f)
+        fclose(f);
+    else if ((f = fopen(path, "wb")) != NULL)
+    {
+        *initialDownload = 1;
+        fwrite(o->data, 1, o->info.objectCompressedSize, f);
+        fclose(f);
+    }
+    else
+        *errorCode = PTP_RC_GeneralError;
+    return path;
+}

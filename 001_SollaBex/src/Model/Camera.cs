@@ -139,7 +139,7 @@ namespace SollaBex.Model
 
         private void Ptp_ObjectDeleted(PtpObjectInfo objectInfo)
         {
-            Messenger.Default.Send(objectInfo, "CameraObjectRemoved");
+            Messenger.Default.Send(objectInfo, MessageKeys.ImageDeletedKey);
         }
 
         // when the client requests this info
@@ -226,7 +226,7 @@ namespace SollaBex.Model
             else
             {
                 RecordSessionObject(objectInfo);
-                Messenger.Default.Send(objectInfo, "CameraObjectAdded");
+                Messenger.Default.Send(objectInfo, MessageKeys.ObjectAddedKey);
             }
         }
 
@@ -571,7 +571,7 @@ namespace SollaBex.Model
                     ImageService.ShowPtpError($"Unable to download background image for {objectInfo.FileName}.", (ushort)result);
                     return;
                 }
-                Messenger.Default.Send(new Tuple<PtpObjectInfo, string>(objectInfo, savedPath), "DownloadImageCompleted");
+                Messenger.Default.Send(new Tuple<PtpObjectInfo, string>(objectInfo, savedPath), MessageKeys.ImageDownloadedKey);
             }
 
             void RunDownloadInBackground()

@@ -51,14 +51,14 @@ namespace SollaBex.ViewModel
         {
             // Handlers are registered before the saved objects are replayed below, so messages
             // raised while replaying reach this instance.
-            Messenger.Default.Register<PtpObjectInfo>(this, "NewCameraObject", QueueThumbnailDownload);
-            // The full-image download for an object starts only after its thumbnail is reported
-            // ready, and it is marshalled to the UI thread.
-            Messenger.Default.Register<PtpObjectInfo>(this, "CameraObjectThumbnailReady", obj => 
+            Messenger.Default.Register<PtpObjectInfo>(this, MessageKeys.ObjectAddedKey, QueueThumbnailDownload);
+            // The full-image download for an object starts when its thumbnail is selected (or a
+            // card thumbnail double-clicked), and it is marshalled to the UI thread.
+            Messenger.Default.Register<PtpObjectInfo>(this, MessageKeys.DownloadImageKey, obj => 
                 DispatcherHelper.CheckBeginInvokeOnUI(() => 
                     Camera.Instance.DownloadImage(obj)));
-            Messenger.Default.Register<Tuple<PtpObjectInfo, string>>(this, "CameraObjectReady", ShowCameraObject);
-            Messenger.Default.Register<PtpObjectInfo>(this, "DownloadFullCameraObject", ProcessNewCameraObject);
+            Messenger.Default.Register<Tuple<PtpObjectInfo, string>>(this, MessageKeys.ImageDownloadedKey, ShowCameraObject);
+            Messenger.Default.Register<PtpObjectInfo>(this, MessageKeys.ImageDeletedKey, ProcessNewCameraObject);
             Messenger.Default.Register<bool>(this, "ClearCurrentDisplayedObject", ClearCurrentDisplayedObject);
 
             // Objects already known to the camera are displayed at construction; a null result

@@ -24,15 +24,15 @@ namespace SollaBex.ViewModel
         {
             // Handlers run on the UI thread because the collection is bound to the view and must
             // not change from the messaging thread.
-            Messenger.Default.Register<Tuple<PtpObjectInfo, byte[], bool>>(this, "Thumbnail Download Finished", (Tuple<PtpObjectInfo, byte[], bool> message) => DispatcherHelper.CheckBeginInvokeOnUI(() => this.AddThumbnail(message.Item1, message.Item2, message.Item3)));
+            Messenger.Default.Register<Tuple<PtpObjectInfo, byte[], bool>>(this, ResourceStrings.eii(8367), (Tuple<PtpObjectInfo, byte[], bool> message) => DispatcherHelper.CheckBeginInvokeOnUI(() => this.AddThumbnail(message.Item1, message.Item2, message.Item3)));
             // The loop keeps going after a removal, so the entry that shifts into slot i is
             // skipped; a later duplicate of the same object may stay.
-            Messenger.Default.Register<PtpObjectInfo>(this, "Download Thumbnail Finished", (PtpObjectInfo objectInfo) => DispatcherHelper.CheckBeginInvokeOnUI(() => { for (int i = 0; this.thumbnailList != null && i < this.thumbnailList.Count; i++) {  if (this.thumbnailList[i].ObjectInfo.Equals(objectInfo)) {   this.thumbnailList.RemoveAt(i);   this.RaisePropertyChanged("ThumbnailList");  } } }));
+            Messenger.Default.Register<PtpObjectInfo>(this, MessageKeys.ImageDeletedKey, (PtpObjectInfo objectInfo) => DispatcherHelper.CheckBeginInvokeOnUI(() => { for (int i = 0; this.thumbnailList != null && i < this.thumbnailList.Count; i++) {  if (this.thumbnailList[i].ObjectInfo.Equals(objectInfo)) {   this.thumbnailList.RemoveAt(i);   this.RaisePropertyChanged("ThumbnailList");  } } }));
             // Only a transition to connected clears the selection; disconnecting leaves it in
             // place.
             Messenger.Default.Register<bool>(this, "Connection Status Changed", (bool connectionStatus) => { if (connectionStatus) this.OnSetupClass(); });
             Messenger.Default.Register<bool>(this, "Setup Class", (bool setup) => { if (setup) this.OnSetupClass(); });
-            Messenger.Default.Register<PtpObjectInfo>(this, "Start Download Thumbnail", (PtpObjectInfo objectInfo) => this.UpdateThumbnailIfExists(objectInfo, true));
+            Messenger.Default.Register<PtpObjectInfo>(this, "GetFujiThumbnail", (PtpObjectInfo objectInfo) => this.UpdateThumbnailIfExists(objectInfo, true));
         }
         private void OnSetupClass()
         {
@@ -91,7 +91,7 @@ namespace SollaBex.ViewModel
                 {
                     if (value != null)
                     {
-                        Messenger.Default.Send<PtpObjectInfo>(value.ObjectInfo, "Display Selected Thumbnail");
+                        Messenger.Default.Send<PtpObjectInfo>(value.ObjectInfo, MessageKeys.DownloadImageKey);
                     }
                 });
             }

@@ -95,7 +95,7 @@ namespace SollaBex.Views
             }
 
             // register for notifications
-            Messenger.Default.Register<PtpObjectInfo>(this, "ObjectAdded", ObjectAddedNotification);
+            Messenger.Default.Register<PtpObjectInfo>(this, MessageKeys.ImageDeletedKey, ObjectAddedNotification);
             // Setting a filter radio button raises FilterButton_Checked, which saves the filter
             // and reloads. This runs from a background thread so it happens after construction has
             // finished.
@@ -121,7 +121,7 @@ namespace SollaBex.Views
 
         void ThumbnailDoubleClicked(Thumbnail t)
         {
-            DispatcherHelper.CheckBeginInvokeOnUI(() => Messenger.Default.Send<PtpObjectInfo>(t.ObjectInfo, "ImagePreview"));
+            DispatcherHelper.CheckBeginInvokeOnUI(() => Messenger.Default.Send<PtpObjectInfo>(t.ObjectInfo, MessageKeys.DownloadImageKey));
         }
 
         void ObjectAddedNotification(PtpObjectInfo objInfo)
@@ -213,6 +213,7 @@ namespace SollaBex.Views
             if (mMainThreadId != Thread.CurrentThread.ManagedThreadId)
             {
                 DispatcherHelper.CheckBeginInvokeOnUI(LoadThumbnails);
+                return;
             }
             Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Start", 183, "LoadThumbnails");
 
@@ -286,7 +287,7 @@ namespace SollaBex.Views
                 mNameList = devNameList;
                 return;
             }
-            else if (Settings.CardContentsFormatFilter == (int)FilterOption.RawOnly)
+            else if (Settings.CardContentsFormatFilter == (int)FilterOption.JpgOnly)
             {
                 foreach (string devName in devNameList)
                 {
@@ -303,7 +304,7 @@ namespace SollaBex.Views
                 }
                 return;
             }
-            else if (Settings.CardContentsFormatFilter == (int)FilterOption.JpgOnly)
+            else if (Settings.CardContentsFormatFilter == (int)FilterOption.RawOnly)
             {
                 ext = ".NEF";
             }

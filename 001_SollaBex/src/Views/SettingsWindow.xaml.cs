@@ -145,11 +145,11 @@ namespace SollaBex.Views
             {
                 Camera.SetHostMode((bool)e.NewValue);
             }
-            else if (e.SettingName.Equals("FujiSaveRaw") && SybeRel.ConnectionStatus == ConnectionStatus.ConnectionCameraConnected)
+            else if (e.SettingName.Equals("SaveFujiRaws") && SybeRel.ConnectionStatus == ConnectionStatus.ConnectionCameraConnected)
             {
                 SybeRel.SetFujiSaveRaws((bool)e.NewValue);
             }
-            else if ((e.SettingName.Equals("sdCardAutoTransfer") || e.SettingName.Equals("hostMode")) && 
+            else if ((e.SettingName.Equals("SdCardAutoTransfer") || e.SettingName.Equals("hostMode")) && 
                 SybeRel.ConnectionStatus == ConnectionStatus.ConnectionCameraConnected)
             {
                 // The transfer call runs on a background thread after a 250 ms pause, so the
@@ -160,19 +160,19 @@ namespace SollaBex.Views
                     SybeRel.SetSdTransfer();
                 })) { IsBackground = true }.Start();
             }
-            else if (e.SettingName.Equals("filePrefix"))
+            else if (e.SettingName.Equals("FilePrefix"))
             {
                 PtpCache.SetCacheCustomPrefix((string)e.NewValue, Settings.PrependFilePrefix);
             }
-            else if (e.SettingName.Equals("prependFilePrefix"))
+            else if (e.SettingName.Equals("PrependFilePrefix"))
             {
                 PtpCache.SetCacheCustomPrefix(Settings.FilePrefix, (bool)e.NewValue);
             }
-            else if (e.SettingName.Equals("mirrorUp") && Settings.MirrorUp != (bool)e.NewValue)
+            else if (e.SettingName.Equals("MirrorUp") && Settings.MirrorUp != (bool)e.NewValue)
             {
                 Camera.SetSelnevelMirrorUpMode((bool)e.NewValue);
             }
-            else if (e.SettingName.Equals("autoSharePhotos"))
+            else if (e.SettingName.Equals("SybeRelShareEnabled"))
             {
                 UpdateSharingControls((bool)e.NewValue);
                 // only update if we're connected
@@ -181,7 +181,7 @@ namespace SollaBex.Views
                     CameraCommands.SetSharing((bool)e.NewValue);
                 }
             }
-            else if (e.SettingName.Equals("liveViewShareEnabled"))
+            else if (e.SettingName.Equals("ShareLiveView"))
             {
                 // Live view is shared only when sharing as a whole is also enabled.
                 SybeRel.RefreshLiveViewSharing(Settings.SybeRelShareEnabled && (bool)e.NewValue);
@@ -194,6 +194,7 @@ namespace SollaBex.Views
         /// </summary>
         private void SettingsWindow_Closed(object sender, EventArgs e)
         {
+            SollaBex.Properties.Settings.Default.SettingChanging -= Settings_SettingChanging;
             string settingsFilePath = Settings.FilePath;
             if (!settingsFilePath.Equals(_filePath))
             {

@@ -31,7 +31,7 @@ namespace SollaBex.Views
             }
 
             Messenger.Default.Register<ConnectionStatus>(this, "ConnectionStatus", ConnectionStatusChanged);
-            Messenger.Default.Register<PtpObjectInfo>(this, "ObjectInfoAdded|ObjectInfoChanged", ObjectInfoAdded);
+            Messenger.Default.Register<PtpObjectInfo>(this, MessageKeys.ObjectAddedKey, ObjectInfoAdded);
             ShowProgressControls();
             // Captures saved before this window opened are downloaded here, because the messenger
             // registration above only delivers later changes.
