@@ -320,8 +320,7 @@ namespace SollaBex.ViewModel
         {
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
             {
-                // Clears the display only when the object being downloaded in full is the one on
-                // screen.
+                // Clears the display only when the deleted object is the one on screen.
                 if (_cameraObject != null && _cameraObject.Equals(cameraObj))
                 {
                     // delete the image that was displayed

@@ -130,7 +130,7 @@ namespace SollaBex.Views
         }
 
         /// <summary>
-        /// Handles an ObjectAdded notification on the UI thread and removes the
+        /// Handles an ImageDeleted notification on the UI thread and removes the
         /// matching thumbnail from the list box, so the user doesn't try to use
         /// a file that no longer exists.
         /// </summary>
