@@ -198,7 +198,7 @@ namespace SollaBex.Model
         public static void UpdateFocalLength(uint focalLength)
         {
             _focalLength = focalLength;
-            Messenger.Default.Send(focalLength, "FocalLengthUpdated");
+            Messenger.Default.Send(focalLength, MessageKeys.FocalLengthUpdatedKey);
         }
 
         // if we should save it for after long shot or send immediately
@@ -311,7 +311,7 @@ namespace SollaBex.Model
             }
             // The first successful read starts one 30 s auto-reset timer. Later calls only report
             // the level.
-            Messenger.Default.Send(Ptp.CameraBatteryPercentage(property.IntValue), "CameraBatteryChanged");
+            Messenger.Default.Send(Ptp.CameraBatteryPercentage(property.IntValue), MessageKeys.CameraBatteryUpdatedKey);
             if (_cameraBatteryTimer == null)
             {
                 _cameraBatteryTimer = new System.Timers.Timer(30000);
@@ -409,7 +409,7 @@ namespace SollaBex.Model
                     ImageService.ShowPtpError("Unable to change host mode", (ushort)result);
                     return;
                 }
-                Messenger.Default.Send(isHost, "HostModeChanged");
+                Messenger.Default.Send(isHost, MessageKeys.HostModeUpdatedKey);
             }
         }
 
@@ -876,11 +876,11 @@ namespace SollaBex.Model
                         if (startMovie)
                         {
                             _currentLiveViewStatus = LiveViewStatus.MovieRecording;
-                            Messenger.Default.Send(true, "Message_MovieShootingState");
+                            Messenger.Default.Send(true, MessageKeys.MovieRecordingToggledKey);
                             return;
                         }
                         _currentLiveViewStatus = LiveViewStatus.MovieLiveViewOn;
-                        Messenger.Default.Send(false, "Message_MovieShootingState");
+                        Messenger.Default.Send(false, MessageKeys.MovieRecordingToggledKey);
                         return;
                     }
                     if (startMovie)
@@ -1019,7 +1019,7 @@ namespace SollaBex.Model
             {
                 if (switchFromStandard && _standardLiveViewStopResult != ResponseOk)
                 {
-                    Messenger.Default.Send(false, "Message_LiveViewStatus");
+                    Messenger.Default.Send(false, MessageKeys.MovieModeToggledKey);
                     return;
                 }
 
@@ -1028,7 +1028,7 @@ namespace SollaBex.Model
                     Ptp.Log(LogError, string.Format(ResourceStrings.eii(20644), result), 1146, "ToggleMovieMode");
                     ImageService.ShowPtpError(ResourceStrings.eii(20672), (ushort)result);
                 }
-                Messenger.Default.Send(result == ResponseOk, "Message_LiveViewStatus");
+                Messenger.Default.Send(result == ResponseOk, MessageKeys.MovieModeToggledKey);
             }
 
             void OnMovieOffDone(int result)
@@ -1038,7 +1038,7 @@ namespace SollaBex.Model
                     Ptp.Log(LogError, $"ToggleMovieMode() failed: 0x{result:X}", 1163, "ToggleMovieMode");
                     ImageService.ShowPtpError("Unable to toggle movie mode", (ushort)result);
                 }
-                Messenger.Default.Send(result != ResponseOk, "Message_LiveViewStatus");
+                Messenger.Default.Send(result != ResponseOk, MessageKeys.MovieModeToggledKey);
                 // Here the semaphore is released before the stop result is stored. A waiter can
                 // read the stale value of 0 reset at the top of ToggleMovieMode, and 0 is not
                 // ResponseOk.
@@ -1242,7 +1242,7 @@ namespace SollaBex.Model
 
                     void NotifyFrameReceived()
                     {
-                        Messenger.Default.Send(new Tuple<IntPtr, uint>(buffer, bufferSize), "LiveViewImageReceived");
+                        Messenger.Default.Send(new Tuple<IntPtr, uint>(buffer, bufferSize), MessageKeys.LiveViewImageKey);
                         Ptp.NativeFreePointer(buffer);
                     }
                 }

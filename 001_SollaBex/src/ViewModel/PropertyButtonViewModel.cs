@@ -102,7 +102,7 @@ namespace SollaBex.ViewModel
                     (mButtonCommand = new RelayCommand(
                         () =>
                         {
-                            Messenger.Default.Send(mProperty, "PropertyWindowOpen");
+                            Messenger.Default.Send(mProperty, MessageKeys.ShowPropertyValuesKey);
                         }));
             }
         }
@@ -144,7 +144,7 @@ namespace SollaBex.ViewModel
                 else if (propertyCode == 0xd101)
                 {
                     Messenger.Default.Register<UInt32>(this, MessageKeys.FormatPropertyId(4), ApertureOlcChanged);
-                    Messenger.Default.Register<UInt32>(this, MessageKeys.FormatEventId(0xd105), ApertureExposureModeChanged);
+                    Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(0xd105), property => ApertureExposureModeChanged(property.IntValue));
                 }
                 else if (propertyCode == 0xd103)
                 {

@@ -70,7 +70,7 @@ namespace SollaBex.Views
 			mainThreadId = Thread.CurrentThread.ManagedThreadId;
 
 			// Register for various messages we may receive
-			Messenger.Default.Register<bool>(this, "LiveViewUpdated", isLiveViewActive =>
+			Messenger.Default.Register<bool>(this, ResourceStrings.eii(5942), isLiveViewActive =>
 			{
 				DispatcherHelper.CheckBeginInvokeOnUI(() =>
 				{
@@ -106,9 +106,9 @@ namespace SollaBex.Views
 				});
 			});
 
-			Messenger.Default.Register<bool>(this, "LiveViewStatus", HandleLiveViewStatus);
-			Messenger.Default.Register<bool>(this, "MovieModeUpdated", MovieModeMessageReceived);
-			Messenger.Default.Register<bool>(this, "MediaFormatStatus", isRecording => Nikon_HandleLiveViewStatus(isRecording ? LiveViewStatus.MovieLiveViewOn : LiveViewStatus.StandardLiveViewOn));
+			Messenger.Default.Register<bool>(this, ResourceStrings.eii(5923), HandleLiveViewStatus);
+			Messenger.Default.Register<bool>(this, MessageKeys.MovieModeToggledKey, MovieModeMessageReceived);
+			Messenger.Default.Register<bool>(this, MessageKeys.MovieRecordingToggledKey, isRecording => Nikon_HandleLiveViewStatus(isRecording ? LiveViewStatus.MovieLiveViewOn : LiveViewStatus.StandardLiveViewOn));
 
 			Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PtpProperty.FocusModePropertyCode()), property => UpdateCaptureButton());
 			// Each camera brand gets its own event subscriptions. The Nikon movie exposure
@@ -130,7 +130,6 @@ namespace SollaBex.Views
 			}
 			else if (Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel_WPD)
 			{
-				Messenger.Default.Register<bool>(this, Messages.SetHost, HostModeUpdated);
 				Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(SelnevelWpdFocusModeCode), FocusPropertyUpdated);
 			}
 
@@ -140,6 +139,7 @@ namespace SollaBex.Views
 			}
 
 			Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PtpProperty.ExposureBracketingPropertyCode()), ExposureCompensationBracketingUpdated);
+			Messenger.Default.Register<bool>(this, Messages.SetHost, HostModeUpdated);
 
 			// These are set once at construction from what the camera reports. HostModeUpdated and
 			// Nikon_HandleLiveViewStatus can change them later.
@@ -560,7 +560,7 @@ namespace SollaBex.Views
 		{
 			_FocusStackPopup.IsOpen = false;
 			_HdrPopup.IsOpen = false;
-			_TripodPopup.IsOpen = false;
+			_TimerPopup.IsOpen = false;
 			_TripodPopup.IsOpen = true;
 			_TripodControl.SetParentPopup(this._TripodPopup);
 

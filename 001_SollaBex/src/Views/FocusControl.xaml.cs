@@ -84,7 +84,7 @@ namespace SollaBex.Views
             Messenger.Default.Register<int>(this, "CrPageChanged", ClearStackingPositions);
             if (Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel)
             {
-                Messenger.Default.Register<UInt32>(this, "ParrotFocalLengthChanged", SelnevelFocalLengthPropertyChangedHandler);
+                Messenger.Default.Register<UInt32>(this, MessageKeys.FocalLengthUpdatedKey, SelnevelFocalLengthPropertyChangedHandler);
             }
 
             oLargeFartherChangeImage.Source = IconImageFactory.CreateFocusUpImage(

@@ -323,9 +323,8 @@ namespace SollaBex.Views
 
         private void Success_Click(object sender, RoutedEventArgs e)
         {
-            // The value 0 is only a payload. Whatever listens for the "DialogClose" token does the
-            // closing.
-            Messenger.Default.Send(0, "DialogClose");
+            // The value 0 is only a payload. Whatever listens for the token does the closing.
+            Messenger.Default.Send(0, MessageKeys.HidePropertyValuesKey);
         }
 
         /// <summary>

@@ -51,8 +51,8 @@ namespace SollaBex.Views
 			oElectronicLevelButton.Visibility = Visibility.Collapsed;
 			//
 			// Receive messaging before any are auto-sent at launch
-			Messenger.Default.Register<bool>(this, "SetZoomFitControlsEnabled", OnSetZoomFitControlsEnabled);
-			Messenger.Default.Register<bool>(this, "SetControlVisibilityForDisplayMode", OnSetControlVisibilityForDisplayMode);
+			Messenger.Default.Register<bool>(this, ResourceStrings.eii(5923), OnSetZoomFitControlsEnabled);
+			Messenger.Default.Register<bool>(this, MessageKeys.MovieModeToggledKey, OnSetControlVisibilityForDisplayMode);
 		}
 
 		bool mImageViewFitted;

@@ -196,7 +196,7 @@ namespace SollaBex.Views
         private void OnClose(object sender, RoutedEventArgs e)
         {
             Messenger.Default.Unregister(this);
-            Messenger.Default.Send(0, "HidePropertyValues");
+            Messenger.Default.Send(0, MessageKeys.HidePropertyValuesKey);
         }
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace SollaBex.Views
                 }
 
                 // register for battery events for both the camera and CR
-                Messenger.Default.Register<int>(this, "CameraBattery", percent => OnCameraBatteryChanged(percent));
+                Messenger.Default.Register<int>(this, MessageKeys.CameraBatteryUpdatedKey, percent => OnCameraBatteryChanged(percent));
                 Messenger.Default.Register<int>(this, "SybeRelBattery", percent => OnSybeRelBattery(percent));
                 Messenger.Default.Register<int>(this, "SybeRelSdCard", percent => OnSybeRelSdCard(percent));
                 // Lets the first empty-SD-card report on Nikon or Fuji show the format dialog; it
