@@ -275,3 +275,40 @@ EXPORT uint16_t Native_GetObjectInfo(ObjectInfo *objectInfo, uint8_t forceFetch)
     *objectInfo = o->info;
     return PTP_RC_OK;
 }
+
+/* ---- issue 7: capture and focus steps ---- */
+
+/* A shot puts a new JPEG on the card, named by its handle, and queues its object-added event. */
+EXPORT uint16_t PtpGenericInterface_InitiateImageCapture(void)
+{
+    InitCamera();
+    char name[32];
+    snprintf(name, sizeof(name), "DSC_%04u.JPG", nextObjectId);
+    CardObject *o = AddObject(name, 0x3801, 4000);
+    if (!o)
+        return PTP_RC_GeneralError;
+    PushEvent(EVENT_OBJECT_ADDED, (int32_t)o->info.objectId, NULL, &o->info);
+    return PTP_RC_OK;
+}
+
+/* The lens travels from 0 (near end) to FOCUS_TRAVEL in the camera's drive units and starts midway.
+ * A Nikon body drives its lens in 15 units to one step of the app's focus buttons. */
+#define PTP_RC_InvalidParameter 0x201D
+#define FOCUS_TRAVEL 15000
+static int32_t focusPosition = FOCUS_TRAVEL / 2;
+
+EXPORT uint16_t Comms_ConvertFocusSteps(uint16_t value)
+{
+    return (uint16_t)(value * (manufacturer == 0x0A ? 15 : 1));
+}
+
+/* Moves the lens by the steps in the direction given (1 farther, -1 closer); a move past either
+ * end of its travel is refused and leaves it where it was. */
+EXPORT uint16_t Comms_SendPackagedFocusChange(int32_t direction, uint16_t steps)
+{
+    int32_t target = focusPosition + direction * (int32_t)steps;
+    if ((direction != 1 && direction != -1) || target < 0 || target > FOCUS_TRAVEL)
+        return PTP_RC_InvalidParameter;
+    focusPosition = target;
+    return PTP_RC_OK;
+}
