@@ -51,7 +51,7 @@ namespace SollaBex.Views
 			}
 
 			Messenger.Default.Register<bool>(this, LiveViewControl.RECORDING_CHANGED, HandleRecordingStatusChanged);
-			Messenger.Default.Register<bool>(this, ResourceStrings.eii(5923), HandleLiveviewChange);
+			Messenger.Default.Register<bool>(this, LiveViewControl.LIVEVIEW_STATUS_CHANGED, HandleLiveviewChange);
 			Messenger.Default.Register<Tuple<ushort, ushort, float>>(this, HdrControl.SHOT_INTERVAL_KEY, HandleHdrShotNoticeReceived);
 			Messenger.Default.Register<int>(this, Constants.JOYSTICK_BUTTON_PRESSED_KEY, HandleJoystickButtonPressed);
 		}

@@ -22,7 +22,7 @@ namespace SollaBex.Views
     public class LiveViewControl
     {
         public const string RECORDING_CHANGED = MessageKeys.MovieRecordingToggledKey;
-        public const string LIVEVIEW_STATUS_CHANGED = MessageKeys.LiveViewToggledKey;
+        public static readonly string LIVEVIEW_STATUS_CHANGED = ResourceStrings.eii(5923);
     }
 
     public class UILibrary
