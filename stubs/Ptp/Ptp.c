@@ -283,8 +283,6 @@ EXPORT uint16_t Native_GetObjectInfo(ObjectInfo *objectInfo, uint8_t forceFetch)
 static const char *boxHost = "127.0.0.1";
 static const char *boxPort = "8382";
 static int boxConnected = 0;
-static void (*eventCallback)(void) = NULL;
-static void (*oobCallback)(void *) = NULL;
 
 EXPORT int ConnectToServer(const char *hostName, const char *port)
 {
@@ -299,15 +297,14 @@ EXPORT int CloseServerConnection(void)
     return wasConnected;
 }
 
-/* The app's event callback; the simulated camera calls it only from its event loop. */
+/* The app hands over its event and packet callbacks. The simulated camera runs no event loop, so
+ * it never calls them: its events wait in the queue for PopEventPtr. */
 EXPORT void PtpGenericInterface_Initialize(void *receivedCallback, void *errorCallback, void *eventReceivedCallback, void (*callback)(void))
 {
-    eventCallback = callback;
 }
 
 EXPORT void SetOOBDelegate(void (*callback)(void *))
 {
-    oobCallback = callback;
 }
 
 EXPORT uint16_t Comms_IsCameraConnected(uint8_t *res)
