@@ -109,8 +109,6 @@ static Event events[MAX_EVENTS];
 static Event popped; /* the last popped event stays valid until the next pop */
 static int eventHead = 0, eventCount = 0;
 
-static FILE *logFile = NULL;
-
 static PropertyEntry *FindProperty(uint32_t code)
 {
     for (size_t i = 0; i < NUM_PROPERTIES; i++)
@@ -182,21 +180,9 @@ static void InitCamera(void)
 
 /* ---- exports ---- */
 
-EXPORT int SetLogFile(const char *file, const char *mode)
-{
-    if (logFile)
-        fclose(logFile);
-    logFile = fopen(file, mode);
-    return logFile != NULL;
-}
-
+/* Nearly every path logs; the simulated camera keeps no log. */
 EXPORT void LogWindows(int logLevel, const char *filename, int lineNumber, const char *message)
 {
-    if (logFile)
-    {
-        fprintf(logFile, "%02X %s:%d %s\n", logLevel, filename ? filename : "", lineNumber, message ? message : "");
-        fflush(logFile);
-    }
 }
 
 EXPORT void FreeMemory(void *handle)
@@ -207,11 +193,6 @@ EXPORT void FreeMemory(void *handle)
 EXPORT uint16_t PtpGenericInterface_CameraManufacturer(void)
 {
     return manufacturer;
-}
-
-EXPORT uint32_t PtpGetAutoExposurePropertyCode(void)
-{
-    return 0x500E;
 }
 
 EXPORT Property *PtpGenericInterface_GetProperty(uint32_t propertyCode, uint8_t lockMutex)
