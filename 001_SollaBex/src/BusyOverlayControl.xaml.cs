@@ -216,8 +216,14 @@ namespace SollaBex.Views
 			oCancelButton.Visibility = allowCancel ? Visibility.Visible : Visibility.Collapsed;
 		}
 
+		/// <summary>
+		/// Closes the dialog the overlay is shown in, if any, before Cancelled is raised.
+		/// </summary>
 		void CancelButton_Click( object sender, RoutedEventArgs e ) {
 			WasCancelled = true;
+			if ( DialogHost != null ) {
+				DialogHost.IsOpen = false;
+			}
 			Cancelled?.Invoke( this );
 		}
 	}

@@ -21,8 +21,8 @@ namespace SollaBex.Model {
   /// </summary>
   public class Exif {
     /// <summary>
-    /// Files that match the path test are read only from their last 256,000 bytes, so the metadata
-    /// has to lie within that tail.
+    /// Raw files (outside "Online" paths) are read only from their last 256,000 bytes, so the
+    /// metadata has to lie within that tail.
     /// </summary>
     const int MetadataTailLength=256*1000;
     MetadataExtractor.Formats.Exif.ExifReader exifReader;
@@ -50,9 +50,9 @@ namespace SollaBex.Model {
       Ptp.Log(1, @"EXIF reading start", 39);
       ImageFormat format=(ImageFormat)Ptp.FormatForFileName(imagePath);
       IEnumerable<MetadataExtractor.Directory> directories;
-      // A path containing "." and not "Online" is taken to be a raw file with a full JPEG
-      // included. That flag later selects the Nikon size tags.
-      if(imagePath.Contains(@".")&&!imagePath.Contains(@"Online")) {
+      // A raw format, on a path not containing "Online", is taken to be a raw file with a full
+      // JPEG included. That flag later selects the Nikon size tags. Other files are read whole.
+      if(Ptp.IsRawFormat((ushort)format)&&!imagePath.Contains(@"Online")) {
         rawIncludedFullJpg=true;
         using(FileStream fileStream = new FileStream(imagePath, FileMode.Open,FileAccess.Read, FileShare.Read)) {
           // Seeking back from the end skips the raw data so the reader parses only the trailing

@@ -12,7 +12,7 @@ namespace SollaBex.Model
         private static readonly Lazy<SybeRel> instance = new Lazy<SybeRel>(() => new SybeRel());
         public static SybeRel Instance { get { return instance.Value; } }
 
-        public static ConnectionStatus ConnectionStatus { get; set; }
+        public static ConnectionStatus ConnectionStatus { get; set; } = ConnectionStatus.ConnectionSybeRelDisconnected;
 
         public static void ConnectToServer()
         {

@@ -123,15 +123,17 @@ namespace SollaBex.Views {
 
         private void MainWindow_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e) {
             // Key down presses and key up releases the shutter, so holding the space bar holds the
-            // shutter.
+            // shutter. The space goes no further, so it never also clicks the focused button.
             if (e.Key == System.Windows.Input.Key.Space) {
                 Camera.Instance.ShutterPress();
+                e.Handled = true;
             }
         }
 
         private void MainWindow_PreviewKeyUp(object sender, System.Windows.Input.KeyEventArgs e) {
             if (e.Key == System.Windows.Input.Key.Space) {
                 Camera.Instance.ShutterRelease();
+                e.Handled = true;
             }
         }
 

@@ -29,13 +29,15 @@ namespace SollaBex.Views
 
             _propertyCode = property.PropertyCode;
             oTitleLabel.Text = property.Name;
-            oComboBox.SelectedIndex = (int)property.IntValue - 1;
+            // Unhooked while the list is refilled and selected, so filling does not send values to
+            // the camera, and hooked once again after.
+            oComboBox.SelectionChanged -= OnSelectionChanged;
+            oComboBox.Items.Clear();
             foreach (var propertyValueName in property.PropertyValueNames)
             {
                 oComboBox.Items.Add(propertyValueName.name);
             }
-            // Hooked after the items are filled, so filling does not send values to the camera.
-            // Each call adds another handler.
+            oComboBox.SelectedIndex = (int)property.IntValue - 1;
             oComboBox.SelectionChanged += OnSelectionChanged;
         }
 

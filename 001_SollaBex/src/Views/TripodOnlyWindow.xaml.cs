@@ -11,6 +11,8 @@ namespace SollaBex.Views {
 			// Standalone window: the close button is hidden, because it targets a parent popup
 			// this window never sets.
 			oTripodControl.SetTitleBarVisibility( false );
+			// Its pad's worker is stopped on close, as CameraWindow does for its own.
+			Closed += ( sender, e ) => oTripodControl.Cleanup();
 		}
 
 		public static void ShowTripodOnlyWindow() {
