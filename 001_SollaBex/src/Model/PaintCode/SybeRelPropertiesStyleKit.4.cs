@@ -54,13 +54,13 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p);
             canvas.DrawPath(whiteBalancePath, p);
-            // The DstOut layer opened with the blurred shape as its paint cuts the shape back out
-            // when it is restored. Inside it, DrawColor with Clear only sets the shadow colour
-            // onto what remains. The two Restore calls must stay paired with the two SaveLayer
+            // The SrcIn layer opened with the blurred shape as its paint keeps its content only
+            // where the shape was drawn when it is restored. Inside it, DrawColor fills the layer
+            // with the shadow colour, which tints the shape. The two Restore calls must stay paired with the two SaveLayer
             // calls in this order, or the canvas state leaks into later shapes.
-            p.BlendMode = SKBlendMode.DstOut;
+            p.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             // Dispose happens only after the layer that uses p as its paint has been restored.
             p.Dispose();
@@ -91,9 +91,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p3 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p3);
             canvas.DrawPath(bezier2Path, p3);
-            p3.BlendMode = SKBlendMode.DstOut;
+            p3.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p3);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p3.Dispose();
             canvas.Restore();
@@ -118,9 +118,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p5 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p5);
             canvas.DrawPath(bezier3Path, p5);
-            p5.BlendMode = SKBlendMode.DstOut;
+            p5.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p5);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p5.Dispose();
             canvas.Restore();
@@ -146,9 +146,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p7 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p7);
             canvas.DrawPath(bezier4Path, p7);
-            p7.BlendMode = SKBlendMode.DstOut;
+            p7.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p7);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p7.Dispose();
             canvas.Restore();
@@ -171,9 +171,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p9 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p9);
             canvas.DrawPath(bezier5Path, p9);
-            p9.BlendMode = SKBlendMode.DstOut;
+            p9.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p9);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p9.Dispose();
             canvas.Restore();
@@ -199,9 +199,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p11 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p11);
             canvas.DrawPath(bezier6Path, p11);
-            p11.BlendMode = SKBlendMode.DstOut;
+            p11.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p11);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p11.Dispose();
             canvas.Restore();
@@ -224,9 +224,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p13 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p13);
             canvas.DrawPath(bezier7Path, p13);
-            p13.BlendMode = SKBlendMode.DstOut;
+            p13.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p13);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p13.Dispose();
             canvas.Restore();
@@ -249,9 +249,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p15 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p15);
             canvas.DrawPath(bezier8Path, p15);
-            p15.BlendMode = SKBlendMode.DstOut;
+            p15.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p15);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p15.Dispose();
             canvas.Restore();
@@ -274,9 +274,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p17 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p17);
             canvas.DrawPath(whiteBalancePath2, p17);
-            p17.BlendMode = SKBlendMode.DstOut;
+            p17.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p17);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p17.Dispose();
             canvas.Restore();
@@ -299,9 +299,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p19 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p19);
             canvas.DrawPath(whiteBalancePath3, p19);
-            p19.BlendMode = SKBlendMode.DstOut;
+            p19.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p19);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p19.Dispose();
             canvas.Restore();
@@ -326,9 +326,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p21 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p21);
             canvas.DrawPath(whiteBalancePath4, p21);
-            p21.BlendMode = SKBlendMode.DstOut;
+            p21.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p21);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p21.Dispose();
             canvas.Restore();
@@ -352,9 +352,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p23 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p23);
             canvas.DrawPath(whiteBalancePath5, p23);
-            p23.BlendMode = SKBlendMode.DstOut;
+            p23.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p23);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p23.Dispose();
             canvas.Restore();
@@ -377,9 +377,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p25 = whiteBalance_DaylightPaint.Clone();
             shadowToUse.setBlurOfPaint(p25);
             canvas.DrawPath(whiteBalancePath6, p25);
-            p25.BlendMode = SKBlendMode.DstOut;
+            p25.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p25);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p25.Dispose();
             canvas.Restore();
@@ -431,9 +431,9 @@ namespace SollaBex.Model.PaintCode {
             SKPaint p = whiteBalance_FlashPaint.Clone();
             shadowToUse.setBlurOfPaint(p);
             canvas.DrawPath(lightningPath, p);
-            p.BlendMode = SKBlendMode.DstOut;
+            p.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(p);
-            canvas.DrawColor(shadowToUse.color, SKBlendMode.Clear);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             p.Dispose();
             canvas.Restore();
