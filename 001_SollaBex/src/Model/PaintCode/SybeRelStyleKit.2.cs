@@ -169,7 +169,7 @@ namespace SollaBex.Model.PaintCode
             canvas.Restore();
             
             //// Image Drawing
-            var imageRect = new SKRect( 24, 24, 240, 146 );
+            var imageRect = new SKRect(frame.Left + 24, frame.Top + 24, frame.Right - 24, frame.Bottom - 24);
             var roundedPath2 = MiscAssets.SecondPath;
             roundedPath2.Reset();
             roundedPath2.AddRoundRect(imageRect, 8, 8, SKPathDirection.Clockwise);
