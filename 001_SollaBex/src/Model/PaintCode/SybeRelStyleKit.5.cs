@@ -105,7 +105,7 @@ namespace SollaBex.Model.PaintCode
             SkiaSharp.SKColor redFlatColour = batteryPercentage <= 10f ? color1 : whiteFlatColour;
 
             //// batteryIndicator Drawing
-            SkiaSharp.SKRect rect1 = new SkiaSharp.SKRect(7f, 34f, 7f + batteryPercentage, 89f);
+            SkiaSharp.SKRect rect1 = new SkiaSharp.SKRect(frame.Left + 7f, frame.Top + 34f, frame.Left + 7f + batteryPercentage, frame.Top + 89f);
             SkiaSharp.SKPath batteryIndicatorPath = SybeRelStyleKit.PaintWithPathsCache.FirstPath;
             batteryIndicatorPath.Reset();
             batteryIndicatorPath.MoveTo(rect1.Left, rect1.Top);
