@@ -357,10 +357,12 @@ namespace SollaBex.ViewModel
 
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
             {
-                // The backing fields are set directly, so no property change notice is raised and
-                // bound views are not updated.
-                _isImageShown = false;
-                _isImageShownandCanCopyToSd = false;
+                // The displayed object is cleared and the properties are set so bound views are
+                // updated.
+                _cameraObject = null;
+                _cameraObjectFilename = null;
+                IsImageShown = false;
+                IsImageShownAndCanCopyToSd = false;
             });
         }
     }
