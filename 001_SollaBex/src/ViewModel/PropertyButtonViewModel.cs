@@ -266,7 +266,7 @@ namespace SollaBex.ViewModel
 
             NativeInterface.Ptp.Log(Ptp.LOG_LEVEL_DEBUG, $"olcMode = {olcMode}");
             PropertyString = (string)PropertyVisual.Visual(mProperty.PropertyCode, mProperty.Name, olcMode, mButtonSize, false, !mProperty.WriteEnabled);
-            mPropertyFontStyle = FontStyles.Italic;
+            PropertyFontStyle = FontStyles.Italic;
 
             mDisplayingOlcInfo = true;
             // Stops the previous timer so it cannot blank a newer value early.
@@ -331,12 +331,16 @@ namespace SollaBex.ViewModel
 
         private void BlankOLCTimer_Elapsed(Object source, ElapsedEventArgs e)
         {
-            // The flag must clear before Update, or Update would return early and keep the OLC
-            // text.
-            mDisplayingOlcTimer = null;
-            mDisplayingOlcInfo = false;
-            mPropertyFontStyle = FontStyles.Normal;
-            Update();
+            GalaSoft.MvvmLight.Threading.DispatcherHelper.CheckBeginInvokeOnUI(
+              () =>
+              {
+                  // The flag must clear before Update, or Update would return early and keep the OLC
+                  // text.
+                  mDisplayingOlcTimer = null;
+                  mDisplayingOlcInfo = false;
+                  PropertyFontStyle = FontStyles.Normal;
+                  Update();
+              });
         }     
         
         /// <summary>
