@@ -91,7 +91,7 @@ namespace SollaBex.Views
                     arrow.Width = this.Height / 4.0;
                     arrow.Height = this.Height / 4.0;
                     Canvas.SetLeft(arrow, 4);
-                    Canvas.SetBottom(arrow, this.Height - 4);
+                    Canvas.SetBottom(arrow, 4);
                     arrow.Foreground = linesColor;
                     this.Children.Add(arrow);
                     _uiArrows.Add(arrow);
@@ -102,8 +102,8 @@ namespace SollaBex.Views
                     arrow.Kind = PackIconKind.ArrowRightBold;
                     arrow.Width = this.Height / 4.0;
                     arrow.Height = this.Height / 4.0;
-                    Canvas.SetRight(arrow, this.Width - 4.0);
-                    Canvas.SetBottom(arrow, this.Height - 4);
+                    Canvas.SetRight(arrow, 4.0);
+                    Canvas.SetBottom(arrow, 4);
                     arrow.Foreground = linesColor;
                     this.Children.Add(arrow);
                     _uiArrows.Add(arrow);
