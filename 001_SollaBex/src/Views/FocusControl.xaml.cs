@@ -171,7 +171,7 @@ namespace SollaBex.Views
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
             {
                 // update value in UI
-                if (mMaxFocalLength == 0)
+                if (mMaxFocalLength == 0 || Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
                 {
                     mMaxFocalLength = Camera.FocalLength();
                 }
@@ -501,6 +501,12 @@ namespace SollaBex.Views
                     else
                     {
                         int calcValue = CalculateStep(apertureValue, (float)MaxFocalLength());
+                        if (calcValue <= 0)
+                        {
+                            oStepSizeTextBox.Text = "n/a";
+                            oNumShotsTextBox.Text = "n/a";
+                            return;
+                        }
 
                         // CalculateStep made step in steps of 15 for nikon, show it in liveview units
                         if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
@@ -562,10 +568,10 @@ namespace SollaBex.Views
             // check the number of shots
             int NumberOfShots = 0;
             if (int.TryParse(oNumShotsTextBox.Text, out NumberOfShots) == false
-                || NumberOfShots <= 0)
+                || NumberOfShots <= 1)
             {
-                Ptp.Log(16, "unable to start sequence without valid positive integer in the Shots edit control", 856, "_AdvancedMethodStartButton_Click");
-                ImageService.ShowError("You must set a valid (positive) integer in the Shots edit control.");
+                Ptp.Log(16, "unable to start sequence without valid integer greater than one in the Shots edit control", 856, "_AdvancedMethodStartButton_Click");
+                ImageService.ShowError("You must set a valid integer greater than one in the Shots edit control.");
                 return;
             }
 
