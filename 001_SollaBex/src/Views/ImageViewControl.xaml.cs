@@ -795,7 +795,11 @@ namespace SollaBex.Views
 				//
 				if (oHistogramParent.Visibility == Visibility.Visible)
 				{
-					mImageHistorgram = new ImageStatistics(new System.Drawing.Bitmap(new MemoryStream(liveViewImageBytes)));
+					using (var histogramStream = new MemoryStream(liveViewImageBytes))
+					using (var histogramBitmap = new System.Drawing.Bitmap(histogramStream))
+					{
+						mImageHistorgram = new ImageStatistics(histogramBitmap);
+					}
 					oRedLineSeries.Values = new ChartValues<int>(mImageHistorgram.Red.Values);
 					oGreenLineSeries.Values = new ChartValues<int>(mImageHistorgram.Green.Values);
 					oBlueLineSeries.Values = new ChartValues<int>(mImageHistorgram.Blue.Values);
