@@ -694,7 +694,7 @@ namespace SollaBex.Views
             else if (hdrEnabled)
             {
                 float ms = (float)Ptp.MillisecondsForShutterSpeed(hdrPropertyIncrement);
-                ms = (ms * 1000.0f) * numShots * hdrPropertyAvailableSteps;
+                ms = ms * numShots * hdrPropertyAvailableSteps;
                 ms = ms / 1000.0f; // milliseconds to seconds
                 if (ms > 0.5f)
                 {
