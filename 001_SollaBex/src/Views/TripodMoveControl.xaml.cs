@@ -16,9 +16,9 @@ namespace SollaBex.Views {
 	public partial class TripodMoveControl : UserControl {
 
 		/// <summary>
-		/// Static, so every TripodMoveControl instance signals and waits on the same event.
+		/// Per instance, so each TripodMoveControl signals and waits on its own event.
 		/// </summary>
-		static AutoResetEvent m_oActionAvailable = new AutoResetEvent( false );
+		AutoResetEvent m_oActionAvailable = new AutoResetEvent( false );
 		/// <summary>
 		/// Holds only the latest pending action: a newer one replaces an unsent one, so only the
 		/// most recent command survives a burst.
