@@ -233,6 +233,7 @@ namespace NativeInterface
                        Dispatcher.Run();
                     };
                     SDKDispatchThread = new Thread(ts);
+                    SDKDispatchThread.IsBackground = true;
                     SDKDispatchThread.Start();
                     // no perfect safeguard for racing against thread start, sure to get approximate start. A more sophisticated system may want manual resetting events in a chain
                     System.Threading.Thread.Sleep(1000);
@@ -1286,7 +1287,7 @@ namespace NativeInterface
         static private extern ushort PtpGenericInterface_SetFocusMode(int focusMode, byte sendEvent);
         static public ushort SetFocusMode(int focusMode, bool sendEvent)
         {
-            return PtpGenericInterface_SetFocusMode(focusMode, sendEvent ? (byte)0 : (byte)1);
+            return PtpGenericInterface_SetFocusMode(focusMode, sendEvent ? (byte)1 : (byte)0);
         }
 
         [DllImport("Ptp.dll", EntryPoint = "PtpGenericInterface_GetPossibleImageFormats", CallingConvention = CallingConvention.Cdecl)]
@@ -1669,7 +1670,7 @@ namespace NativeInterface
 
         private static void shareIncomingOob()
         {
-            ShareIncomingOob();
+            ShareIncomingOob?.Invoke();
         }
 
         [DllImport("Ptp.dll", EntryPoint = "SetIncomingOobDelegate", CallingConvention = CallingConvention.Cdecl)]
