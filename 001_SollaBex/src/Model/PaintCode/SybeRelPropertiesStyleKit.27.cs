@@ -62,13 +62,13 @@ public partial class SybeRelPropertiesStyleKit
                 lgs.setBlurOfPaint(blurPaint);
                 canvas.DrawPath(unlocked_2, blurPaint);
 
-                // DstOut and SrcIn together are meant to tint the blurred shape with lgs.color
+                // The SrcIn layer filled with Src tints the blurred shape with lgs.color
                 // inside the nested layer. The first Restore closes that nested layer, and the
                 // outer Restore removes the translation. Keep the Save and Restore calls paired,
                 // or later drawing on the caller's canvas stays offset.
-                blurPaint.BlendMode = SKBlendMode.DstOut;
+                blurPaint.BlendMode = SKBlendMode.SrcIn;
                 canvas.SaveLayer(blurPaint);
-                canvas.DrawColor(lgs.color, SKBlendMode.SrcIn);
+                canvas.DrawColor(lgs.color, SKBlendMode.Src);
                 canvas.Restore();
             }
             
@@ -170,9 +170,9 @@ public partial class SybeRelPropertiesStyleKit
                 // the layer. The fill later uses the same path at the original position.
                 canvas.DrawPath(lockedPath, blurPaint);
 
-                blurPaint.BlendMode = SKBlendMode.DstOut;
+                blurPaint.BlendMode = SKBlendMode.SrcIn;
                 canvas.SaveLayer(blurPaint);
-                canvas.DrawColor(lgs.color, SKBlendMode.SrcIn);
+                canvas.DrawColor(lgs.color, SKBlendMode.Src);
                 canvas.Restore();
             }
             
@@ -230,9 +230,9 @@ public partial class SybeRelPropertiesStyleKit
                 lgs.setBlurOfPaint(blurPaint);
                 canvas.DrawPath(unlocked_2, blurPaint);
 
-                blurPaint.BlendMode = SKBlendMode.DstOut;
+                blurPaint.BlendMode = SKBlendMode.SrcIn;
                 canvas.SaveLayer(blurPaint);
-                canvas.DrawColor(lgs.color, SKBlendMode.SrcIn);
+                canvas.DrawColor(lgs.color, SKBlendMode.Src);
                 canvas.Restore();
             }
             
@@ -321,9 +321,9 @@ public partial class SybeRelPropertiesStyleKit
                 lgs.setBlurOfPaint(blurPaint);
                 canvas.DrawPath(lockedPath, blurPaint);
 
-                blurPaint.BlendMode = SKBlendMode.DstOut;
+                blurPaint.BlendMode = SKBlendMode.SrcIn;
                 canvas.SaveLayer(blurPaint);
-                canvas.DrawColor(lgs.color, SKBlendMode.SrcIn);
+                canvas.DrawColor(lgs.color, SKBlendMode.Src);
 
                 canvas.Restore();
             }
