@@ -57,5 +57,28 @@ namespace SollaBex.Tests
                 Assert.Equal(Painted(bitmap, new SKRectI(0, 0, 200, 200)), Painted(bitmap, new SKRectI(48, 18, 153, 183)));
             }
         }
+
+        [Fact]
+        public void IconsDrawnWithoutShadowLeaveNoDarkShadow()
+        {
+            var draws = new Action<SKCanvas, SKRect>[]
+            {
+                (canvas, frame) => SybeRelPropertiesStyleKit.drawWhiteBalance_Daylight(canvas, frame, 1, 1, false, 1),
+                (canvas, frame) => SybeRelPropertiesStyleKit.drawMeteringMode_Spot(canvas, frame, 1, 1, false, 1),
+            };
+            foreach (var draw in draws)
+            {
+                using (var bitmap = new SKBitmap(138, 138))
+                using (var canvas = new SKCanvas(bitmap))
+                {
+                    canvas.Clear(SKColors.Transparent);
+                    draw(canvas, new SKRect(0, 0, 138, 138));
+
+                    var whole = new SKRectI(0, 0, 138, 138);
+                    Assert.True(Painted(bitmap, whole) > 500);
+                    Assert.Equal(0, Painted(bitmap, whole, c => c.Red < 128));
+                }
+            }
+        }
     }
 }
