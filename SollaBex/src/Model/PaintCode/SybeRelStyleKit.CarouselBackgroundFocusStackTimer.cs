@@ -25,18 +25,18 @@ namespace SollaBex.Model.PaintCode
       SKColor colorFromArgb = Helpers.ColorFromArgb((int) byte.MaxValue, 200, 200, 200);
       // Centre x at which every marker pair starts. A marker whose step count is not reached is
       // left here, so it is drawn on top of the centre pair and adds no visible mark.
-      float num1 = 314.25f;
+      float centerPosition = 314.25f;
       // Markers at one step use 103.25 per unit of exposureBracket, while steps two to four use
       // 106 per step. Example with exposureBracket 1: step 1 sits at 314.25 ± 103.25 = 211 or
       // 417.5, and step 2 at 314.25 ± 212 = 102.25 or 526.25.
-      float negative4Position = numNegativeBrackets > 3f ? num1 - exposureBracket * 4f * 106f : num1;
-      float negative1Position = numNegativeBrackets > 0f ? num1 - exposureBracket * 103.25f : num1;
-      float positive3Position = numPositiveBrackets > 2f ? num1 + exposureBracket * 3f * 106f : num1;
-      float negative3Position = numNegativeBrackets > 2f ? num1 - exposureBracket * 3f * 106f : num1;
-      float positive4Position = numPositiveBrackets > 3f ? num1 + exposureBracket * 4f * 106f : num1;
-      float positive2Position = numPositiveBrackets > 1f ? num1 + exposureBracket * 2f * 106f : num1;
-      float negative2Position = numNegativeBrackets > 1f ? num1 - exposureBracket * 2f * 106f : num1;
-      float positive1Position = numPositiveBrackets > 0f ? num1 + exposureBracket * 103.25f : num1;
+      float negative4Position = numNegativeBrackets > 3f ? centerPosition - exposureBracket * 4f * 106f : centerPosition;
+      float negative1Position = numNegativeBrackets > 0f ? centerPosition - exposureBracket * 103.25f : centerPosition;
+      float positive3Position = numPositiveBrackets > 2f ? centerPosition + exposureBracket * 3f * 106f : centerPosition;
+      float negative3Position = numNegativeBrackets > 2f ? centerPosition - exposureBracket * 3f * 106f : centerPosition;
+      float positive4Position = numPositiveBrackets > 3f ? centerPosition + exposureBracket * 4f * 106f : centerPosition;
+      float positive2Position = numPositiveBrackets > 1f ? centerPosition + exposureBracket * 2f * 106f : centerPosition;
+      float negative2Position = numNegativeBrackets > 1f ? centerPosition - exposureBracket * 2f * 106f : centerPosition;
+      float positive1Position = numPositiveBrackets > 0f ? centerPosition + exposureBracket * 103.25f : centerPosition;
       SKPath firstPath = SybeRelStyleKit.LargePathCache.FirstPath;
       firstPath.Reset();
       // The centre pair is drawn in absolute coordinates. Its upward triangle has apex x 332,

@@ -16,7 +16,7 @@ namespace SollaBex.Model.PaintCode
 
             //// Abstracted Graphic Attributes
 
-            SKPaint patchPaint = ShapeCache08.Paint08A;
+            SKPaint contrastPaint = ShapeCache08.Paint08A;
             SKColor dropShadowColor = Helpers.ColorFromArgb(255, 255, 255, 255);
             // Highlighted state: a white shadow with no offset, which reads as a glow around the
             // shape.
@@ -567,8 +567,8 @@ namespace SollaBex.Model.PaintCode
 
             // The cached paint is reset so that settings left by another drawing method, such as
             // stroke style, blur or blend mode, do not carry into this icon.
-            patchPaint.Reset();
-            patchPaint.IsAntialias = true;
+            contrastPaint.Reset();
+            contrastPaint.IsAntialias = true;
             // The outer layer isolates the shadow, so the SrcIn step below only combines with the
             // shadow's own pixels and never with what is already on the canvas.
             SKPaint layerPaint = Helpers.PaintWithAlpha(255);
@@ -578,7 +578,7 @@ namespace SollaBex.Model.PaintCode
             canvas.Translate(shadow.dx, shadow.dy);
             // The shadow is drawn with a clone, so the blur set on it does not stay on the cached
             // paint that is used for the main fill.
-            SKPaint shadowPaint = patchPaint.Clone();
+            SKPaint shadowPaint = contrastPaint.Clone();
             shadow.setBlurOfPaint(shadowPaint);
             // This draws the blurred droplet, which defines the alpha of the shadow. Its colour is
             // replaced in the next step.
@@ -598,9 +598,9 @@ namespace SollaBex.Model.PaintCode
             canvas.Restore();
             // The icon itself is filled in white, unblurred and unshifted, on top of the shadow.
             // The winding fill makes the left half an outline and the right half solid.
-            patchPaint.Style = SKPaintStyle.Fill;
-            patchPaint.Color = Helpers.ColorWhite;
-            canvas.DrawPath(contrastDropletPath, patchPaint);
+            contrastPaint.Style = SKPaintStyle.Fill;
+            contrastPaint.Color = Helpers.ColorWhite;
+            canvas.DrawPath(contrastDropletPath, contrastPaint);
         }
     }
 }

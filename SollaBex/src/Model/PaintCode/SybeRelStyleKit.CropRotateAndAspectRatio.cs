@@ -147,7 +147,7 @@ namespace SollaBex.Model.PaintCode
 		public static void drawAspectRatio(SKCanvas canvas, SKRect frame)
 		{
          //// Frames
-         var identifierPaint = ShapeCache04.Paint04;
+         var aspectRatioPaint = ShapeCache04.Paint04;
          
          // The three colors differ only in alpha: 100, 175, and the opaque black for the first
          // rectangle. This gives the icon three shades from a single hue, and the shades blend
@@ -174,15 +174,15 @@ namespace SollaBex.Model.PaintCode
          // The first rectangle is drawn in solid black, while a16_9Color is used for the
          // right-hand rectangle and the top bar. The variable names do not match the colors they
          // are drawn with.
-         identifierPaint.Reset();
-         identifierPaint.IsAntialias = true;
-         identifierPaint.Style = SKPaintStyle.Fill;
-         identifierPaint.Color = Helpers.ColorBlack;
+         aspectRatioPaint.Reset();
+         aspectRatioPaint.IsAntialias = true;
+         aspectRatioPaint.Style = SKPaintStyle.Fill;
+         aspectRatioPaint.Color = Helpers.ColorBlack;
          
          // Draw order matters only where shapes overlap. These rectangles are placed so they do
          // not overlap, so the translucent fills never blend with each other, only with the
          // background.
-         canvas.DrawPath(a16_9path, identifierPaint);
+         canvas.DrawPath(a16_9path, aspectRatioPaint);
          
          // This uses the same half-up pixel snapping as the first rectangle. With a 40 by 40 frame
          // it spans from 24 to 30 across and from 12 to 36 down, which leaves a two-pixel gap
@@ -199,12 +199,12 @@ namespace SollaBex.Model.PaintCode
          // The shared paint is reset before each shape so that nothing from the previous draw
          // carries over to the next one. Only the color changes between draws, but Reset is called
          // each time so that every draw starts from the same known state.
-         identifierPaint.Reset();
-         identifierPaint.IsAntialias = true;
-         identifierPaint.Style = SKPaintStyle.Fill;
-         identifierPaint.Color = a4_3Color;
+         aspectRatioPaint.Reset();
+         aspectRatioPaint.IsAntialias = true;
+         aspectRatioPaint.Style = SKPaintStyle.Fill;
+         aspectRatioPaint.Color = a4_3Color;
          
-         canvas.DrawPath(a4_3path, identifierPaint);
+         canvas.DrawPath(a4_3path, aspectRatioPaint);
          
          // This is the only rectangle that starts at 10% of the height, so it runs the full height
          // of the icon beside the other two. With a 40 by 40 frame it spans from 32 to 38 across
@@ -219,15 +219,15 @@ namespace SollaBex.Model.PaintCode
          a21_9path.LineTo(a21_9Rect.Left, a21_9Rect.Bottom);
          a21_9path.Close();
          
-         identifierPaint.Reset();
-         identifierPaint.IsAntialias = true;
-         identifierPaint.Style = SKPaintStyle.Fill;
+         aspectRatioPaint.Reset();
+         aspectRatioPaint.IsAntialias = true;
+         aspectRatioPaint.Style = SKPaintStyle.Fill;
          // The tall right-hand rectangle is filled with the 16:9 color (alpha 100), not the 4:3
          // one. It therefore matches the top bar and looks lighter than the middle rectangle,
          // which uses alpha 175.
-         identifierPaint.Color = a16_9Color;
+         aspectRatioPaint.Color = a16_9Color;
          
-         canvas.DrawPath(a21_9path, identifierPaint);
+         canvas.DrawPath(a21_9path, aspectRatioPaint);
          
          // The top bar covers 5% to 81% of the width and 10% to 25% of the height, which leaves a
          // gap of 5% of the height above the lower rectangles that start at 30%. With a 40 by 40
@@ -241,12 +241,12 @@ namespace SollaBex.Model.PaintCode
          a1_1path.LineTo(a1_1Rect.Left, a1_1Rect.Bottom);
          a1_1path.Close();
          
-         identifierPaint.Reset();
-         identifierPaint.IsAntialias = true;
-         identifierPaint.Style = SKPaintStyle.Fill;
-         identifierPaint.Color = a16_9Color;
+         aspectRatioPaint.Reset();
+         aspectRatioPaint.IsAntialias = true;
+         aspectRatioPaint.Style = SKPaintStyle.Fill;
+         aspectRatioPaint.Color = a16_9Color;
          
-         canvas.DrawPath(a1_1path, identifierPaint);
+         canvas.DrawPath(a1_1path, aspectRatioPaint);
       }
    }
 }

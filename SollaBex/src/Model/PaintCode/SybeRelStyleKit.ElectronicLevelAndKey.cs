@@ -12,8 +12,8 @@ namespace SollaBex.Model.PaintCode
             SKPaint _paint = PaintCacheGroup15.Paint1;
 
             //// Variable Declarations
-            SKColor _electronick1R = Helpers.ColorFromArgb(128, 128, 128, 128);
-            SKColor _electronick2R = Helpers.ColorFromArgb(255, 255, 255, 255);
+            SKColor _electronicFillColor = Helpers.ColorFromArgb(128, 128, 128, 128);
+            SKColor _electronicStrokeColor = Helpers.ColorFromArgb(255, 255, 255, 255);
 
             PaintCodeShadow _electronicFrameShadow = PaintCacheGroup15.Shadow.get(Helpers.ColorBlack, 0.0F, 0.0F, 2.0F);
 
@@ -52,7 +52,7 @@ namespace SollaBex.Model.PaintCode
             _paint.Style = SKPaintStyle.Fill;
             // This colour is created with an alpha of 128, so the band is drawn half transparent
             // over whatever lies beneath.
-            _paint.Color = _electronick1R;
+            _paint.Color = _electronicFillColor;
             canvas.DrawPath(_electronicLevelFramePath, _paint);
 
             _paint.Reset();
@@ -65,7 +65,7 @@ namespace SollaBex.Model.PaintCode
             // Everything in between, including the shadow's offset, is undone there.
             canvas.Save();
             _paint.Style = SKPaintStyle.Stroke;
-            _paint.Color = _electronick2R;
+            _paint.Color = _electronicStrokeColor;
             SKPaint _shadow2LayerPaint = Helpers.PaintWithAlpha(255);
             // The shadow is drawn into its own layer so that the recolouring below can act on the
             // shadow alone. It does not touch what is already on the canvas.
@@ -113,7 +113,7 @@ namespace SollaBex.Model.PaintCode
             _paint.Reset();
             _paint.IsAntialias = true;
             _paint.Style = SKPaintStyle.Fill;
-            _paint.Color = _electronick1R;
+            _paint.Color = _electronicFillColor;
             canvas.DrawPath(_electronicLevelTopMarkPath, _paint);
 
             _paint.Reset();
@@ -123,7 +123,7 @@ namespace SollaBex.Model.PaintCode
             _paint.StrokeMiter = 10;
             canvas.Save();
             _paint.Style = SKPaintStyle.Stroke;
-            _paint.Color = _electronick2R;
+            _paint.Color = _electronicStrokeColor;
             SKPaint _shadow2LayerPaint1 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(_shadow2LayerPaint1);
             canvas.Translate(_electronicFrameShadow.dx, _electronicFrameShadow.dy);
@@ -149,7 +149,7 @@ namespace SollaBex.Model.PaintCode
             _paint.Reset();
             _paint.IsAntialias = true;
             _paint.Style = SKPaintStyle.Fill;
-            _paint.Color = _electronick1R;
+            _paint.Color = _electronicFillColor;
             canvas.DrawPath(_electronicLevelBottomMarkPath, _paint);
 
             _paint.Reset();
@@ -158,7 +158,7 @@ namespace SollaBex.Model.PaintCode
             _paint.StrokeMiter = 10;
             canvas.Save();
             _paint.Style = SKPaintStyle.Stroke;
-            _paint.Color = _electronick2R;
+            _paint.Color = _electronicStrokeColor;
             SKPaint _shadow2LayerPaint2 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(_shadow2LayerPaint2);
             canvas.Translate(_electronicFrameShadow.dx, _electronicFrameShadow.dy);
@@ -186,7 +186,7 @@ namespace SollaBex.Model.PaintCode
             _paint.Reset();
             _paint.IsAntialias = true;
             _paint.Style = SKPaintStyle.Fill;
-            _paint.Color = _electronick1R;
+            _paint.Color = _electronicFillColor;
             canvas.DrawPath(_electronicLevelLeftMarkPath, _paint);
 
             _paint.Reset();
@@ -197,7 +197,7 @@ namespace SollaBex.Model.PaintCode
             _paint.StrokeMiter = 10;
             canvas.Save();
             _paint.Style = SKPaintStyle.Stroke;
-            _paint.Color = _electronick2R;
+            _paint.Color = _electronicStrokeColor;
             SKPaint _shadow2LayerPaint3 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(_shadow2LayerPaint3);
             canvas.Translate(_electronicFrameShadow.dx, _electronicFrameShadow.dy);
@@ -225,7 +225,7 @@ namespace SollaBex.Model.PaintCode
             _paint.Reset();
             _paint.IsAntialias = true;
             _paint.Style = SKPaintStyle.Fill;
-            _paint.Color = _electronick1R;
+            _paint.Color = _electronicFillColor;
             canvas.DrawPath(_electronicLevelRightMarkPath, _paint);
 
             _paint.Reset();
@@ -234,7 +234,7 @@ namespace SollaBex.Model.PaintCode
             _paint.StrokeMiter = 10;
             canvas.Save();
             _paint.Style = SKPaintStyle.Stroke;
-            _paint.Color = _electronick2R;
+            _paint.Color = _electronicStrokeColor;
             SKPaint _shadow2LayerPaint4 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(_shadow2LayerPaint4);
             canvas.Translate(_electronicFrameShadow.dx, _electronicFrameShadow.dy);
@@ -260,7 +260,7 @@ namespace SollaBex.Model.PaintCode
             _paint.Reset();
             _paint.IsAntialias = true;
             _paint.Style = SKPaintStyle.Fill;
-            _paint.Color = _electronick1R;
+            _paint.Color = _electronicFillColor;
             canvas.DrawPath(_electronicLevelTopRightMarkPath, _paint);
 
             _paint.Reset();
@@ -269,7 +269,7 @@ namespace SollaBex.Model.PaintCode
             _paint.StrokeMiter = 10;
             canvas.Save();
             _paint.Style = SKPaintStyle.Stroke;
-            _paint.Color = _electronick2R;
+            _paint.Color = _electronicStrokeColor;
             SKPaint _shadow2LayerPaint5 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(_shadow2LayerPaint5);
             canvas.Translate(_electronicFrameShadow.dx, _electronicFrameShadow.dy);
@@ -293,7 +293,7 @@ namespace SollaBex.Model.PaintCode
             _paint.Reset();
             _paint.IsAntialias = true;
             _paint.Style = SKPaintStyle.Fill;
-            _paint.Color = _electronick1R;
+            _paint.Color = _electronicFillColor;
             canvas.DrawPath(_electronicLevelBottomRightMarkPath, _paint);
 
             _paint.Reset();
@@ -302,7 +302,7 @@ namespace SollaBex.Model.PaintCode
             _paint.StrokeMiter = 10;
             canvas.Save();
             _paint.Style = SKPaintStyle.Stroke;
-            _paint.Color = _electronick2R;
+            _paint.Color = _electronicStrokeColor;
             SKPaint _shadow2LayerPaint6 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(_shadow2LayerPaint6);
             canvas.Translate(_electronicFrameShadow.dx, _electronicFrameShadow.dy);
@@ -326,7 +326,7 @@ namespace SollaBex.Model.PaintCode
             _paint.Reset();
             _paint.IsAntialias = true;
             _paint.Style = SKPaintStyle.Fill;
-            _paint.Color = _electronick1R;
+            _paint.Color = _electronicFillColor;
             canvas.DrawPath(_electronicLevelTopLeftMarkPath, _paint);
 
             _paint.Reset();
@@ -335,7 +335,7 @@ namespace SollaBex.Model.PaintCode
             _paint.StrokeMiter = 10;
             canvas.Save();
             _paint.Style = SKPaintStyle.Stroke;
-            _paint.Color = _electronick2R;
+            _paint.Color = _electronicStrokeColor;
             SKPaint _shadow2LayerPaint7 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(_shadow2LayerPaint7);
             canvas.Translate(_electronicFrameShadow.dx, _electronicFrameShadow.dy);
@@ -359,7 +359,7 @@ namespace SollaBex.Model.PaintCode
             _paint.Reset();
             _paint.IsAntialias = true;
             _paint.Style = SKPaintStyle.Fill;
-            _paint.Color = _electronick1R;
+            _paint.Color = _electronicFillColor;
             canvas.DrawPath(_electronicLevelBottomLeftMarkPath, _paint);
 
             _paint.Reset();
@@ -368,7 +368,7 @@ namespace SollaBex.Model.PaintCode
             _paint.StrokeMiter = 10;
             canvas.Save();
             _paint.Style = SKPaintStyle.Stroke;
-            _paint.Color = _electronick2R;
+            _paint.Color = _electronicStrokeColor;
             SKPaint _shadow2LayerPaint8 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(_shadow2LayerPaint8);
             canvas.Translate(_electronicFrameShadow.dx, _electronicFrameShadow.dy);

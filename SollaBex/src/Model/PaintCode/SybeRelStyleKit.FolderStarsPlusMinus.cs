@@ -197,7 +197,7 @@ namespace SollaBex.Model.PaintCode
             SKCanvas canvas,
             SKRect frame)
         {
-            SKPaint bPaint = PaintCacheGroup19.Paint1;
+            SKPaint plusPaint = PaintCacheGroup19.Paint1;
             SKColor lightRoundColor = Helpers.ColorFromArgb(255, 200, 200, 200);
             
             // The plus contour comes first and is closed before the circle contour starts. Without
@@ -260,11 +260,11 @@ namespace SollaBex.Model.PaintCode
             
             // The paint is reset after the path is built and just before the single fill. One
             // DrawPath covers both contours.
-            bPaint.Reset();
-            bPaint.IsAntialias = true;
-            bPaint.Style = SKPaintStyle.Fill;
-            bPaint.Color = lightRoundColor;
-            canvas.DrawPath(path, bPaint);
+            plusPaint.Reset();
+            plusPaint.IsAntialias = true;
+            plusPaint.Style = SKPaintStyle.Fill;
+            plusPaint.Color = lightRoundColor;
+            canvas.DrawPath(path, plusPaint);
         }
         
         /// <summary>
@@ -276,7 +276,7 @@ namespace SollaBex.Model.PaintCode
             SKCanvas canvas,
             SKRect frame)
         {
-            SKPaint bPaint = PaintCacheGroup20.Paint1;
+            SKPaint minusPaint = PaintCacheGroup20.Paint1;
             SKColor lightRoundColor = Helpers.ColorFromArgb(255, 200, 200, 200);
 
             // The bar contour must stay ahead of the circle contour and keep its winding. Together
@@ -313,11 +313,11 @@ namespace SollaBex.Model.PaintCode
             path.CubicTo(frame.Left + frame.Width * 0.74853f, frame.Top + frame.Height * 0.05000f, frame.Left + frame.Width * 0.95000f, frame.Top + frame.Height * 0.25147f, frame.Left + frame.Width * 0.95000f, frame.Top + frame.Height * 0.50000f);
             path.Close();
             
-            bPaint.Reset();
-            bPaint.IsAntialias = true;
-            bPaint.Style = SKPaintStyle.Fill;
-            bPaint.Color = lightRoundColor;
-            canvas.DrawPath(path, bPaint);
+            minusPaint.Reset();
+            minusPaint.IsAntialias = true;
+            minusPaint.Style = SKPaintStyle.Fill;
+            minusPaint.Color = lightRoundColor;
+            canvas.DrawPath(path, minusPaint);
         }
         
         /// <summary>

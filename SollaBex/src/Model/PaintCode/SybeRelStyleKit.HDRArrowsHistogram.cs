@@ -289,7 +289,7 @@ namespace SollaBex.Model.PaintCode
             SKColor gradientTop7 = Helpers.ColorFromArgb(255, 50, 50, 50);
 
             // Shadows
-            PaintCodeShadow no_shadow = ShadowPaintCache.PrimaryShadow.get(Helpers.ColorBlack, 1, 1, 1);
+            PaintCodeShadow shadow = ShadowPaintCache.PrimaryShadow.get(Helpers.ColorBlack, 1, 1, 1);
 
             // Colors with alpha
             SKColor fillColor = buttonHighlighted ? dodgerBlue3 : white2;
@@ -308,23 +308,23 @@ namespace SollaBex.Model.PaintCode
             // The shadow is drawn in this fully opaque offscreen layer. The translate and blur
             // stay inside it, and restoring the layer merges the result onto the canvas before the
             // bar itself is painted.
-            SKPaint other13 = Helpers.PaintWithAlpha(1 * 255);
-            canvas.SaveLayer(other13);
+            SKPaint rectangleShadowLayerPaint = Helpers.PaintWithAlpha(1 * 255);
+            canvas.SaveLayer(rectangleShadowLayerPaint);
             // Shifting by the shadow offset inside the layer moves only the shadow. The Restore at
             // the end drops the translation, so the real bar lands at its original position.
-            canvas.Translate(no_shadow.dx, no_shadow.dy);
+            canvas.Translate(shadow.dx, shadow.dy);
             // The shared paint is cloned so that the blur filter and SrcIn blend mode are applied
             // only to the copy and do not stay on the cached paint. The copy is disposed once the
             // shadow is done.
             SKPaint rectangleShadowPaint = ShadowPaintCache.PrimaryPaint.Clone();
-            no_shadow.setBlurOfPaint(rectangleShadowPaint);
+            shadow.setBlurOfPaint(rectangleShadowPaint);
             canvas.DrawPath(rectanglePath, rectangleShadowPaint);
             // With SrcIn, the nested layer keeps only the pixels where the blurred shape was
             // drawn. DrawColor with Src then fills exactly that area with the shadow colour,
             // tinting the blurred silhouette black.
             rectangleShadowPaint.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(rectangleShadowPaint);
-            canvas.DrawColor(no_shadow.color, SKBlendMode.Src);
+            canvas.DrawColor(shadow.color, SKBlendMode.Src);
             // The two Restore calls must close in reverse order: first the SrcIn layer, then the
             // outer layer together with its translation.
             canvas.Restore();
@@ -347,15 +347,15 @@ namespace SollaBex.Model.PaintCode
             rectangle2Path.Close();
             ShadowPaintCache.PrimaryPaint.Reset();
             ShadowPaintCache.PrimaryPaint.IsAntialias = true;
-            SKPaint other10 = Helpers.PaintWithAlpha(1 * 255);
-            canvas.SaveLayer(other10);
-            canvas.Translate(no_shadow.dx, no_shadow.dy);
+            SKPaint rectangle2ShadowLayerPaint = Helpers.PaintWithAlpha(1 * 255);
+            canvas.SaveLayer(rectangle2ShadowLayerPaint);
+            canvas.Translate(shadow.dx, shadow.dy);
             SKPaint rectangle2ShadowPaint = ShadowPaintCache.PrimaryPaint.Clone();
-            no_shadow.setBlurOfPaint(rectangle2ShadowPaint);
+            shadow.setBlurOfPaint(rectangle2ShadowPaint);
             canvas.DrawPath(rectangle2Path, rectangle2ShadowPaint);
             rectangle2ShadowPaint.BlendMode = SKBlendMode.SrcIn;
             canvas.SaveLayer(rectangle2ShadowPaint);
-            canvas.DrawColor(no_shadow.color, SKBlendMode.Src);
+            canvas.DrawColor(shadow.color, SKBlendMode.Src);
             canvas.Restore();
             rectangle2ShadowPaint.Dispose();
             canvas.Restore();

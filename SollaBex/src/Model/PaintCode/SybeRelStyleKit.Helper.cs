@@ -182,7 +182,7 @@ namespace SollaBex.Model.PaintCode
         public static void drawUnknownThumbnail(SKCanvas canvas, SKRect frame)
         {
             //// General Declarations
-            SKPaint testkit = PaintCacheGroup25.Paint1;
+            SKPaint unknownThumbnailPaint = PaintCacheGroup25.Paint1;
             SKColor backgroundColor = Helpers.ColorFromArgb(255, 100, 100, 100);
             SKColor fontColor = Helpers.ColorFromArgb(255, 255, 255, 0);
 
@@ -201,12 +201,12 @@ namespace SollaBex.Model.PaintCode
             
             // The cached paint is reset before use because other drawing methods may leave it in
             // any state.
-            testkit.Reset();
-            testkit.IsAntialias = true;
+            unknownThumbnailPaint.Reset();
+            unknownThumbnailPaint.IsAntialias = true;
             
-            testkit.Style = SKPaintStyle.Fill;
-            testkit.Color = backgroundColor;
-            canvas.DrawPath(rectanglePath, testkit);
+            unknownThumbnailPaint.Style = SKPaintStyle.Fill;
+            unknownThumbnailPaint.Color = backgroundColor;
+            canvas.DrawPath(rectanglePath, unknownThumbnailPaint);
             
 
             // This rectangle holds the question mark in roughly the middle 46% of the width and
@@ -219,52 +219,52 @@ namespace SollaBex.Model.PaintCode
             // All glyph points are fractions of frame3Rect, so the mark scales with the frame. The
             // first subpath is the hook and stem, and the second, starting further down, is the
             // dot.
-            SKPath superman2Path = PaintCacheGroup25.Path2;
-            superman2Path.Reset();
-            superman2Path.MoveTo(frame3Rect.Left + frame3Rect.Width * 0.51945f, frame3Rect.Top);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.35698f, frame3Rect.Top, frame3Rect.Left + frame3Rect.Width * 0.22883f, frame3Rect.Top + frame3Rect.Height * 0.03022f, frame3Rect.Left + frame3Rect.Width * 0.13501f, frame3Rect.Top + frame3Rect.Height * 0.09066f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.04577f, frame3Rect.Top + frame3Rect.Height * 0.14835f, frame3Rect.Left, frame3Rect.Top + frame3Rect.Height * 0.22527f, frame3Rect.Left, frame3Rect.Top + frame3Rect.Height * 0.32143f);
-            superman2Path.LineTo(frame3Rect.Left + frame3Rect.Width * 0.18307f, frame3Rect.Top + frame3Rect.Height * 0.32143f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.18307f, frame3Rect.Top + frame3Rect.Height * 0.25412f, frame3Rect.Left + frame3Rect.Width * 0.20824f, frame3Rect.Top + frame3Rect.Height * 0.20192f, frame3Rect.Left + frame3Rect.Width * 0.25629f, frame3Rect.Top + frame3Rect.Height * 0.16346f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.3135f, frame3Rect.Top + frame3Rect.Height * 0.11813f, frame3Rect.Left + frame3Rect.Width * 0.39817f, frame3Rect.Top + frame3Rect.Height * 0.09615f, frame3Rect.Left + frame3Rect.Width * 0.5103f, frame3Rect.Top + frame3Rect.Height * 0.09615f);
+            SKPath questionMarkPath = PaintCacheGroup25.Path2;
+            questionMarkPath.Reset();
+            questionMarkPath.MoveTo(frame3Rect.Left + frame3Rect.Width * 0.51945f, frame3Rect.Top);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.35698f, frame3Rect.Top, frame3Rect.Left + frame3Rect.Width * 0.22883f, frame3Rect.Top + frame3Rect.Height * 0.03022f, frame3Rect.Left + frame3Rect.Width * 0.13501f, frame3Rect.Top + frame3Rect.Height * 0.09066f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.04577f, frame3Rect.Top + frame3Rect.Height * 0.14835f, frame3Rect.Left, frame3Rect.Top + frame3Rect.Height * 0.22527f, frame3Rect.Left, frame3Rect.Top + frame3Rect.Height * 0.32143f);
+            questionMarkPath.LineTo(frame3Rect.Left + frame3Rect.Width * 0.18307f, frame3Rect.Top + frame3Rect.Height * 0.32143f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.18307f, frame3Rect.Top + frame3Rect.Height * 0.25412f, frame3Rect.Left + frame3Rect.Width * 0.20824f, frame3Rect.Top + frame3Rect.Height * 0.20192f, frame3Rect.Left + frame3Rect.Width * 0.25629f, frame3Rect.Top + frame3Rect.Height * 0.16346f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.3135f, frame3Rect.Top + frame3Rect.Height * 0.11813f, frame3Rect.Left + frame3Rect.Width * 0.39817f, frame3Rect.Top + frame3Rect.Height * 0.09615f, frame3Rect.Left + frame3Rect.Width * 0.5103f, frame3Rect.Top + frame3Rect.Height * 0.09615f);
 
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.60641f, frame3Rect.Top + frame3Rect.Height * 0.09615f, frame3Rect.Left + frame3Rect.Width * 0.68192f, frame3Rect.Top + frame3Rect.Height * 0.11126f, frame3Rect.Left + frame3Rect.Width * 0.73684f, frame3Rect.Top + frame3Rect.Height * 0.14423f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.78719f, frame3Rect.Top + frame3Rect.Height * 0.17445f, frame3Rect.Left + frame3Rect.Width * 0.81236f, frame3Rect.Top + frame3Rect.Height * 0.21703f, frame3Rect.Left + frame3Rect.Width * 0.81236f, frame3Rect.Top + frame3Rect.Height * 0.27198f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.81236f, frame3Rect.Top + frame3Rect.Height * 0.31044f, frame3Rect.Left + frame3Rect.Width * 0.78947f, frame3Rect.Top + frame3Rect.Height * 0.34615f, frame3Rect.Left + frame3Rect.Width * 0.746f, frame3Rect.Top + frame3Rect.Height * 0.38049f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.72998f, frame3Rect.Top + frame3Rect.Height * 0.39148f, frame3Rect.Left + frame3Rect.Width * 0.70481f, frame3Rect.Top + frame3Rect.Height * 0.40797f, frame3Rect.Left + frame3Rect.Width * 0.66819f, frame3Rect.Top + frame3Rect.Height * 0.42995f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.54462f, frame3Rect.Top + frame3Rect.Height * 0.49588f, frame3Rect.Left + frame3Rect.Width * 0.46682f, frame3Rect.Top + frame3Rect.Height * 0.54808f, frame3Rect.Left + frame3Rect.Width * 0.43707f, frame3Rect.Top + frame3Rect.Height * 0.58929f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.40732f, frame3Rect.Top + frame3Rect.Height * 0.62363f, frame3Rect.Left + frame3Rect.Width * 0.39359f, frame3Rect.Top + frame3Rect.Height * 0.66346f, frame3Rect.Left + frame3Rect.Width * 0.39359f, frame3Rect.Top + frame3Rect.Height * 0.70879f);
-            superman2Path.LineTo(frame3Rect.Left + frame3Rect.Width * 0.39359f, frame3Rect.Top + frame3Rect.Height * 0.74038f);
-            superman2Path.LineTo(frame3Rect.Left + frame3Rect.Width * 0.57895f, frame3Rect.Top + frame3Rect.Height * 0.74038f);
-            superman2Path.LineTo(frame3Rect.Left + frame3Rect.Width * 0.57895f, frame3Rect.Top + frame3Rect.Height * 0.70879f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.57895f, frame3Rect.Top + frame3Rect.Height * 0.6717f, frame3Rect.Left + frame3Rect.Width * 0.59268f, frame3Rect.Top + frame3Rect.Height * 0.63736f, frame3Rect.Left + frame3Rect.Width * 0.62243f, frame3Rect.Top + frame3Rect.Height * 0.60714f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.64531f, frame3Rect.Top + frame3Rect.Height * 0.58242f, frame3Rect.Left + frame3Rect.Width * 0.67963f, frame3Rect.Top + frame3Rect.Height * 0.55769f, frame3Rect.Left + frame3Rect.Width * 0.72769f, frame3Rect.Top + frame3Rect.Height * 0.53297f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.82838f, frame3Rect.Top + frame3Rect.Height * 0.4794f, frame3Rect.Left + frame3Rect.Width * 0.89245f, frame3Rect.Top + frame3Rect.Height * 0.44368f, frame3Rect.Left + frame3Rect.Width * 0.91533f, frame3Rect.Top + frame3Rect.Height * 0.4272f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.97025f, frame3Rect.Top + frame3Rect.Height * 0.38187f, frame3Rect.Left + frame3Rect.Width * 1, frame3Rect.Top + frame3Rect.Height * 0.3283f, frame3Rect.Left + frame3Rect.Width * 1, frame3Rect.Top + frame3Rect.Height * 0.26648f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 1, frame3Rect.Top + frame3Rect.Height * 0.18407f, frame3Rect.Left + frame3Rect.Width * 0.95652f, frame3Rect.Top + frame3Rect.Height * 0.11951f, frame3Rect.Left + frame3Rect.Width * 0.87185f, frame3Rect.Top + frame3Rect.Height * 0.0728f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.7849f, frame3Rect.Top + frame3Rect.Height * 0.02335f, frame3Rect.Left + frame3Rect.Width * 0.6659f, frame3Rect.Top, frame3Rect.Left + frame3Rect.Width * 0.51945f, frame3Rect.Top);
-            superman2Path.Close();
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.60641f, frame3Rect.Top + frame3Rect.Height * 0.09615f, frame3Rect.Left + frame3Rect.Width * 0.68192f, frame3Rect.Top + frame3Rect.Height * 0.11126f, frame3Rect.Left + frame3Rect.Width * 0.73684f, frame3Rect.Top + frame3Rect.Height * 0.14423f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.78719f, frame3Rect.Top + frame3Rect.Height * 0.17445f, frame3Rect.Left + frame3Rect.Width * 0.81236f, frame3Rect.Top + frame3Rect.Height * 0.21703f, frame3Rect.Left + frame3Rect.Width * 0.81236f, frame3Rect.Top + frame3Rect.Height * 0.27198f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.81236f, frame3Rect.Top + frame3Rect.Height * 0.31044f, frame3Rect.Left + frame3Rect.Width * 0.78947f, frame3Rect.Top + frame3Rect.Height * 0.34615f, frame3Rect.Left + frame3Rect.Width * 0.746f, frame3Rect.Top + frame3Rect.Height * 0.38049f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.72998f, frame3Rect.Top + frame3Rect.Height * 0.39148f, frame3Rect.Left + frame3Rect.Width * 0.70481f, frame3Rect.Top + frame3Rect.Height * 0.40797f, frame3Rect.Left + frame3Rect.Width * 0.66819f, frame3Rect.Top + frame3Rect.Height * 0.42995f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.54462f, frame3Rect.Top + frame3Rect.Height * 0.49588f, frame3Rect.Left + frame3Rect.Width * 0.46682f, frame3Rect.Top + frame3Rect.Height * 0.54808f, frame3Rect.Left + frame3Rect.Width * 0.43707f, frame3Rect.Top + frame3Rect.Height * 0.58929f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.40732f, frame3Rect.Top + frame3Rect.Height * 0.62363f, frame3Rect.Left + frame3Rect.Width * 0.39359f, frame3Rect.Top + frame3Rect.Height * 0.66346f, frame3Rect.Left + frame3Rect.Width * 0.39359f, frame3Rect.Top + frame3Rect.Height * 0.70879f);
+            questionMarkPath.LineTo(frame3Rect.Left + frame3Rect.Width * 0.39359f, frame3Rect.Top + frame3Rect.Height * 0.74038f);
+            questionMarkPath.LineTo(frame3Rect.Left + frame3Rect.Width * 0.57895f, frame3Rect.Top + frame3Rect.Height * 0.74038f);
+            questionMarkPath.LineTo(frame3Rect.Left + frame3Rect.Width * 0.57895f, frame3Rect.Top + frame3Rect.Height * 0.70879f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.57895f, frame3Rect.Top + frame3Rect.Height * 0.6717f, frame3Rect.Left + frame3Rect.Width * 0.59268f, frame3Rect.Top + frame3Rect.Height * 0.63736f, frame3Rect.Left + frame3Rect.Width * 0.62243f, frame3Rect.Top + frame3Rect.Height * 0.60714f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.64531f, frame3Rect.Top + frame3Rect.Height * 0.58242f, frame3Rect.Left + frame3Rect.Width * 0.67963f, frame3Rect.Top + frame3Rect.Height * 0.55769f, frame3Rect.Left + frame3Rect.Width * 0.72769f, frame3Rect.Top + frame3Rect.Height * 0.53297f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.82838f, frame3Rect.Top + frame3Rect.Height * 0.4794f, frame3Rect.Left + frame3Rect.Width * 0.89245f, frame3Rect.Top + frame3Rect.Height * 0.44368f, frame3Rect.Left + frame3Rect.Width * 0.91533f, frame3Rect.Top + frame3Rect.Height * 0.4272f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.97025f, frame3Rect.Top + frame3Rect.Height * 0.38187f, frame3Rect.Left + frame3Rect.Width * 1, frame3Rect.Top + frame3Rect.Height * 0.3283f, frame3Rect.Left + frame3Rect.Width * 1, frame3Rect.Top + frame3Rect.Height * 0.26648f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 1, frame3Rect.Top + frame3Rect.Height * 0.18407f, frame3Rect.Left + frame3Rect.Width * 0.95652f, frame3Rect.Top + frame3Rect.Height * 0.11951f, frame3Rect.Left + frame3Rect.Width * 0.87185f, frame3Rect.Top + frame3Rect.Height * 0.0728f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.7849f, frame3Rect.Top + frame3Rect.Height * 0.02335f, frame3Rect.Left + frame3Rect.Width * 0.6659f, frame3Rect.Top, frame3Rect.Left + frame3Rect.Width * 0.51945f, frame3Rect.Top);
+            questionMarkPath.Close();
             // This second closed subpath starts the dot below the stem. It is a separate contour,
             // so the hook and the dot can be filled with a single draw.
-            superman2Path.MoveTo(frame3Rect.Left + frame3Rect.Width * 0.48741f, frame3Rect.Top + frame3Rect.Height * 0.83654f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.44622f, frame3Rect.Top + frame3Rect.Height * 0.83654f, frame3Rect.Left + frame3Rect.Width * 0.41419f, frame3Rect.Top + frame3Rect.Height * 0.84341f, frame3Rect.Left + frame3Rect.Width * 0.38902f, frame3Rect.Top + frame3Rect.Height * 0.85989f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.36156f, frame3Rect.Top + frame3Rect.Height * 0.875f, frame3Rect.Left + frame3Rect.Width * 0.34783f, frame3Rect.Top + frame3Rect.Height * 0.89423f, frame3Rect.Left + frame3Rect.Width * 0.34783f, frame3Rect.Top + frame3Rect.Height * 0.91758f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.34783f, frame3Rect.Top + frame3Rect.Height * 0.94093f, frame3Rect.Left + frame3Rect.Width * 0.36156f, frame3Rect.Top + frame3Rect.Height * 0.96016f, frame3Rect.Left + frame3Rect.Width * 0.38902f, frame3Rect.Top + frame3Rect.Height * 0.97665f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.41419f, frame3Rect.Top + frame3Rect.Height * 0.99176f, frame3Rect.Left + frame3Rect.Width * 0.44622f, frame3Rect.Top + frame3Rect.Height * 1, frame3Rect.Left + frame3Rect.Width * 0.48741f, frame3Rect.Top + frame3Rect.Height * 1);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.52403f, frame3Rect.Top + frame3Rect.Height * 1, frame3Rect.Left + frame3Rect.Width * 0.55835f, frame3Rect.Top + frame3Rect.Height * 0.99176f, frame3Rect.Left + frame3Rect.Width * 0.58581f, frame3Rect.Top + frame3Rect.Height * 0.97665f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.61098f, frame3Rect.Top + frame3Rect.Height * 0.96154f, frame3Rect.Left + frame3Rect.Width * 0.62471f, frame3Rect.Top + frame3Rect.Height * 0.94231f, frame3Rect.Left + frame3Rect.Width * 0.62471f, frame3Rect.Top + frame3Rect.Height * 0.91758f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.62471f, frame3Rect.Top + frame3Rect.Height * 0.89423f, frame3Rect.Left + frame3Rect.Width * 0.61098f, frame3Rect.Top + frame3Rect.Height * 0.875f, frame3Rect.Left + frame3Rect.Width * 0.58581f, frame3Rect.Top + frame3Rect.Height * 0.85989f);
-            superman2Path.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.55835f, frame3Rect.Top + frame3Rect.Height * 0.84341f, frame3Rect.Left + frame3Rect.Width * 0.52632f, frame3Rect.Top + frame3Rect.Height * 0.83654f, frame3Rect.Left + frame3Rect.Width * 0.48741f, frame3Rect.Top + frame3Rect.Height * 0.83654f);
-            superman2Path.Close();
+            questionMarkPath.MoveTo(frame3Rect.Left + frame3Rect.Width * 0.48741f, frame3Rect.Top + frame3Rect.Height * 0.83654f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.44622f, frame3Rect.Top + frame3Rect.Height * 0.83654f, frame3Rect.Left + frame3Rect.Width * 0.41419f, frame3Rect.Top + frame3Rect.Height * 0.84341f, frame3Rect.Left + frame3Rect.Width * 0.38902f, frame3Rect.Top + frame3Rect.Height * 0.85989f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.36156f, frame3Rect.Top + frame3Rect.Height * 0.875f, frame3Rect.Left + frame3Rect.Width * 0.34783f, frame3Rect.Top + frame3Rect.Height * 0.89423f, frame3Rect.Left + frame3Rect.Width * 0.34783f, frame3Rect.Top + frame3Rect.Height * 0.91758f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.34783f, frame3Rect.Top + frame3Rect.Height * 0.94093f, frame3Rect.Left + frame3Rect.Width * 0.36156f, frame3Rect.Top + frame3Rect.Height * 0.96016f, frame3Rect.Left + frame3Rect.Width * 0.38902f, frame3Rect.Top + frame3Rect.Height * 0.97665f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.41419f, frame3Rect.Top + frame3Rect.Height * 0.99176f, frame3Rect.Left + frame3Rect.Width * 0.44622f, frame3Rect.Top + frame3Rect.Height * 1, frame3Rect.Left + frame3Rect.Width * 0.48741f, frame3Rect.Top + frame3Rect.Height * 1);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.52403f, frame3Rect.Top + frame3Rect.Height * 1, frame3Rect.Left + frame3Rect.Width * 0.55835f, frame3Rect.Top + frame3Rect.Height * 0.99176f, frame3Rect.Left + frame3Rect.Width * 0.58581f, frame3Rect.Top + frame3Rect.Height * 0.97665f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.61098f, frame3Rect.Top + frame3Rect.Height * 0.96154f, frame3Rect.Left + frame3Rect.Width * 0.62471f, frame3Rect.Top + frame3Rect.Height * 0.94231f, frame3Rect.Left + frame3Rect.Width * 0.62471f, frame3Rect.Top + frame3Rect.Height * 0.91758f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.62471f, frame3Rect.Top + frame3Rect.Height * 0.89423f, frame3Rect.Left + frame3Rect.Width * 0.61098f, frame3Rect.Top + frame3Rect.Height * 0.875f, frame3Rect.Left + frame3Rect.Width * 0.58581f, frame3Rect.Top + frame3Rect.Height * 0.85989f);
+            questionMarkPath.CubicTo(frame3Rect.Left + frame3Rect.Width * 0.55835f, frame3Rect.Top + frame3Rect.Height * 0.84341f, frame3Rect.Left + frame3Rect.Width * 0.52632f, frame3Rect.Top + frame3Rect.Height * 0.83654f, frame3Rect.Left + frame3Rect.Width * 0.48741f, frame3Rect.Top + frame3Rect.Height * 0.83654f);
+            questionMarkPath.Close();
 
             // The paint is reset again because the background pass set its colour. The fill is
             // drawn last so the mark appears on top of the grey rectangle.
-            testkit.Reset();
-            testkit.IsAntialias = true;
+            unknownThumbnailPaint.Reset();
+            unknownThumbnailPaint.IsAntialias = true;
 
-            testkit.Style = SKPaintStyle.Fill;
-            testkit.Color = fontColor;
-            canvas.DrawPath(superman2Path, testkit);
+            unknownThumbnailPaint.Style = SKPaintStyle.Fill;
+            unknownThumbnailPaint.Color = fontColor;
+            canvas.DrawPath(questionMarkPath, unknownThumbnailPaint);
 
 
         }

@@ -18,7 +18,7 @@ namespace SollaBex.Model.PaintCode
         public static void drawSelectAllUnselectedWithText(SKCanvas canvas, SKRect frame)
         {
             //// Color Declarations
-            SKPaint _8A8A8F = SelectAllUnselectedWithTextCache.Paint;
+            SKPaint selectAllPaint = SelectAllUnselectedWithTextCache.Paint;
             // Only the square's stroke uses this color. The caption fill uses Helpers.ColorWhite
             // further down.
             var White = Helpers.ColorFromArgb(255, 255, 255, 255);
@@ -240,12 +240,12 @@ namespace SollaBex.Model.PaintCode
             bezierPath.Close();
             // Reset returns the shared paint to defaults, so settings left from another drawing
             // cannot change this fill.
-            _8A8A8F.Reset();
-            _8A8A8F.IsAntialias = true;
-            _8A8A8F.Style = SKPaintStyle.Fill; _8A8A8F.Color = Helpers.ColorWhite;
+            selectAllPaint.Reset();
+            selectAllPaint.IsAntialias = true;
+            selectAllPaint.Style = SKPaintStyle.Fill; selectAllPaint.Color = Helpers.ColorWhite;
             // The whole caption is drawn in one call, so the contours share one fill and one
             // antialiasing pass.
-            canvas.DrawPath(bezierPath, _8A8A8F);
+            canvas.DrawPath(bezierPath, selectAllPaint);
 
             //// Rectangle 2 Drawing
             var rectangle2Rect = new SKRect(frame.Left + (float)Math.Floor(frame.Width * 0.17949f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.08333f) + 0.5f, frame.Left + (float)Math.Floor(frame.Width * 0.83974f) + 0.5f, frame.Top + (float)Math.Floor(frame.Height * 0.70513f + 0.5f));
@@ -260,15 +260,15 @@ namespace SollaBex.Model.PaintCode
             rectangle2Path.Close();
             // The paint is reset again after the caption fill, so the fill style is gone before
             // the stroke settings are applied.
-            _8A8A8F.Reset();
-            _8A8A8F.IsAntialias = true;
-            _8A8A8F.StrokeWidth = 1;
-            _8A8A8F.StrokeMiter = 10;
+            selectAllPaint.Reset();
+            selectAllPaint.IsAntialias = true;
+            selectAllPaint.StrokeWidth = 1;
+            selectAllPaint.StrokeMiter = 10;
             // The canvas state is saved and restored around the stroke, so the call leaves the
             // caller's canvas state as it found it.
             canvas.Save();
-            _8A8A8F.Style = SKPaintStyle.Stroke; _8A8A8F.Color = White;
-            canvas.DrawPath(rectangle2Path, _8A8A8F);
+            selectAllPaint.Style = SKPaintStyle.Stroke; selectAllPaint.Color = White;
+            canvas.DrawPath(rectangle2Path, selectAllPaint);
             canvas.Restore();
         }
 

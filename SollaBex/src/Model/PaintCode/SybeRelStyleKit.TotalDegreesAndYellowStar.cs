@@ -13,7 +13,7 @@ namespace SollaBex.Model.PaintCode {
 		//// <summary>Draw Total Degrees</summary>
 		public static void drawTotalDegrees(SKCanvas canvas, SKRect frame) {
 			//// Color Declarations
-			SKColor blueNeon = Helpers.ColorFromArgb(255, 76, 217, 100);
+			SKColor neonGreen = Helpers.ColorFromArgb(255, 76, 217, 100);
 			SKColor grayLight = Helpers.ColorFromArgb(255, 200, 200, 200);
 
 			// The 126 by 26 oval is centred across the frame and placed at 78.358% of the spare
@@ -39,7 +39,7 @@ namespace SollaBex.Model.PaintCode {
             paint.Reset();
             paint.IsAntialias = true;
             paint.Style = SKPaintStyle.Fill;
-            paint.Color = blueNeon;
+            paint.Color = neonGreen;
             canvas.DrawPath(bezierPath, paint);
 
 		//// Oval 4 Drawing
@@ -59,7 +59,7 @@ namespace SollaBex.Model.PaintCode {
 			paint.Reset();
 			paint.IsAntialias = true;
 			paint.Style = SKPaintStyle.Fill;
-			paint.Color = blueNeon;
+			paint.Color = neonGreen;
 			canvas.DrawPath(bezier2Path, paint);
 
 		//// Oval 5 Drawing
@@ -77,7 +77,7 @@ namespace SollaBex.Model.PaintCode {
 			paint.Reset();
 			paint.IsAntialias = true;
 			paint.Style = SKPaintStyle.Fill;
-			paint.Color = blueNeon;
+			paint.Color = neonGreen;
 			canvas.DrawPath(bezier3Path, paint);
 
 		//// Oval 2 Drawing
@@ -95,7 +95,7 @@ namespace SollaBex.Model.PaintCode {
 			paint.Reset();
 			paint.IsAntialias = true;
 			paint.Style = SKPaintStyle.Fill;
-			paint.Color = blueNeon;
+			paint.Color = neonGreen;
 			canvas.DrawPath(bezier4Path, paint);
 		}
 
@@ -134,11 +134,11 @@ namespace SollaBex.Model.PaintCode {
 		var paint = SybeRelStyleKit.ShapeCache28.Paint28A;
 				paint.Reset();
 				paint.IsAntialias = true;
-				var context = Helpers.PaintWithAlpha(255);
+				var shadowLayerPaint = Helpers.PaintWithAlpha(255);
 				// The shadow is drawn into its own layer, so the translate and the SrcIn tint
 				// below touch only the shadow pixels. The Restore further down pops both the layer
 				// and the offset before the star itself is drawn.
-				canvas.SaveLayer(context);
+				canvas.SaveLayer(shadowLayerPaint);
 				// Shifts the shadow copy by the shadow offset. With the highlighted glow the
 				// offset is 0,0, so the blur spreads evenly around the star, while the plain
 				// shadow sits 3 right and 3 down.

@@ -15,7 +15,7 @@ namespace SollaBex.Model.PaintCode
         public static void drawUndoIcon(SKCanvas canvas, SKRect frame)
         {
             //// Variable Declarations
-            var auto16 = PaintCacheGroup28.Paint1;
+            var undoIconPaint = PaintCacheGroup28.Paint1;
             // Opaque black, with alpha 255 and zero red, green and blue.
             var bezier3DrawingColor = Helpers.ColorFromArgb(255, 0, 0, 0);
 
@@ -53,15 +53,15 @@ namespace SollaBex.Model.PaintCode
             bezier3DrawingPath.Close();
             // Reset clears antialiasing, style and color left by earlier users of the shared
             // paint. Each property the drawing depends on is then set again explicitly.
-            auto16.Reset();
-            auto16.IsAntialias = true;
+            undoIconPaint.Reset();
+            undoIconPaint.IsAntialias = true;
             // Fill style fills the enclosed region of the outline. A stroke style would draw only
             // a hairline around it.
-            auto16.Style = SKPaintStyle.Fill;
-            auto16.Color = bezier3DrawingColor;
+            undoIconPaint.Style = SKPaintStyle.Fill;
+            undoIconPaint.Color = bezier3DrawingColor;
             // If the frame has zero width or height, every point collapses onto one line or point,
             // and nothing visible is drawn.
-            canvas.DrawPath(bezier3DrawingPath, auto16);
+            canvas.DrawPath(bezier3DrawingPath, undoIconPaint);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace SollaBex.Model.PaintCode
         public static void drawToneCurve(SKCanvas canvas, SKRect frame)
         {
             //// Variable Declarations
-            var autoC21 = PaintCacheGroup29.Paint1;
+            var toneCurvePaint = PaintCacheGroup29.Paint1;
             // Opaque black.
             var toneCurveColor = Helpers.ColorFromArgb(255, 0, 0, 0);
 
@@ -128,11 +128,11 @@ namespace SollaBex.Model.PaintCode
                 bezier24DrawingPath.Close();
                 // The shared paint is reset and fully configured again, because another caller may
                 // have left other settings on it.
-                autoC21.Reset();
-                autoC21.IsAntialias = true;
-                autoC21.Style = SKPaintStyle.Fill;
-                autoC21.Color = toneCurveColor;
-                canvas.DrawPath(bezier24DrawingPath, autoC21);
+                toneCurvePaint.Reset();
+                toneCurvePaint.IsAntialias = true;
+                toneCurvePaint.Style = SKPaintStyle.Fill;
+                toneCurvePaint.Color = toneCurveColor;
+                canvas.DrawPath(bezier24DrawingPath, toneCurvePaint);
             }
         }
 
