@@ -22,7 +22,7 @@ namespace SollaBex.Model.PaintCode
       SKPaint primaryPaint = SybeRelStyleKit.LargePathCache.PrimaryPaint;
       // Opaque light grey is used for every shape in the carousel, and nothing on this background
       // depends on a highlight state.
-      SKColor colorFromArgb = Helpers.ColorFromArgb((int) byte.MaxValue, 200, 200, 200);
+      SKColor colorFromArgb = Helpers.ColorFromArgb(byte.MaxValue, 200, 200, 200);
       // Centre x at which every marker pair starts. A marker whose step count is not reached is
       // left here, so it is drawn on top of the centre pair and adds no visible mark.
       float centerPosition = 314.25f;
@@ -360,7 +360,7 @@ namespace SollaBex.Model.PaintCode
       // The highlight colour has alpha 200, so content behind it partly shows through. normalColor
       // is opaque white.
       SKColor highlightColor = Helpers.ColorFromArgb(200, 0, 90, 220);
-      SKColor normalColor = Helpers.ColorFromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue);
+      SKColor normalColor = Helpers.ColorFromArgb(byte.MaxValue, byte.MaxValue, byte.MaxValue, byte.MaxValue);
       SKColor fillColor = buttonHighlighted ? highlightColor : normalColor;
       // The quad is never closed. A fill closes it implicitly, which is why it can be drawn with
       // Style set to Fill.
@@ -429,7 +429,7 @@ namespace SollaBex.Model.PaintCode
     {
       SKPaint primaryPaint = SybeRelStyleKit.ShapePathCache.PrimaryPaint;
       SKColor highlightColor = Helpers.ColorFromArgb(200, 0, 90, 220);
-      SKColor normalColor = Helpers.ColorFromArgb((int) byte.MaxValue, 200, 200, 200);
+      SKColor normalColor = Helpers.ColorFromArgb(byte.MaxValue, 200, 200, 200);
       SKColor fillColor = buttonHighlighted ? highlightColor : normalColor;
       // An outer circle and an inner circle drawn in opposite directions form the clock's rim as a
       // ring.

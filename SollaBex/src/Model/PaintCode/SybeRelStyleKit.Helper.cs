@@ -34,7 +34,7 @@ namespace SollaBex.Model.PaintCode
             whiteArrowDown.IsAntialias = true;
             
 
-            SKPaint transparencyLayerPaint = Helpers.PaintWithAlpha((byte)(255));
+            SKPaint transparencyLayerPaint = Helpers.PaintWithAlpha(255);
             // Everything up to the matching Restore goes into one offscreen layer. This keeps the
             // translate and the tinting confined to the shadow.
             canvas.SaveLayer(transparencyLayerPaint);
@@ -95,7 +95,7 @@ namespace SollaBex.Model.PaintCode
             whiteArrowRight.IsAntialias = true;
 
 
-            SKPaint transparencyLayerPaint = Helpers.PaintWithAlpha((byte)(255));
+            SKPaint transparencyLayerPaint = Helpers.PaintWithAlpha(255);
             // The layer isolates the shadow's translate and blend from the rest of the canvas.
             canvas.SaveLayer(transparencyLayerPaint);
 
@@ -150,7 +150,7 @@ namespace SollaBex.Model.PaintCode
             whiteArrowLeft.IsAntialias = true;
 
 
-            SKPaint transparencyLayerPaint = Helpers.PaintWithAlpha((byte)(255));
+            SKPaint transparencyLayerPaint = Helpers.PaintWithAlpha(255);
             // The layer bounds the shadow's translate and the SrcIn compositing.
             canvas.SaveLayer(transparencyLayerPaint);
 
