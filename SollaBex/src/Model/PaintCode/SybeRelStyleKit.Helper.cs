@@ -214,7 +214,6 @@ namespace SollaBex.Model.PaintCode
             // Floor(146.5) + 1 = 147.
             SKRect frame2Rect = new SKRect(frame.Left + (float)Math.Floor(frame.Width * 0.27222f - 0.5f) + 1, frame.Top + (float)Math.Floor(frame.Height * 0.11667f + 0.5f) + 0, frame.Left + (float)Math.Floor(frame.Width * 0.73074f - 0.03f) + 0.53f, frame.Top + (float)Math.Floor(frame.Height * 0.88407f + 0.37f) + 0.13f);
             SKRect frame3Rect = new SKRect(frame2Rect.Left, frame2Rect.Top,  frame2Rect.Left + (float)Math.Floor(frame2Rect.Width - 0.03f) + 0.53f, frame2Rect.Top + (float)Math.Floor(frame2Rect.Height + 0.37f) + 0.13f);
-            SKRect superman3Rect = new SKRect(frame2Rect.Left, frame2Rect.Top, frame2Rect.Left + (float)Math.Floor(frame2Rect.Width - 0.03f) + 0.53f, frame2Rect.Top + (float)Math.Floor(frame2Rect.Height + 0.37f) + 0.13f);
 
             // All glyph points are fractions of frame3Rect, so the mark scales with the frame. The
             // first subpath is the hook and stem, and the second, starting further down, is the

@@ -184,13 +184,10 @@ namespace SollaBex.Model.PaintCode
                 rectangle2Path.LineTo((float) rectangle2Rect.Right, (float) rectangle2Rect.Bottom);
                 rectangle2Path.LineTo((float) rectangle2Rect.Left, (float) rectangle2Rect.Bottom);
                 rectangle2Path.Close();
-                // Despite its name, this value is only the solid fill colour for the band. No
-                // shadow is applied to it.
-                var shadowHidden = col1;
                 paint.Reset();
                 paint.IsAntialias = true;
                 paint.Style = SKPaintStyle.Fill;
-                paint.Color = shadowHidden;
+                paint.Color = col1;
                 canvas.DrawPath(rectangle2Path, paint);
             }
 

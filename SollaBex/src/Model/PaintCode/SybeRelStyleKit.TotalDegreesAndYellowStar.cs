@@ -166,19 +166,18 @@ namespace SollaBex.Model.PaintCode {
 				paint.Color = starFillColor;
 				canvas.DrawPath(starShapePath, paint);
 
-			var StrokePaint = paint;
 				// The same cached paint is reused for the outline, so it is reset to drop the fill
 				// colour left from the fill above.
-				StrokePaint.Reset();
-				StrokePaint.IsAntialias = true;
+				paint.Reset();
+				paint.IsAntialias = true;
 				// The outline is a thin 0.5 gray stroke over the fill, so the star keeps a visible
 				// edge even when its fill is transparent.
-				StrokePaint.StrokeWidth = 0.5f;
-				StrokePaint.StrokeMiter = 10;
+				paint.StrokeWidth = 0.5f;
+				paint.StrokeMiter = 10;
 				canvas.Save();
-				StrokePaint.Style = SKPaintStyle.Stroke;
-				StrokePaint.Color = Helpers.ColorGray;
-				canvas.DrawPath(starShapePath, StrokePaint);
+				paint.Style = SKPaintStyle.Stroke;
+				paint.Color = Helpers.ColorGray;
+				canvas.DrawPath(starShapePath, paint);
 				canvas.Restore();
 		}
         #endregion
