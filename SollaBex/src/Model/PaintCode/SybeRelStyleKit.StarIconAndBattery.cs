@@ -19,9 +19,9 @@ namespace SollaBex.Model.PaintCode
 			SkiaSharp.SKColor highlights = Helpers.ColorFromArgb(255, 255, 255, 255);
 			// This colour has alpha 0. When the star is not highlighted, its fill paints nothing
 			// visible and the gray outline stands alone.
-			SkiaSharp.SKColor whiteFlatColour = Helpers.ColorFromArgb(0, 204, 82, 82);
+			SkiaSharp.SKColor alphaRed = Helpers.ColorFromArgb(0, 204, 82, 82);
 			PaintCodeShadow starHighlighted = SybeRelStyleKit.ShadowedIconCache.PrimaryShadow.get(highlights, 0.0f, 0.0f, 10.0f);
-			SkiaSharp.SKColor color = ratingHighlighted ? highlights : whiteFlatColour;
+			SkiaSharp.SKColor color = ratingHighlighted ? highlights : alphaRed;
 			// The insets are floored and then shifted by half a pixel. For a frame 100 wide at
 			// Left 0, the left edge is floor(3.5) + 0.5 = 3.5 and the right edge is floor(96.5) +
 			// 0.5 = 96.5.
@@ -102,7 +102,7 @@ namespace SollaBex.Model.PaintCode
             // The threshold is inclusive, so 10 turns red and 10.01 stays gray. The same colour is
             // used for both the level bar and the battery body, so the whole battery turns red
             // together.
-            SkiaSharp.SKColor redFlatColour = batteryPercentage <= 10f ? color1 : whiteFlatColour;
+            SkiaSharp.SKColor batteryColour = batteryPercentage <= 10f ? color1 : whiteFlatColour;
 
             //// batteryIndicator Drawing
             SkiaSharp.SKRect rect1 = new SkiaSharp.SKRect(frame.Left + 7f, frame.Top + 34f, frame.Left + 7f + batteryPercentage, frame.Top + 89f);
@@ -118,7 +118,7 @@ namespace SollaBex.Model.PaintCode
             batteryIndicatorStatus.Reset();
             batteryIndicatorStatus.IsAntialias = true;
             batteryIndicatorStatus.Style = SkiaSharp.SKPaintStyle.Fill;
-            batteryIndicatorStatus.Color = redFlatColour;
+            batteryIndicatorStatus.Color = batteryColour;
             canvas.DrawPath(batteryIndicatorPath, batteryIndicatorStatus);
             SkiaSharp.SKRect rect2 = new SkiaSharp.SKRect(frame.Left + 5.77f, frame.Top + 30f, frame.Left + 113.77f, frame.Top + 90f);
             SkiaSharp.SKPath path = SybeRelStyleKit.PaintWithPathsCache.SecondPath;
@@ -200,7 +200,7 @@ namespace SollaBex.Model.PaintCode
             batteryIndicatorStatus.Reset();
             batteryIndicatorStatus.IsAntialias = true;
             batteryIndicatorStatus.Style = SkiaSharp.SKPaintStyle.Fill;
-            batteryIndicatorStatus.Color = redFlatColour;
+            batteryIndicatorStatus.Color = batteryColour;
             canvas.DrawPath(path, batteryIndicatorStatus);
 
             // The bolt is drawn only while charging. It comes last so it sits on top of the level
