@@ -266,7 +266,7 @@ namespace NativeInterface
                                     {
                                         byte orientation = 0;
 
-                                        if (GetObjectOrientation(objInfo.ObjectId, ref orientation) == 0x2001)
+                                        if (GetObjectOrientation(objInfo.ObjectId, ref orientation) == PTP_RC_OK)
                                         {
                                             PtpObjectInfoStruct objInfoStruct = objInfo.ObjectStruct;
                                             objInfoStruct.orientation = orientation;
@@ -326,7 +326,7 @@ namespace NativeInterface
         {
             if (usbConnection)
             {
-                return PtpGenericInterface_InitializeUsbSession(dispatchingEventDelegate) == 0x2001;
+                return PtpGenericInterface_InitializeUsbSession(dispatchingEventDelegate) == PTP_RC_OK;
             }
             else
             {
@@ -354,7 +354,7 @@ namespace NativeInterface
             PtpConstants.CameraSupportType CameraSupport = PtpConstants.CameraSupportType.Invalid;
             switch (status)
             {
-                case 0x2001:
+                case PTP_RC_OK:
                     CameraSupport = PtpConstants.CameraSupportType.Supported;
                     break;
                 case 0xFF0F:
@@ -522,7 +522,7 @@ namespace NativeInterface
 
             PtpObjectInfoStruct objectInfoStruct = inputObjectInfo.ObjectStruct;
             ushort rc = Comms_GetPartialObject(ref objectInfoStruct, requestedOffset, requestedLength, out data, out outputDataLength, relayFlag ? (byte)1 : (byte)0);
-            if (rc == 0x2001)
+            if (rc == PTP_RC_OK)
             {
                 outputData = new byte[outputDataLength];
                 System.Runtime.InteropServices.Marshal.Copy(data, outputData, 0, outputData.Length);
@@ -571,7 +571,7 @@ namespace NativeInterface
             PtpObjectInfoStruct objectInfoStruct = inputObjectInfo.ObjectStruct;
             IntPtr outputImage = Native_GetImageCachePath(ref objectInfoStruct, quickRaw ? (byte)1 : (byte)0, relayFlag ? (byte)(0x01 | 0xA0) : (byte)0, out errorCode, out initialDownloadByte);
             initialDownload = initialDownloadByte > 0;
-            if (errorCode == 0x2001)
+            if (errorCode == PTP_RC_OK)
             {
                 string outputImagePath = Marshal.PtrToStringAnsi(outputImage);
                 return outputImagePath;
@@ -590,7 +590,7 @@ namespace NativeInterface
             PtpObjectInfoStruct objectInfoStruct = inputObjectInfo.ObjectStruct;
             IntPtr outputImage = Native_GetShareImageCachePath(ref objectInfoStruct, out errorCode, out initialDownloadByte, version);
             initialDownload = initialDownloadByte > 0;
-            if (errorCode == 0x2001)
+            if (errorCode == PTP_RC_OK)
             {
                 string outputImagePath = Marshal.PtrToStringAnsi(outputImage);
                 return outputImagePath;
@@ -608,7 +608,7 @@ namespace NativeInterface
             IntPtr imageBuffer;
             ushort rc = Native_GetThumbnail(ref objectInfoStruct, out imageBuffer, out outputImageLength, relayFlag ? (byte)(0x01 + 0xA0) : (byte)0);
 
-            if (rc == 0x2001)
+            if (rc == PTP_RC_OK)
             {
                 outputImage = new byte[outputImageLength];
                 System.Runtime.InteropServices.Marshal.Copy(imageBuffer, outputImage, 0, outputImage.Length);
@@ -638,7 +638,7 @@ namespace NativeInterface
 
             switch (rc)
             {
-                case 0x2001:
+                case PTP_RC_OK:
                     if (outputByteCount == 0)
                     {
                         return null;
@@ -1105,7 +1105,7 @@ namespace NativeInterface
         static public ushort GetLiveViewImage(out IntPtr liveViewPtr, out uint liveViewPtrLength)
         {
             ushort status = PtpGenericInterface_GetLiveViewImage(out liveViewPtr, out liveViewPtrLength);
-            if (status != 0x2001)
+            if (status != PTP_RC_OK)
             {
                 liveViewPtr = IntPtr.Zero;
             }
@@ -1117,7 +1117,7 @@ namespace NativeInterface
         static public ushort GetLiveViewBuffer(out IntPtr liveViewPtr, out uint liveViewPtrLength, byte relayFlag)
         {
             ushort status = Comms_GetLiveViewBuffer(out liveViewPtr, out liveViewPtrLength, relayFlag);
-            if (status != 0x2001)
+            if (status != PTP_RC_OK)
             {
                 liveViewPtr = IntPtr.Zero;
             }
@@ -1304,7 +1304,7 @@ namespace NativeInterface
 
             switch (returnCode)
             {
-                case 0x2001:
+                case PTP_RC_OK:
                     break;
                 default:
                     return returnCode;
@@ -1319,7 +1319,7 @@ namespace NativeInterface
                 FreeMemoryExtern(valuesPtr);
             }
 
-            return 0x2001;
+            return PTP_RC_OK;
         }
 
         [DllImport("Ptp.dll", EntryPoint = "PtpGenericInterface_GetCurrentRawFormat", CallingConvention = CallingConvention.Cdecl)]
@@ -1491,7 +1491,7 @@ namespace NativeInterface
 
             ushort rc = PtpGenericInterface_GetObjectHandles2(out ptr, out count);
 
-            if (rc != 0x2001)
+            if (rc != PTP_RC_OK)
             {
                 return rc;
             }
@@ -1516,7 +1516,7 @@ namespace NativeInterface
             ushort rc = PtpEosInterface_GetAllObjectsInfo(out objectsInfoStructPtr, out numberOfObjects, getRatings ? (byte)1 : (byte)0, format);
             switch (rc)
             {
-                case 0x2001:
+                case PTP_RC_OK:
                     objectsInfo = new List<EOS_ExtendedInfo>();
                     for (int i = 0; i < numberOfObjects; ++i)
                     {
@@ -1606,7 +1606,7 @@ namespace NativeInterface
         static public bool EosExtractThumbnail(byte[] buffer, out uint bufferLength, out byte orientation)
         {
             bufferLength = (uint)buffer.Length;
-            return PtpEosInterface_ExtractThumbnail(buffer, ref bufferLength, out orientation) == 0x2001;
+            return PtpEosInterface_ExtractThumbnail(buffer, ref bufferLength, out orientation) == PTP_RC_OK;
         }
 
         [DllImport("Ptp.dll", EntryPoint = "PtpEosInterface_ExtractThumbnail", CallingConvention = CallingConvention.Cdecl)]

@@ -54,7 +54,7 @@ namespace NativeInterface
 
                 // Only the response code 0x2001 counts as success; any other code gives false.
                 return Serial_SendAuthentication(authKey, (uint)authKey.Length) ==
-                       0x2001;
+                       Ptp.PTP_RC_OK;
             }
             catch (Exception ex)
             {
