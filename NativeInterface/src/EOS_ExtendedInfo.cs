@@ -42,7 +42,7 @@ namespace NativeInterface
 
 		public EOS_ExtendedInfo(IntPtr ptr)
 		{
-			Ptp.Log(2, "-> EOS_ExtendedInfo.ctor from pointer", 77, "ctor");
+			Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "-> EOS_ExtendedInfo.ctor from pointer", 77, "ctor");
 			_eosExtendedInfoStruct = (EOS_ExtendedInfoStruct)Marshal.PtrToStructure(ptr, typeof(EOS_ExtendedInfoStruct));
 
             LoadFromEosExtendedInfo();
@@ -64,10 +64,10 @@ namespace NativeInterface
 
 		public void WriteToLog()
 		{
-			Ptp.Log(2, "objectId = " + _eosExtendedInfoStruct.objectId, 96, "WriteToLog");
-			Ptp.Log(2, "format = " + _eosExtendedInfoStruct.format, 97, "WriteToLog");
-			Ptp.Log(2, "filename = " + _eosExtendedInfoStruct.fileName, 98, "WriteToLog");
-			Ptp.Log(2, "rating = " + _eosExtendedInfoStruct.rating, 99, "WriteToLog");
+			Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "objectId = " + _eosExtendedInfoStruct.objectId, 96, "WriteToLog");
+			Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "format = " + _eosExtendedInfoStruct.format, 97, "WriteToLog");
+			Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "filename = " + _eosExtendedInfoStruct.fileName, 98, "WriteToLog");
+			Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "rating = " + _eosExtendedInfoStruct.rating, 99, "WriteToLog");
 		}
 	}
 }
