@@ -569,7 +569,7 @@ namespace NativeInterface
 
 
             PtpObjectInfoStruct objectInfoStruct = inputObjectInfo.ObjectStruct;
-            IntPtr outputImage = Native_GetImageCachePath(ref objectInfoStruct, quickRaw ? (byte)1 : (byte)0, relayFlag ? (byte)(0x01 | 0xA0) : (byte)0, out errorCode, out initialDownloadByte);
+            IntPtr outputImage = Native_GetImageCachePath(ref objectInfoStruct, quickRaw ? (byte)1 : (byte)0, relayFlag ? (byte)RelayFlag.IncludeSelf : (byte)0, out errorCode, out initialDownloadByte);
             initialDownload = initialDownloadByte > 0;
             if (errorCode == PTP_RC_OK)
             {
@@ -606,7 +606,7 @@ namespace NativeInterface
             PtpObjectInfoStruct objectInfoStruct = objectInfo.ObjectStruct;
 
             IntPtr imageBuffer;
-            ushort rc = Native_GetThumbnail(ref objectInfoStruct, out imageBuffer, out outputImageLength, relayFlag ? (byte)(0x01 + 0xA0) : (byte)0);
+            ushort rc = Native_GetThumbnail(ref objectInfoStruct, out imageBuffer, out outputImageLength, relayFlag ? (byte)RelayFlag.IncludeSelf : (byte)0);
 
             if (rc == PTP_RC_OK)
             {
