@@ -1540,10 +1540,10 @@ namespace NativeInterface
         #region PtpSwift
 
         [DllImport("Ptp.dll", EntryPoint = "ReadSocketLoop", CallingConvention = CallingConvention.Cdecl)]
-        static private extern void ShareRL();
+        static private extern void ReadSocketLoop();
         static public void ShareReadLoop()
         {
-            ShareRL();
+            ReadSocketLoop();
         }
 
         /// <summary>Waits for a message to arrive from the socket and if it gets it before one is sent from our own queue it returns it to the caller.
@@ -1554,13 +1554,13 @@ namespace NativeInterface
         /// pointer to valid untyped data - typical use
         /// </returns>
         [DllImport("Ptp.dll", EntryPoint = "WaitForUnsolicitedMessage", CallingConvention = CallingConvention.Cdecl)]
-        static private extern IntPtr ShareWFU();
+        static private extern IntPtr WaitForUnsolicitedMessage();
         static public byte[] WaitForUnsolicited()
         {
             IntPtr message;
             byte[] payload = null;
 
-            message = ShareWFU();
+            message = WaitForUnsolicitedMessage();
 
             if (message != IntPtr.Zero)
             {
