@@ -13,9 +13,9 @@ class Crypto
     {
         try
         {
-            Crypto cr = new Crypto(key);
-            byte[] reverse = cr.Decrypt(data).Reverse().ToArray();
-            return (cr.Encrypt(reverse));
+            Crypto crypto = new Crypto(key);
+            byte[] reverse = crypto.Decrypt(data).Reverse().ToArray();
+            return (crypto.Encrypt(reverse));
         }
         catch
         {
@@ -24,11 +24,11 @@ class Crypto
     }
     public Crypto(byte[] key)
     {
-        Aes A_E = Aes.Create();
+        Aes aes = Aes.Create();
 
-        A_E.Padding = PaddingMode.None;
-        encryptor = A_E.CreateEncryptor(key, iv);
-        decryptor = A_E.CreateDecryptor(key, iv);
+        aes.Padding = PaddingMode.None;
+        encryptor = aes.CreateEncryptor(key, iv);
+        decryptor = aes.CreateDecryptor(key, iv);
         encoder = new UTF8Encoding();
         }
 
