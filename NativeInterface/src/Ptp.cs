@@ -674,10 +674,10 @@ namespace NativeInterface
         {
             try
             {
-                IntPtr value2 = PtpSonyInterface_StringForImageFormat(value);
-                if (value2 != IntPtr.Zero)
+                IntPtr formatName = PtpSonyInterface_StringForImageFormat(value);
+                if (formatName != IntPtr.Zero)
                 {
-                    return Marshal.PtrToStringAnsi(value2);
+                    return Marshal.PtrToStringAnsi(formatName);
                 }
                 return string.Empty;
             }
@@ -694,10 +694,10 @@ namespace NativeInterface
         {
             try
             {
-                IntPtr value2 = PtpNikonInterface_StringForImageFormat(value);
-                if (value2 != IntPtr.Zero)
+                IntPtr formatName = PtpNikonInterface_StringForImageFormat(value);
+                if (formatName != IntPtr.Zero)
                 {
-                    return Marshal.PtrToStringAnsi(value2);
+                    return Marshal.PtrToStringAnsi(formatName);
                 }
                 return string.Empty;
             }
@@ -714,10 +714,10 @@ namespace NativeInterface
         {
             try
             {
-                IntPtr value2 = PtpFujiInterface_StringForImageFormat(value);
-                if (value2 != IntPtr.Zero)
+                IntPtr formatName = PtpFujiInterface_StringForImageFormat(value);
+                if (formatName != IntPtr.Zero)
                 {
-                    return Marshal.PtrToStringAnsi(value2);
+                    return Marshal.PtrToStringAnsi(formatName);
                 }
                 return string.Empty;
             }
@@ -1248,10 +1248,10 @@ namespace NativeInterface
         static public int GetExposureBracketingStops(float stop, out float[] bracketValues)
         {
             bracketValues = new float[9];
-            GCHandle h = GCHandle.Alloc(bracketValues, GCHandleType.Pinned);
-            IntPtr p = h.AddrOfPinnedObject();
-            int result = PtpGenericInterface_GetExposureBracketingStops(stop, p);
-            h.Free();
+            GCHandle pinnedBracketValues = GCHandle.Alloc(bracketValues, GCHandleType.Pinned);
+            IntPtr bracketValuesPtr = pinnedBracketValues.AddrOfPinnedObject();
+            int result = PtpGenericInterface_GetExposureBracketingStops(stop, bracketValuesPtr);
+            pinnedBracketValues.Free();
             return result;
         }
 
@@ -1779,12 +1779,12 @@ namespace NativeInterface
         static public int[] CalculateBulbDurations(uint startMs, float stepFactor, int numShots)
         {
             int[] result = null;
-            IntPtr duration = PtpGenericInterface_CalculateBulbDuration(startMs, stepFactor, numShots);
-            if (duration != IntPtr.Zero)
+            IntPtr durations = PtpGenericInterface_CalculateBulbDuration(startMs, stepFactor, numShots);
+            if (durations != IntPtr.Zero)
             {
                 result = new int[numShots];
-                Marshal.Copy(duration, result, 0, numShots);
-                FreeMemoryExtern(duration);
+                Marshal.Copy(durations, result, 0, numShots);
+                FreeMemoryExtern(durations);
             }
             return result;
         }
