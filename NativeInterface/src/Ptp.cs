@@ -62,7 +62,7 @@ namespace NativeInterface
         [DllImport("Ptp.dll", EntryPoint = "PtpGenericInterface_CameraManufacturer", CallingConvention = CallingConvention.Cdecl)]
         static private extern ushort GetCameraManufacturer();
 
-        static private ReceivedOOBDelegate callback = PtpReceivedOOB;
+        static private ReceivedOOBDelegate receivedOobCallback = PtpReceivedOOB;
 
         static private void PtpSessionStarted(PtpConstants.CameraSupportType status)
         {
@@ -74,11 +74,11 @@ namespace NativeInterface
                 case PtpConstants.CameraSupportType.Allowed:
                     // note - dual pronged!
                     cameraManufacturer = (CameraManufacturerValues)GetCameraManufacturer();
-                    SetOOBDelegate(callback);
+                    SetOOBDelegate(receivedOobCallback);
                     break;
                 case PtpConstants.CameraSupportType.Supported:
                     cameraManufacturer = (CameraManufacturerValues)GetCameraManufacturer();
-                    SetOOBDelegate(callback);
+                    SetOOBDelegate(receivedOobCallback);
                     break;
                 default:
                     break;
@@ -142,7 +142,7 @@ namespace NativeInterface
             FreeMemoryExtern(ptr);
         }
 
-        private static EventCheckErrorDelegate eventError = PtpEventCheckError;
+        private static EventCheckErrorDelegate eventCheckErrorCallback = PtpEventCheckError;
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         public delegate void EventCheckErrorDelegate(int errorCode);
@@ -155,7 +155,7 @@ namespace NativeInterface
 
         static public void StartEventCheckLoop()
         {
-            PtpGenericInterface_StartEventCheckLoop(eventError);
+            PtpGenericInterface_StartEventCheckLoop(eventCheckErrorCallback);
         }
 
         [DllImport("Ptp.dll", EntryPoint = "PtpGenericInterface_StopEventCheckLoop", CallingConvention = CallingConvention.Cdecl)]
