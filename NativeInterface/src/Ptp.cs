@@ -573,8 +573,7 @@ namespace NativeInterface
             initialDownload = initialDownloadByte > 0;
             if (errorCode == PTP_RC_OK)
             {
-                string outputImagePath = Marshal.PtrToStringAnsi(outputImage);
-                return outputImagePath;
+                return Marshal.PtrToStringAnsi(outputImage);
             }
             return string.Empty;
         }
@@ -592,8 +591,7 @@ namespace NativeInterface
             initialDownload = initialDownloadByte > 0;
             if (errorCode == PTP_RC_OK)
             {
-                string outputImagePath = Marshal.PtrToStringAnsi(outputImage);
-                return outputImagePath;
+                return Marshal.PtrToStringAnsi(outputImage);
             }
             return string.Empty;
         }
@@ -1165,8 +1163,7 @@ namespace NativeInterface
         {
             ushort x, y, width, height;
             PtpSonyInterface_GetLiveViewFocusRect(liveViewBuffer, bufferLength, out x, out y, out width, out height);
-            Rectangle rect = new Rectangle(x, y, width, height);
-            return rect;
+            return new Rectangle(x, y, width, height);
         }
 
         [DllImport("Ptp.dll", EntryPoint = "PtpSonyInterface_GetLiveViewPosition", CallingConvention = CallingConvention.Cdecl)]
@@ -1500,8 +1497,7 @@ namespace NativeInterface
             Marshal.Copy(ptr, handles, 0, handles.Length);
             FreeMemoryExtern(ptr);
 
-            List<int> objectHandles1 = new List<int>(handles);
-            objectHandles = objectHandles1.ConvertAll<uint>(p => (uint)p);
+            objectHandles = new List<int>(handles).ConvertAll<uint>(p => (uint)p);
 
             return rc;
         }
