@@ -43,7 +43,7 @@ namespace NativeInterface
 		public EOS_ExtendedInfo(IntPtr ptr)
 		{
 			Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "-> EOS_ExtendedInfo.ctor from pointer", 77, "ctor");
-			_eosExtendedInfoStruct = (EOS_ExtendedInfoStruct)Marshal.PtrToStructure(ptr, typeof(EOS_ExtendedInfoStruct));
+			_eosExtendedInfoStruct = Marshal.PtrToStructure<EOS_ExtendedInfoStruct>(ptr);
 
             LoadFromEosExtendedInfo();
 		}
