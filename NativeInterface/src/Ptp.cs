@@ -569,11 +569,11 @@ namespace NativeInterface
 
 
             PtpObjectInfoStruct objectInfoStruct = inputObjectInfo.ObjectStruct;
-            IntPtr outputImage = Native_GetImageCachePath(ref objectInfoStruct, quickRaw ? (byte)1 : (byte)0, relayFlag ? (byte)RelayFlag.IncludeSelf : (byte)0, out errorCode, out initialDownloadByte);
+            IntPtr imagePath = Native_GetImageCachePath(ref objectInfoStruct, quickRaw ? (byte)1 : (byte)0, relayFlag ? (byte)RelayFlag.IncludeSelf : (byte)0, out errorCode, out initialDownloadByte);
             initialDownload = initialDownloadByte > 0;
             if (errorCode == PTP_RC_OK)
             {
-                return Marshal.PtrToStringAnsi(outputImage);
+                return Marshal.PtrToStringAnsi(imagePath);
             }
             return string.Empty;
         }
@@ -587,11 +587,11 @@ namespace NativeInterface
 
 
             PtpObjectInfoStruct objectInfoStruct = inputObjectInfo.ObjectStruct;
-            IntPtr outputImage = Native_GetShareImageCachePath(ref objectInfoStruct, out errorCode, out initialDownloadByte, version);
+            IntPtr imagePath = Native_GetShareImageCachePath(ref objectInfoStruct, out errorCode, out initialDownloadByte, version);
             initialDownload = initialDownloadByte > 0;
             if (errorCode == PTP_RC_OK)
             {
-                return Marshal.PtrToStringAnsi(outputImage);
+                return Marshal.PtrToStringAnsi(imagePath);
             }
             return string.Empty;
         }
