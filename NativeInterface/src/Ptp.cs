@@ -257,8 +257,8 @@ namespace NativeInterface
                         {
                             if (ptpEvent.EventType == PtpConstants.PtpEventType.Event_ObjectAdded)
                             {
-                                string message1 = string.Format(@"Will fire ObjectAdded for {0}", objInfo.FileName);
-                                Log(LOG_LEVEL_INFO, message1);
+                                string message = string.Format(@"Will fire ObjectAdded for {0}", objInfo.FileName);
+                                Log(LOG_LEVEL_INFO, message);
 
                                 if (ObjectAdded != null)
                                 {
@@ -279,8 +279,8 @@ namespace NativeInterface
                             }
                             else if (ptpEvent.EventType == PtpConstants.PtpEventType.Event_ObjectRemoved)
                             {
-                                string message1 = string.Format(@"Will fire ObjectDeleted for {0}", objInfo.FileName);
-                                Log(LOG_LEVEL_INFO, message1);
+                                string message = string.Format(@"Will fire ObjectDeleted for {0}", objInfo.FileName);
+                                Log(LOG_LEVEL_INFO, message);
 
                                 if (ObjectDeleted != null)
                                 {
@@ -294,8 +294,8 @@ namespace NativeInterface
                         }
                         else
                         {
-                            string message1 = string.Format(@"Will fire event of EventType {0}", ptpEvent.EventType);
-                            Log(LOG_LEVEL_INFO, message1);
+                            string message = string.Format(@"Will fire event of EventType {0}", ptpEvent.EventType);
+                            Log(LOG_LEVEL_INFO, message);
 
                             if (NewEvent != null)
                             {
@@ -1560,11 +1560,11 @@ namespace NativeInterface
 
             if (message != IntPtr.Zero)
             {
-                byte[] length = new byte[4];
-                Marshal.Copy(message, length, 0, 4);
-                int payloadLength = BitConverter.ToInt32(length, 0);
+                byte[] lengthPrefix = new byte[4];
+                Marshal.Copy(message, lengthPrefix, 0, 4);
+                int payloadLength = BitConverter.ToInt32(lengthPrefix, 0);
 
-                if (payloadLength < length.Length)
+                if (payloadLength < lengthPrefix.Length)
                 {
                     FreeMemoryExtern(message);
                     return null;
