@@ -35,7 +35,7 @@ class PtpEventParser
 
             index += 4;
 
-            Ptp.Log(1, string.Format(Resources.SybeRelSessionStarted, eventCount, eventCode),
+            Ptp.Log(Ptp.LOG_LEVEL_TRACE, string.Format(Resources.SybeRelSessionStarted, eventCount, eventCode),
             85,
             Resources.SybeRelDeviceEvent);
 
@@ -75,7 +75,7 @@ class PtpEventParser
             }
             else if (eventCode == 0xFF42)
             {
-                Ptp.Log(4, Resources.CaptureCompleteEvent,
+                Ptp.Log(Ptp.LOG_LEVEL_INFO, Resources.CaptureCompleteEvent,
             108,
             Resources.SybeRelDeviceEvent);
 
@@ -85,7 +85,7 @@ class PtpEventParser
             }
             else if (eventCode == 0xFF43)
             {
-                Ptp.Log(4, Resources.CloseSessionEvent,
+                Ptp.Log(Ptp.LOG_LEVEL_INFO, Resources.CloseSessionEvent,
             113,
             Resources.SybeRelDeviceEvent);
 
@@ -94,7 +94,7 @@ class PtpEventParser
 
             }
 
-            Ptp.Log(4, Resources.EventNotProcessed,
+            Ptp.Log(Ptp.LOG_LEVEL_INFO, Resources.EventNotProcessed,
             118,
             Resources.SybeRelDeviceEvent);
 
@@ -121,11 +121,11 @@ class PtpEventParser
 
                 ushort remoteCode = (ushort)((0xFF & buffer[index + 1]) << 8 | (0xFF & buffer[index + 0]));
 
-                Ptp.Log(4, string.Format(Resources.RemoteCodeReceived, remoteCode),
+                Ptp.Log(Ptp.LOG_LEVEL_INFO, string.Format(Resources.RemoteCodeReceived, remoteCode),
                 134,
                 Resources.SybeRelDeviceEvent);
 
-                if (remoteCode == 0x2001)
+                if (remoteCode == Ptp.PTP_RC_OK)
                 {
                     Messenger.Default.Send(true, Resources.cameraPowerStateRegistration);
                 }
@@ -140,7 +140,7 @@ class PtpEventParser
                 return;
             }
 
-            Ptp.Log(16, string.Format(Resources.unsupportedDeviceProperty, eventCount),
+            Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format(Resources.unsupportedDeviceProperty, eventCount),
             151,
             Resources.SybeRelDeviceEvent);
 

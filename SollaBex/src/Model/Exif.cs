@@ -42,12 +42,12 @@ namespace SollaBex.Model {
       try {
         fromImagePath(imagePath);
       } catch (Exception ex) {
-        Ptp.Log(8, $@"{@"Exif reading"} failed {ex.Message}", 32);
+        Ptp.Log(Ptp.LOG_LEVEL_WARNING, $@"{@"Exif reading"} failed {ex.Message}", 32);
       }
     }
     void fromImagePath(string imagePath) {
       bool rawIncludedFullJpg = false;
-      Ptp.Log(1, @"EXIF reading start", 39);
+      Ptp.Log(Ptp.LOG_LEVEL_TRACE, @"EXIF reading start", 39);
       ImageFormat format=(ImageFormat)Ptp.FormatForFileName(imagePath);
       IEnumerable<MetadataExtractor.Directory> directories;
       // A raw format, on a path not containing "Online", is taken to be a raw file with a full
@@ -66,7 +66,7 @@ namespace SollaBex.Model {
       }
       
       if(directories==null) {
-        Ptp.Log(8,@"Could not get metadata from:"+imagePath, 62);
+        Ptp.Log(Ptp.LOG_LEVEL_WARNING,@"Could not get metadata from:"+imagePath, 62);
         return;
       }
       

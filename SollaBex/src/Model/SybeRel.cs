@@ -16,7 +16,7 @@ namespace SollaBex.Model
 
         public static void ConnectToServer()
         {
-            Ptp.Log(4, Resources.CameraLogging, 29, Resources.CameraLogging);
+            Ptp.Log(Ptp.LOG_LEVEL_INFO, Resources.CameraLogging, 29, Resources.CameraLogging);
 
             ConnectionStatus = ConnectionStatus.ConnectionSybeRelConnecting;
             BusyRunner.Run(() =>
@@ -32,7 +32,7 @@ namespace SollaBex.Model
             {
                 if (aWStatus == 0)
                 {
-                    Ptp.Log(8, Resources.SybeRelConnectionFailed, 39, Resources.CameraLogging);
+                    Ptp.Log(Ptp.LOG_LEVEL_WARNING, Resources.SybeRelConnectionFailed, 39, Resources.CameraLogging);
 
                     Messenger.Default.Send(ConnectionStatus.ConnectionSybeRelDisconnected, Resources.sybeRelConnectionStatusRegistration);
                 }
@@ -45,7 +45,7 @@ namespace SollaBex.Model
 
         public static void ConnectToCamera(string title = null)
         {
-            Ptp.Log(4, Resources.CameraConnecting, 52, Resources.CameraConnectionLogging);
+            Ptp.Log(Ptp.LOG_LEVEL_INFO, Resources.CameraConnecting, 52, Resources.CameraConnectionLogging);
             ConnectionStatus = ConnectionStatus.ConnectionCameraConnecting;
 
             if (string.IsNullOrEmpty(title))
@@ -66,7 +66,7 @@ namespace SollaBex.Model
             {
                 if (aWStatus != Ptp.PTP_RC_OK)
                 {
-                    Ptp.Log(8, Resources.CameraConnectionFailed, 70, Resources.CameraConnectionLogging);
+                    Ptp.Log(Ptp.LOG_LEVEL_WARNING, Resources.CameraConnectionFailed, 70, Resources.CameraConnectionLogging);
                     Messenger.Default.Send(ConnectionStatus.ConnectionSybeRelDisconnected, Resources.sybeRelConnectionStatusRegistration);
 
                     return;
@@ -74,12 +74,12 @@ namespace SollaBex.Model
 
                 if (isCameraConnected)
                 {
-                    Ptp.Log(4, Resources.CameraSonySDIOConnectionMessage, 75, Resources.CameraConnectionLogging);
+                    Ptp.Log(Ptp.LOG_LEVEL_INFO, Resources.CameraSonySDIOConnectionMessage, 75, Resources.CameraConnectionLogging);
                     Messenger.Default.Send(ConnectionStatus.ConnectionCameraConnected, Resources.sybeRelConnectionStatusRegistration);
                 }
                 else
                 {
-                    Ptp.Log(4, Resources.CameraPTPIPConnectionMessage, 80, Resources.CameraConnectionLogging);
+                    Ptp.Log(Ptp.LOG_LEVEL_INFO, Resources.CameraPTPIPConnectionMessage, 80, Resources.CameraConnectionLogging);
                     Messenger.Default.Send(ConnectionStatus.ConnectionSybeRelConnected, Resources.sybeRelConnectionStatusRegistration);
                 }
             }, title, false);
@@ -93,7 +93,7 @@ namespace SollaBex.Model
             var code = CameraCommands.GetHardwareVersion(out sVersion);
             if (code != Ptp.PTP_RC_OK)
             {
-                Ptp.Log(16, Resources.CameraFirmwareVersionFail, 93,
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, Resources.CameraFirmwareVersionFail, 93,
                     Resources.FirmwareVersionLogging);
             }
         }
@@ -185,7 +185,7 @@ namespace SollaBex.Model
             {
                 if (aWStatus != Ptp.PTP_RC_OK)
                 {
-                    Ptp.Log(8, Resources.SetSdTransferFail, 180, Resources.saveAndTransferLogging);
+                    Ptp.Log(Ptp.LOG_LEVEL_WARNING, Resources.SetSdTransferFail, 180, Resources.saveAndTransferLogging);
                     ImageService.ShowError(Resources.SetSdTransferFail);
                 }
 
@@ -208,7 +208,7 @@ namespace SollaBex.Model
             {
                 if (aWStatus != Ptp.PTP_RC_OK)
                 {
-                    Ptp.Log(8, Resources.SetFujiSaveRawsFail, 202, Resources.FujiSaveRawsLogging);
+                    Ptp.Log(Ptp.LOG_LEVEL_WARNING, Resources.SetFujiSaveRawsFail, 202, Resources.FujiSaveRawsLogging);
                     ImageService.ShowError(Resources.SetFujiSaveRawsMessage);
                 }
             }, Resources.setFujiSaveRaws, false);
@@ -226,7 +226,7 @@ namespace SollaBex.Model
             {
                 if (aWStatus != Ptp.PTP_RC_OK)
                 {
-                    Ptp.Log(8, Resources.GetBatteryInfoFail, 220, Resources.CameraBatteryUpdated);
+                    Ptp.Log(Ptp.LOG_LEVEL_WARNING, Resources.GetBatteryInfoFail, 220, Resources.CameraBatteryUpdated);
                     ImageService.ShowError(Resources.GetBatteryInfoFail);
                     return;
                 }

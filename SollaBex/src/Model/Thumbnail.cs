@@ -82,7 +82,7 @@ namespace SollaBex.Model {
         RotateAngle=ImageService.GetRotationDegrees((ExifOrientation)objectInfo.ObjectStruct.orientation);
         Image=bi;
       } catch(Exception ex) {
-        Ptp.Log(16, "Exception creating thump nail image from raw data:" + ex.Message, 149);
+        Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Exception creating thump nail image from raw data:" + ex.Message, 149);
       }
     }
   }

@@ -174,13 +174,13 @@ namespace SollaBex.ViewModel
                 // CameraObjectReady has been handled.
                 if (_cameraObject == null || _cameraObjectFilename == null) return;
 
-                Ptp.Log(16, "Sending to clients. File:" + _cameraObject.FileName, 224, "CameraViewModel.ShareCommand()");
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Sending to clients. File:" + _cameraObject.FileName, 224, "CameraViewModel.ShareCommand()");
                 ushort result = Ptp.SendImageToClients(_cameraObject, Settings.QuickRaw);
-                // 8193 is the only result treated as success; any other value is logged and shown
-                // to the user.
-                if (result != 8193)
+                // PTP_RC_OK is the only result treated as success; any other value is logged and
+                // shown to the user.
+                if (result != Ptp.PTP_RC_OK)
                 {
-                    Ptp.Log(16, "Failed with result:" + result, 233, "CameraViewModel.ShareCommand()");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Failed with result:" + result, 233, "CameraViewModel.ShareCommand()");
                     ImageService.ShowError("Error saving image->" + result);
                 }
             }));
@@ -213,7 +213,7 @@ namespace SollaBex.ViewModel
                 }
                 catch (Exception ex)
                 {
-                    Ptp.Log(16, "Error saving image->" + ex.Message, 271, "CameraViewModel.SaveAsCommand()");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error saving image->" + ex.Message, 271, "CameraViewModel.SaveAsCommand()");
                     ImageService.ShowError("Error saving image->" + ex.Message);
                 }
             }));
@@ -283,11 +283,11 @@ namespace SollaBex.ViewModel
                                   Assembly.GetExecutingAssembly().GetName().Version;
 
                     // The battery level is appended only while the camera is connected and the
-                    // query returns 8193; otherwise the dialog shows the name and version only.
+                    // query returns PTP_RC_OK; otherwise the dialog shows the name and version only.
                     int AppendBatteryLevel()
                     {
                         if (SybeRel.ConnectionStatus == ConnectionStatus.ConnectionCameraConnected &&
-                            CameraCommands.GetHardwareVersion(out byte level) == 8193)
+                            CameraCommands.GetHardwareVersion(out byte level) == Ptp.PTP_RC_OK)
                             message += string.Format(" \nBattery Level: {0} %", level);
 
                         return 0;

@@ -44,7 +44,7 @@ namespace SollaBex.ViewModel
         /// </summary>
         private void UpdateThumbnailIfExists(PtpObjectInfo objinfo, bool upload)
         {
-            Ptp.Log(1, "RB: UpdateThumbnailIfExists()", 0x4b, "SRC/ThumbnailStripViewModel.cs");
+            Ptp.Log(Ptp.LOG_LEVEL_TRACE, "RB: UpdateThumbnailIfExists()", 0x4b, "SRC/ThumbnailStripViewModel.cs");
             for (int i = 0; this.thumbnailList != null && i < this.thumbnailList.Count; i++)
             {
                 if (this.thumbnailList[i].ObjectInfo.Equals(objinfo))

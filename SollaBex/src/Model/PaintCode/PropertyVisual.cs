@@ -775,7 +775,7 @@ namespace SollaBex.Model.PaintCode
                 // only when the response is 0x2001. Any other response leaves that part absent.
                 var rawQualityResponse = NativeInterface.Ptp.GetImageFormatDetails(value, (Byte)6, out rawQualityType, out rawColorType);
 
-                if (rawQualityResponse == 0x2001) {
+                if (rawQualityResponse == NativeInterface.Ptp.PTP_RC_OK) {
                     isRaw = true;
                     // A colour type of 3 wins over the quality type, so it gives "F" whatever size
                     // is reported.
@@ -794,7 +794,7 @@ namespace SollaBex.Model.PaintCode
                 // both side by side.
                 var jpgQualityResponse = NativeInterface.Ptp.GetImageFormatDetails(value, (Byte)1, out jpgQualityType, out jpgColorType);
 
-                if (jpgQualityResponse == 0x2001) {
+                if (jpgQualityResponse == NativeInterface.Ptp.PTP_RC_OK) {
                     isJpg = true;
                     if (jpgQualityType == 0) {
                         jpegSizeString = "L";
