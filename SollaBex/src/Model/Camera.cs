@@ -419,9 +419,9 @@ namespace SollaBex.Model
                 {
                     if (Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel)
                     {
-                        // On Selnevel, setting 0xD103 or 0xD105 first tells listeners the long-shot
+                        // On Selnevel, setting ISO or auto-exposure mode first tells listeners the long-shot
                         // state changed, even if the set then fails.
-                        if (propertyCode == 0xD103 || propertyCode == 0xD105)
+                        if (propertyCode == PropertyCode.EOS_Property_IsoSpeed || propertyCode == PropertyCode.EOS_Property_AutoExposureMode)
                         {
                             Messenger.Default.Send(0, "CLV_LongShotChanged");
                         }
@@ -1432,8 +1432,8 @@ namespace SollaBex.Model
             }
             if (Ptp.CameraManufacturer == CameraManufacturerValues.Sony)
             {
-                // An unsupported 0xD22C property only shows a warning. The zoom still goes ahead.
-                if (!Ptp.IsPropertySupported(0xD22C))
+                // An unsupported focus-area property only shows a warning. The zoom still goes ahead.
+                if (!Ptp.IsPropertySupported(PropertyCode.Sony_Property_FocusArea))
                 {
                     ImageService.ShowError("Unable to pinch zoom in Sony touch mode");
                 }

@@ -170,13 +170,13 @@ namespace SollaBex.Model {
       ImageMpSize=@"";
       // Which width and height tags hold the real image size depends on the file format code.
       // Formats not listed here leave ImageMpSize empty.
-      if((int)format==0x3000||(manf==CameraManufacturerValues.Nikon&&rawIncludedFullJpg==true)) {
+      if(format==ImageFormat.NEF||(manf==CameraManufacturerValues.Nikon&&rawIncludedFullJpg==true)) {
         realX=exifSubIfdDirectory?.GetInt32(ExifDirectoryBase.TagImageWidth)??0;
         realY=exifSubIfdDirectory?.GetInt32(ExifDirectoryBase.TagImageHeight)??0;
-      }else if((int)format==0x3801) {
+      }else if(format==ImageFormat.JPEG) {
         realX=exifSubIfdDirectory?.GetInt32(ExifDirectoryBase.TagExifImageWidth)??0;
         realY=exifSubIfdDirectory?.GetInt32(ExifDirectoryBase.TagExifImageHeight)??0;
-      }else if((int)format==0xb103) {
+      }else if(format==ImageFormat.CR2) {
         realX=ifd0Directory?.GetInt32(ExifDirectoryBase.TagImageWidth)??0;
         realY=ifd0Directory?.GetInt32(ExifDirectoryBase.TagImageHeight)??0;
       }
@@ -254,13 +254,13 @@ namespace SollaBex.Model {
       // code.
       uint mp=0;
       if(manf==CameraManufacturerValues.Selnevel) {
-        mp=0xD107;
+        mp=PropertyCode.EOS_Property_MeteringMode;
       } else if(manf==CameraManufacturerValues.Nikon) {
-        mp=0x500B;
+        mp=PropertyCode.NIKON_Property_MeteringMode;
       } else if(manf==CameraManufacturerValues.Sony) {
-        mp=0x500B;
+        mp=PropertyCode.Sony_Property_MeteringMode;
       } else if(manf==CameraManufacturerValues.Fujifilm) {
-        mp=0x500B;
+        mp=PropertyCode.Fuji_Property_MeteringMode;
       }
       MeteringModeSource=PropertyVisual.MeteringModeVisual(mp, (uint)meteringMode,new Size(40,40),false,false,false);      
       WhiteBalanceSource=null;
@@ -361,13 +361,13 @@ namespace SollaBex.Model {
       // brand is recognised.
       uint ptpProp=0;
       if(manf==CameraManufacturerValues.Selnevel) {
-        ptpProp=0xD109;
+        ptpProp=PropertyCode.EOS_Property_WhiteBalance;
       } else if(manf==CameraManufacturerValues.Nikon) {
-        ptpProp=0x5005;
+        ptpProp=PropertyCode.NIKON_Property_WhiteBalance;
       } else if(manf==CameraManufacturerValues.Sony) {
-        ptpProp=0x5005;
+        ptpProp=PropertyCode.Sony_Property_WhiteBalance;
       } else if(manf==CameraManufacturerValues.Fujifilm) {
-        ptpProp=0x5005;
+        ptpProp=PropertyCode.Fuji_Property_WhiteBalance;
       }
       WhiteBalanceSource=PropertyVisual.WhiteBalanceVisual(ptpProp, (uint)whiteBalance,new Size(40,40),false,false,false);
     }

@@ -104,7 +104,7 @@ namespace SollaBex.ViewModel
             if (propertyCode == PtpProperty.WhiteBalancePropertyCode() ||
                 propertyCode == PtpProperty.DriveModePropertyCode() ||
                 propertyCode == PtpProperty.MeteringModePropertyCode() ||
-                propertyCode == 0xd22c ||
+                propertyCode == PropertyCode.Sony_Property_FocusArea ||
                 propertyCode == 0xd1af)
             {
                 // Uses a square of the smaller side; for example, 320x120 becomes 120x120.

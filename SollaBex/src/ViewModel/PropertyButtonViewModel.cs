@@ -137,18 +137,18 @@ namespace SollaBex.ViewModel
                 // For Selnevel, a profile change clears the OLC flag without repainting.
                 Messenger.Default.Register<int>(this, "Profile Changed", ProfileChangedNotification);
 
-                if (propertyCode == 0xd102)
+                if (propertyCode == PropertyCode.EOS_Property_ShutterSpeed)
                 {
-                    Messenger.Default.Register<uint>(this, MessageKeys.FormatPropertyId(2), ShutterSpeedOlcChanged);
+                    Messenger.Default.Register<uint>(this, MessageKeys.FormatPropertyId(PropertyCode.EOS_OLC_ShutterSpeed), ShutterSpeedOlcChanged);
                 }
-                else if (propertyCode == 0xd101)
+                else if (propertyCode == PropertyCode.EOS_Property_Aperture)
                 {
-                    Messenger.Default.Register<UInt32>(this, MessageKeys.FormatPropertyId(4), ApertureOlcChanged);
-                    Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(0xd105), property => ApertureExposureModeChanged(property.IntValue));
+                    Messenger.Default.Register<UInt32>(this, MessageKeys.FormatPropertyId(PropertyCode.EOS_OLC_Aperture), ApertureOlcChanged);
+                    Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PropertyCode.EOS_Property_AutoExposureMode), property => ApertureExposureModeChanged(property.IntValue));
                 }
-                else if (propertyCode == 0xd103)
+                else if (propertyCode == PropertyCode.EOS_Property_IsoSpeed)
                 {
-                    Messenger.Default.Register<UInt32>(this, MessageKeys.FormatPropertyId(8), IsoOlcChanged);
+                    Messenger.Default.Register<UInt32>(this, MessageKeys.FormatPropertyId(PropertyCode.EOS_OLC_Iso), IsoOlcChanged);
                 }
             }
             // Every button except the auto-exposure one clears its OLC flag when auto exposure
@@ -178,7 +178,7 @@ namespace SollaBex.ViewModel
             if (mProperty.PropertyCode == PtpProperty.WhiteBalancePropertyCode() ||
                 mProperty.PropertyCode == PtpProperty.DriveModePropertyCode() ||
                 mProperty.PropertyCode == PtpProperty.MeteringModePropertyCode() ||
-                mProperty.PropertyCode == 0xd22c)
+                mProperty.PropertyCode == PropertyCode.Sony_Property_FocusArea)
             {
                 double imageSize = Math.Min(paintSize.Width, paintSize.Height);
                 paintSize = new Size(imageSize, imageSize);
@@ -200,8 +200,8 @@ namespace SollaBex.ViewModel
             newIsEnabled = mProperty.WriteEnabled;
             if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.Selnevel)
             {
-                if ( mProperty.PropertyCode == 0xd102 ||
-                     mProperty.PropertyCode == 0xd101 )                     
+                if ( mProperty.PropertyCode == PropertyCode.EOS_Property_ShutterSpeed ||
+                     mProperty.PropertyCode == PropertyCode.EOS_Property_Aperture )                     
                 {
                     // A Selnevel property with no valid values is disabled and painted with value 0
                     // instead of its current value.
@@ -214,7 +214,7 @@ namespace SollaBex.ViewModel
             }
 
             if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.Selnevel &&
-                mProperty.PropertyCode == 0xd108)
+                mProperty.PropertyCode == PropertyCode.EOS_Property_FocusMode)
             {
                 newIsEnabled = false;
             }
@@ -302,15 +302,15 @@ namespace SollaBex.ViewModel
             };
 
             bool showDelayed = false;
-            if (NativeInterface.Ptp.GetCameraModel() == 234 && mProperty.PropertyCode == 0xd102)
+            if (NativeInterface.Ptp.GetCameraModel() == 234 && mProperty.PropertyCode == PropertyCode.EOS_Property_ShutterSpeed)
             {  // Selnevel 90D cannot get a device property update event from the camer before getting the ISO or OLC, look for change manually. 
                 showDelayed = true;
             }
             else if (mProperty.WriteEnabled)
             {
-                if (mProperty.PropertyCode == 0xd103)
+                if (mProperty.PropertyCode == PropertyCode.EOS_Property_IsoSpeed)
                 {
-                    PtpProperty iso = NativeInterface.Ptp.GetProperty(0xd103, false);
+                    PtpProperty iso = NativeInterface.Ptp.GetProperty(PropertyCode.EOS_Property_IsoSpeed, false);
                     if (iso != null && iso.IntValue != 0)
                         return;
                 }
