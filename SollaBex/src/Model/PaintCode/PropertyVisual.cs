@@ -407,158 +407,158 @@ namespace SollaBex.Model.PaintCode
 
             switch (value)
             {
-                case 0x0001:
+                case SONY_DRIVE_MODE_SINGLE:
                     SybeRelPropertiesStyleKit.drawDriveMode_Single(canvas, rect, red, green, blue);
                     break;
-                case 0x0002:
+                case SONY_DRIVE_MODE_CONTINUOUS_HIGH:
                     SybeRelPropertiesStyleKit.drawDriveMode_ContinuousHighSpeed(canvas, rect, red, green, blue);
                     break;
-                case 0x8012:
+                case SONY_DRIVE_MODE_CONTINUOUS_LOW:
                     SybeRelPropertiesStyleKit.drawDriveMode_ContinuousLowSpeed(canvas, rect, red, green, blue);
                     break;
-                case 0x8015:
+                case SONY_DRIVE_MODE_CONTINUOUS_MEDIUM:
                     SybeRelPropertiesStyleKit.drawDriveMode_ContinuousMedium(canvas, rect, red, green, blue);
                     break;
-                case 0x8010:
+                case SONY_DRIVE_MODE_CONTINUOUS_HIGH_PLUS:
                     SybeRelPropertiesStyleKit.drawDriveMode_ContinuousHighPlus(canvas, rect, red, green, blue);
                     break;
-                case 0x8005:
+                case SONY_DRIVE_MODE_TIMER_2SEC:
                     // The two strings are the two labels drawn on the timer icon. An empty string
                     // leaves that label blank.
                     SybeRelPropertiesStyleKit.drawDriveMode_TimerSecondsCounter(canvas, null, rect, red, green, blue, counterSize, "S", "");
                     break;
-                case 0x8003:
+                case SONY_DRIVE_MODE_TIMER_5SEC:
                     SybeRelPropertiesStyleKit.drawDriveMode_TimerSecondsCounter(canvas, null, rect, red, green, blue, counterSize, "M", "");
                     break;
-                case 0x8004:
+                case SONY_DRIVE_MODE_TIMER_10SEC:
                     SybeRelPropertiesStyleKit.drawDriveMode_TimerSecondsCounter(canvas, null, rect, red, green, blue, counterSize, "L", "");
                     break;
-                case 0x8008:
+                case SONY_DRIVE_MODE_TIMER_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_TimerSecondsCounter(canvas, null, rect, red, green, blue, counterSize, "", "2");
                     break;
-                case 0x8009:
+                case SONY_DRIVE_MODE_TIMER_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_TimerSecondsCounter(canvas, null, rect, red, green, blue, counterSize, "", "S");
                     break;
-                case 0x800C:
+                case SONY_DRIVE_MODE_TIMER_3IMAGE_5SEC:
                     SybeRelPropertiesStyleKit.drawDriveMode_TimerSecondsCounter(canvas, null, rect, red, green, blue, counterSize, "M", "2");
                     break;
-                case 0x800D:
+                case SONY_DRIVE_MODE_TIMER_5IMAGE_5SEC:
                     SybeRelPropertiesStyleKit.drawDriveMode_TimerSecondsCounter(canvas, null, rect, red, green, blue, counterSize, "M", "S");
                     break;
-                case 0x800E:
+                case SONY_DRIVE_MODE_TIMER_3IMAGE_2SEC:
                     SybeRelPropertiesStyleKit.drawDriveMode_TimerSecondsCounter(canvas, null, rect, red, green, blue, counterSize, "S", "2");
                     break;
-                case 0x800F:
+                case SONY_DRIVE_MODE_TIMER_5IMAGE_2SEC:
                     SybeRelPropertiesStyleKit.drawDriveMode_TimerSecondsCounter(canvas, null, rect, red, green, blue, counterSize, "S", "S");
                     break;
-                case 0x8337:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_03EV_3IMAGE:
                     // Bracket icons take a top label and a bottom label. Several distinct codes
                     // share the same pair of labels, so the table is not one-to-one.
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB", "BKT");
                     break;
-                case 0x8537:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_03EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO", "BKT");
                     break;
-                case 0x8937:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_03EV_9IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "Shutter", "BKT");
                     break;
-                case 0x8357:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_05EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB BKT", "BKT");
                     break;
-                case 0x8557:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_05EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO BKT", "BKT");
                     break;
-                case 0x8957:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_05EV_9IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "Shutter BKT", "BKT");
                     break;
-                case 0x8377:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_07EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB", "BKT");
                     break;
-                case 0x8577:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_07EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB BKT", "BKT");
                     break;
-                case 0x8977:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_07EV_9IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO", "BKT");
                     break;
-                case 0x8311:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_1EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO BKT", "BKT");
                     break;
-                case 0x8511:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_1EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "Shutter", "BKT");
                     break;
-                case 0x8911:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_1EV_9IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "Shutter BKT", "BKT");
                     break;
-                case 0x8321:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_2EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB", "BKT");
                     break;
-                case 0x8521:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_2EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB BKT", "BKT");
                     break;
-                case 0x8331:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_3EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO", "BKT");
                     break;
-                case 0x8531:
+                case SONY_DRIVE_MODE_BRACKET_CONTINUOUS_3EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO BKT", "BKT");
                     break;
-                case 0x8336:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_03EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB", "2 BKT");
                     break;
-                case 0x8536:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_03EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO", "2 BKT");
                     break;
-                case 0x8936:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_03EV_9IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "Shutter", "2 BKT");
                     break;
-                case 0x8356:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_05EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB BKT", "2 BKT");
                     break;
-                case 0x8556:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_05EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO BKT", "2 BKT");
                     break;
-                case 0x8956:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_05EV_9IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "Shutter BKT", "2 BKT");
                     break;
-                case 0x8376:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_07EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB", "2 BKT");
                     break;
-                case 0x8576:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_07EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB BKT", "2 BKT");
                     break;
-                case 0x8976:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_07EV_9IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO", "2 BKT");
                     break;
-                case 0x8310:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_1EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO BKT", "2 BKT");
                     break;
-                case 0x8510:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_1EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "Shutter", "2 BKT");
                     break;
-                case 0x8910:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_1EV_9IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "Shutter BKT", "2 BKT");
                     break;
-                case 0x8320:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_2EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB", "2 BKT");
                     break;
-                case 0x8520:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_2EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB BKT", "2 BKT");
                     break;
-                case 0x8330:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_3EV_3IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO", "2 BKT");
                     break;
-                case 0x8530:
+                case SONY_DRIVE_MODE_BRACKET_SINGLE_3EV_5IMAGE:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO BKT", "2 BKT");
                     break;
-                case 0x8018:
+                case SONY_DRIVE_MODE_BRACKET_WB_LO:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB REV", "- BKT");
                     break;
-                case 0x8028:
+                case SONY_DRIVE_MODE_BRACKET_WB_HI:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "WB REV", "+ BKT");
                     break;
-                case 0x8019:
+                case SONY_DRIVE_MODE_BRACKET_DRO_LO:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO REV", "- BKT");
                     break;
-                case 0x8029:
+                case SONY_DRIVE_MODE_BRACKET_DRO_HI:
                     SybeRelPropertiesStyleKit.drawDriveMode_SonyBracket(canvas, null, rect, red, green, blue, counterSize, "DRO REV", "+ BKT");
                     break;
             }
