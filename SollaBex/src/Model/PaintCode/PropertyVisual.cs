@@ -763,8 +763,8 @@ namespace SollaBex.Model.PaintCode
 
             }
             else if (propertyCode == 0xD120) {
-                UInt16 rawQualityType = 0, jpgQualityType = 0;
-                Byte rawColorType = 0, jpgColorType = 0;
+                UInt16 rawSize = 0, jpgSize = 0;
+                Byte rawCompression = 0, jpgCompression = 0;
                 Boolean isRaw = false, isJpg = false;
                 String jpegSizeString = String.Empty;
                 String rawSizeString = String.Empty;
@@ -773,66 +773,66 @@ namespace SollaBex.Model.PaintCode
                 // The format value is queried twice, once with selector 6 and once with selector
                 // 1. The RAW and JPEG readings below use the respective results. The outputs count
                 // only when the response is 0x2001. Any other response leaves that part absent.
-                var rawQualityResponse = NativeInterface.Ptp.GetImageFormatDetails(value, (Byte)6, out rawQualityType, out rawColorType);
+                var rawQualityResponse = NativeInterface.Ptp.GetImageFormatDetails(value, (Byte)6, out rawSize, out rawCompression);
 
                 if (rawQualityResponse == NativeInterface.Ptp.PTP_RC_OK) {
                     isRaw = true;
-                    // A colour type of 3 wins over the quality type, so it gives "F" whatever size
+                    // A compression of 3 wins over the size, so it gives "F" whatever size
                     // is reported.
-                    if (rawColorType == 3) {
+                    if (rawCompression == 3) {
                         rawSizeString = "F";
                     }
-                    else if (rawQualityType == 1) {
+                    else if (rawSize == 1) {
                         rawSizeString = "M";
                     }
-                    else if (rawQualityType == 2) {
+                    else if (rawSize == 2) {
                         rawSizeString = "S";
                     }
                 }
 
                 // The same value can give both a RAW and a JPEG part, and the bitmap then shows
                 // both side by side.
-                var jpgQualityResponse = NativeInterface.Ptp.GetImageFormatDetails(value, (Byte)1, out jpgQualityType, out jpgColorType);
+                var jpgQualityResponse = NativeInterface.Ptp.GetImageFormatDetails(value, (Byte)1, out jpgSize, out jpgCompression);
 
                 if (jpgQualityResponse == NativeInterface.Ptp.PTP_RC_OK) {
                     isJpg = true;
-                    if (jpgQualityType == 0) {
+                    if (jpgSize == 0) {
                         jpegSizeString = "L";
                     }
-                    else if (jpgQualityType == 1) {
+                    else if (jpgSize == 1) {
                         jpegSizeString = "M";
                     }
-                    else if (jpgQualityType == 2) {
+                    else if (jpgSize == 2) {
                         jpegSizeString = "S";
                     }
-                    else if (jpgQualityType == 0x05) {
+                    else if (jpgSize == 0x05) {
                         jpegSizeString = "M1";
                     }
-                    else if (jpgQualityType == 0x06) {
+                    else if (jpgSize == 0x06) {
                         jpegSizeString = "M2";
                     }
-                    else if (jpgQualityType == 0x0E) {
+                    else if (jpgSize == 0x0E) {
                         jpegSizeString = "S1";
                     }
-                    else if (jpgQualityType == 0x0F) {
+                    else if (jpgSize == 0x0F) {
                         jpegSizeString = "S2";
-                        // The S2 and S3 sizes reset the colour type, so their compression always
+                        // The S2 and S3 sizes reset the compression, so their compression type always
                         // ends up Normal.
-                        jpgColorType = 0;
+                        jpgCompression = 0;
                     }
-                    else if (jpgQualityType == 0x10) {
+                    else if (jpgSize == 0x10) {
                         jpegSizeString = "S3";
-                        jpgColorType = 0;
+                        jpgCompression = 0;
                     }
-                    if (jpgColorType == 0) {
+                    if (jpgCompression == 0) {
                         compressionType = CompressionType.compressionNormal;
                     }
-                    else if (jpgColorType == 3) {
+                    else if (jpgCompression == 3) {
                         compressionType = CompressionType.compressionSmooth;
                     }
-                    // Colour type 2 is checked as a separate test from the chain above. Any other
-                    // colour type leaves the compression at its Normal default.
-                    if (jpgColorType == 2) {
+                    // Compression 2 is checked as a separate test from the chain above. Any other
+                    // compression leaves the compression type at its Normal default.
+                    if (jpgCompression == 2) {
                         compressionType = CompressionType.compressionCompressed;
                     }
                 }
@@ -875,13 +875,13 @@ namespace SollaBex.Model.PaintCode
         /// quality glyph is placed to their left and the pair is centred as one unit.
         /// </summary>
         public static void DrawJpegFormatVisual(SkiaSharp.SKCanvas canvas, SkiaSharp.SKRect rect, String jpgSizeString, CompressionType compressionType, bool isHighlighted, bool isEnabled) {
-            float red, blue, green;
-            SetColorsForParams(isHighlighted, isEnabled == false, out red, out blue, out green);
+            float red, green, blue;
+            SetColorsForParams(isHighlighted, isEnabled == false, out red, out green, out blue);
 
             float textSize = rect.Height * 0.5f;
             SkiaSharp.SKPaint paint = new SkiaSharp.SKPaint();
             paint.TextSize = textSize;
-            paint.Color = new SkiaSharp.SKColor((byte)(red * 255), (byte)(blue * 255), (byte)(green * 255)); ;
+            paint.Color = new SkiaSharp.SKColor((byte)(red * 255), (byte)(green * 255), (byte)(blue * 255)); ;
             paint.Typeface = SkiaSharp.SKTypeface.FromFamilyName("HelveticaNeue");
             float jpegTextSize = paint.MeasureText(jpgSizeString);
             float jpegPointX = (rect.Width - jpegTextSize) / 2;
@@ -896,10 +896,10 @@ namespace SollaBex.Model.PaintCode
                 float totalWidth = starQuality.Width + jpegTextSize + 2;
                 starQuality = MakeRect(rect.Left + (rect.Width - totalWidth) / 2, starQuality.Top, starQuality.Width, starQuality.Height);
                 if (compressionType == CompressionType.compressionSmooth) {
-                    SybeRelPropertiesStyleKit.drawImageFormat_Smooth(canvas, starQuality, red, blue, green);
+                    SybeRelPropertiesStyleKit.drawImageFormat_Smooth(canvas, starQuality, red, green, blue);
                 }
                 else if (compressionType == CompressionType.compressionCompressed) {
-                    SybeRelPropertiesStyleKit.drawImageFormat_Compressed(canvas, starQuality, red, blue, green);
+                    SybeRelPropertiesStyleKit.drawImageFormat_Compressed(canvas, starQuality, red, green, blue);
                 }
                 jpegPointX = starQuality.Left + starQuality.Width + 2;
             }
@@ -916,8 +916,8 @@ namespace SollaBex.Model.PaintCode
         /// </summary>
         public static void DrawRawFormatVisual(SkiaSharp.SKCanvas canvas, SkiaSharp.SKRect rect, String rawSizeString, bool isHighlighted, bool isEnabled) {
             float distanceBetween = 1;
-            float red, blue, green;
-            SetColorsForParams(isHighlighted, isEnabled == false, out red, out blue, out green);
+            float red, green, blue;
+            SetColorsForParams(isHighlighted, isEnabled == false, out red, out green, out blue);
             SkiaSharp.SKRect squareOutlineRect;
             if (String.IsNullOrEmpty(rawSizeString))
             {
@@ -936,10 +936,10 @@ namespace SollaBex.Model.PaintCode
                 float textSize = textformattingRect.Height * 0.5f;
                 SkiaSharp.SKPaint paint = new SkiaSharp.SKPaint();
                 paint.TextSize = textSize;
-                paint.Color = new SkiaSharp.SKColor((byte)(red * 255), (byte)(blue * 255), (byte)(green * 255)); ;
+                paint.Color = new SkiaSharp.SKColor((byte)(red * 255), (byte)(green * 255), (byte)(blue * 255)); ;
                 paint.Typeface = SkiaSharp.SKTypeface.FromFamilyName("HelveticaNeue");
-                float jpegTextSize = paint.MeasureText(rawSizeString);
-                float fullWidth = squareOutlineRect.Width + jpegTextSize + distanceBetween * 2;
+                float rawTextWidth = paint.MeasureText(rawSizeString);
+                float fullWidth = squareOutlineRect.Width + rawTextWidth + distanceBetween * 2;
                 float extraOffset = 0;
                 // When the letter and square do not fit, the gap drops to zero and the square
                 // shrinks by the text width. For example, a 45.6 square with 12-pixel text becomes
@@ -947,13 +947,13 @@ namespace SollaBex.Model.PaintCode
                 if (fullWidth > rect.Width) {
                     distanceBetween = 0;
                     extraOffset = 2;
-                    float squareOffset = squareOutlineRect.Width - jpegTextSize - distanceBetween * 2;
+                    float squareOffset = squareOutlineRect.Width - rawTextWidth - distanceBetween * 2;
                     // The top set here is not used later, because the square's y position is
                     // recomputed below from the rect height.
                     squareOutlineRect = MakeRect(squareOutlineRect.Left, squareOutlineRect.Height, squareOffset, squareOffset);
-                    fullWidth = squareOutlineRect.Width + jpegTextSize + distanceBetween * 2;
+                    fullWidth = squareOutlineRect.Width + rawTextWidth + distanceBetween * 2;
                 }
-                textformattingRect = MakeRect(rect.Left + ((rect.Width - fullWidth) / 2) + extraOffset, textformattingRect.Top, jpegTextSize, textformattingRect.Height);
+                textformattingRect = MakeRect(rect.Left + ((rect.Width - fullWidth) / 2) + extraOffset, textformattingRect.Top, rawTextWidth, textformattingRect.Height);
 
 
                 // The square sits right of the letter, vertically centred in rect.
@@ -963,7 +963,7 @@ namespace SollaBex.Model.PaintCode
                 paint);
             }
 
-            SybeRelPropertiesStyleKit.drawImageFormat_RAW(canvas, squareOutlineRect, red, blue, green);
+            SybeRelPropertiesStyleKit.drawImageFormat_RAW(canvas, squareOutlineRect, red, green, blue);
         }
 
         /// <summary>
@@ -978,8 +978,8 @@ namespace SollaBex.Model.PaintCode
         /// </summary>
         public static void DrawRawPlusJpgFormatVisual(SkiaSharp.SKCanvas canvas, SkiaSharp.SKRect rect, String jpgSizeString, CompressionType compressionType, String rawSizeString, bool isHighlighted, bool isEnabled) {
 
-            float red, blue, green;
-            SetColorsForParams(isHighlighted, isEnabled == false, out red, out blue, out green);
+            float red, green, blue;
+            SetColorsForParams(isHighlighted, isEnabled == false, out red, out green, out blue);
 
             SkiaSharp.SKRect jpgRect = MakeRect(rect.Left + rect.Width * 0.1f, rect.Top, rect.Width * 0.35f, rect.Height);
             DrawJpegFormatVisual(canvas, jpgRect, jpgSizeString, compressionType, isHighlighted, isEnabled);
@@ -995,13 +995,13 @@ namespace SollaBex.Model.PaintCode
             float textSize = plusRect.Height * 0.5f;
             SkiaSharp.SKPaint paint = new SkiaSharp.SKPaint();
             paint.TextSize = textSize;
-            paint.Color = new SkiaSharp.SKColor((byte)(red * 255), (byte)(blue * 255), (byte)(green * 255));
+            paint.Color = new SkiaSharp.SKColor((byte)(red * 255), (byte)(green * 255), (byte)(blue * 255));
             paint.Typeface = SkiaSharp.SKTypeface.FromFamilyName("HelveticaNeue");
-            float jpegTextSize = paint.MeasureText(plusString);
+            float plusTextWidth = paint.MeasureText(plusString);
 
             // The "+" uses the same baseline rule as the JPEG text, so both share one line. The y
             // position uses rect.Height, so it assumes the rect starts at the top.
-            canvas.DrawText(plusString, plusRect.Left + ((plusRect.Width - jpegTextSize) / 2), rect.Height / 2 + textSize / 2.8f,
+            canvas.DrawText(plusString, plusRect.Left + ((plusRect.Width - plusTextWidth) / 2), rect.Height / 2 + textSize / 2.8f,
             paint);
 
             
