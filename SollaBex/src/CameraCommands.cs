@@ -52,7 +52,7 @@ class CameraCommands
     private static extern UInt16 Comms_ConvertQuarterSteps(UInt16 value);
 
     [DllImport("Ptp.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "Comms_SendPackagedFocusChange")]
-    private static extern UInt16 Comms_SendPackagedFocusChange(int another, UInt16 quarterSteps);
+    private static extern UInt16 Comms_SendPackagedFocusChange(int direction, UInt16 quarterSteps);
 
     [DllImport("Ptp.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "Comms_SendRepeatImageCapture")]
     private static extern UInt16 Comms_SendRepeatImageCapture(
@@ -265,9 +265,9 @@ class CameraCommands
         return Comms_ConvertQuarterSteps(value);
     }
 
-    public static UInt16 SendFocusChange(int another, UInt16 quarterSteps)
+    public static UInt16 SendFocusChange(int direction, UInt16 quarterSteps)
     {
-        return Comms_SendPackagedFocusChange(another, quarterSteps);
+        return Comms_SendPackagedFocusChange(direction, quarterSteps);
     }
 
     public static UInt16 SendRepeatCapture(int count, float delay, float focusCorrection,

@@ -378,7 +378,7 @@ class ImageService
         return Ptp.PTP_RC_OK;
     }
     
-    public static UInt16 GetThumbnail(ref PtpObjectInfo ptpObjectInfo, out byte[] retStr, bool fast)
+    public static UInt16 GetThumbnail(ref PtpObjectInfo ptpObjectInfo, out byte[] thumbnailData, bool fast)
     {
         Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Get Thumb: " + ptpObjectInfo?.FileName);
 
@@ -386,7 +386,7 @@ class ImageService
         if (ptpObjectInfo == null)
         {
             Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error: ptpObjectInfo is null");
-            retStr = null;
+            thumbnailData = null;
             return (ushort) 0xFF15;
         }
         lock (mLockObject)
@@ -396,7 +396,7 @@ class ImageService
             uint size;
 
             // The size output is discarded; callers get only the bytes and the status.
-            return Ptp.GetThumbnail(ref ptpObjectInfo, out retStr, out size, fast);
+            return Ptp.GetThumbnail(ref ptpObjectInfo, out thumbnailData, out size, fast);
          }
     }
 

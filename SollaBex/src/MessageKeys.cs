@@ -33,18 +33,18 @@ class MessageKeys
     public const string ClearOlcKey = "ClearOlc";
     public const string SelectMainThumbnailKey = "SelectMainThumbnail";
 
-    public static string FormatEventId(uint index)
+    public static string FormatEventId(uint propertyCode)
     {
-        return Resources.downloadAllRegistration + index.ToString();
+        return Resources.downloadAllRegistration + propertyCode.ToString();
     }
 
-    public static string FormatPropertyId(uint index)
+    public static string FormatPropertyId(uint olcType)
     {
-        return Resources.downloadRegistration + index.ToString();
+        return Resources.downloadRegistration + olcType.ToString();
     }
 
-    public static string FormatResponseId(uint index)
+    public static string FormatResponseId(uint propertyCode)
     {
-        return Resources.tapToFocusRegistration + index.ToString();
+        return Resources.tapToFocusRegistration + propertyCode.ToString();
     }
 }

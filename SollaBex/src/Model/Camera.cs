@@ -69,7 +69,7 @@ namespace SollaBex.Model
         private static LiveViewStatus _currentLiveViewStatus = LiveViewStatus.NotInLiveView;
         private bool _newLiveViewToggleFlag = true;
 
-        private List<PtpObjectInfo> _countdownObjects;
+        private List<PtpObjectInfo> _objectsFoundWhileScanning;
         private static System.Timers.Timer _cameraBatteryTimer;
 
         private string _lastObject;
@@ -81,8 +81,8 @@ namespace SollaBex.Model
         private static bool _abortLiveView;
         private static uint _focalLength;
         private static bool _forceFocalGrab;
-        private List<string> _firstFujiSessionImages;
-        private List<uint> _firstSelnevelSessionImages;
+        private List<string> _sessionObjectPaths;
+        private List<uint> _sessionObjectIds;
 
         // responsible for managing camera communications and activity
         public void StartSession()
@@ -148,8 +148,8 @@ namespace SollaBex.Model
             // Handing the list over ends scanning. The field is nulled so each object is returned
             // only once, and null is returned if none arrived.
             _scanningForImages = false;
-            var savedObjects = _countdownObjects;
-            _countdownObjects = null;
+            var savedObjects = _objectsFoundWhileScanning;
+            _objectsFoundWhileScanning = null;
             return savedObjects;
         }
 
@@ -217,11 +217,11 @@ namespace SollaBex.Model
             // After that they are recorded for session restore and sent right away.
             if (_scanningForImages)
             {
-                if (_countdownObjects == null)
+                if (_objectsFoundWhileScanning == null)
                 {
-                    _countdownObjects = new List<PtpObjectInfo>();
+                    _objectsFoundWhileScanning = new List<PtpObjectInfo>();
                 }
-                _countdownObjects.Add(objectInfo);
+                _objectsFoundWhileScanning.Add(objectInfo);
             }
             else
             {
@@ -1581,7 +1581,7 @@ namespace SollaBex.Model
 
         #region Cleanup
 
-        private readonly object _countdownObjectsLock = new object();
+        private readonly object _sessionObjectsLock = new object();
         private static bool _focusInProgress;
 
         private void RecordSessionObject(PtpObjectInfo objectInfo)
@@ -1590,7 +1590,7 @@ namespace SollaBex.Model
             {
                 return;
             }
-            lock (_countdownObjectsLock)
+            lock (_sessionObjectsLock)
             {
                 // Objects without a real handle are tracked by file name and saved to the paths
                 // file. Real handles are saved as numbers. Both files are rewritten in full on
@@ -1599,21 +1599,21 @@ namespace SollaBex.Model
                 {
                     if (!string.IsNullOrEmpty(objectInfo.FileName))
                     {
-                        if (_firstFujiSessionImages == null)
+                        if (_sessionObjectPaths == null)
                         {
-                            _firstFujiSessionImages = new List<string>();
+                            _sessionObjectPaths = new List<string>();
                         }
-                        _firstFujiSessionImages.Add(objectInfo.FileName);
+                        _sessionObjectPaths.Add(objectInfo.FileName);
                         WriteSessionObjectPaths();
                     }
                 }
                 else
                 {
-                    if (_firstSelnevelSessionImages == null)
+                    if (_sessionObjectIds == null)
                     {
-                        _firstSelnevelSessionImages = new List<uint>();
+                        _sessionObjectIds = new List<uint>();
                     }
-                    _firstSelnevelSessionImages.Add(objectInfo.ObjectId);
+                    _sessionObjectIds.Add(objectInfo.ObjectId);
                     WriteSessionObjectIds();
                 }
             }
@@ -1628,9 +1628,9 @@ namespace SollaBex.Model
         {
             try
             {
-                if (_firstFujiSessionImages != null)
+                if (_sessionObjectPaths != null)
                 {
-                    File.WriteAllLines(_cameraSessionObjectPathsFilename, _firstFujiSessionImages);
+                    File.WriteAllLines(_cameraSessionObjectPathsFilename, _sessionObjectPaths);
                 }
             }
             catch
@@ -1643,9 +1643,9 @@ namespace SollaBex.Model
         {
             try
             {
-                if (_firstSelnevelSessionImages != null)
+                if (_sessionObjectIds != null)
                 {
-                    File.WriteAllLines(_cameraSessionSavedObjectsFilename, _firstSelnevelSessionImages.Select(id => id.ToString()).ToArray());
+                    File.WriteAllLines(_cameraSessionSavedObjectsFilename, _sessionObjectIds.Select(id => id.ToString()).ToArray());
                 }
             }
             catch
@@ -1727,10 +1727,10 @@ namespace SollaBex.Model
 
         private int ProcessSaveFiles()
         {
-            lock (_countdownObjectsLock)
+            lock (_sessionObjectsLock)
             {
-                _firstFujiSessionImages = null;
-                _firstSelnevelSessionImages = null;
+                _sessionObjectPaths = null;
+                _sessionObjectIds = null;
                 List<string> allRecentImages = null;
                 List<uint> currentDeviceHandles = null;
                 try
@@ -1740,12 +1740,12 @@ namespace SollaBex.Model
                     if (Ptp.CameraManufacturer == CameraManufacturerValues.Sony ||
                         Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm)
                     {
-                        _firstFujiSessionImages = new List<string>(File.ReadAllLines(_cameraSessionObjectPathsFilename));
+                        _sessionObjectPaths = new List<string>(File.ReadAllLines(_cameraSessionObjectPathsFilename));
                         allRecentImages = Ptp.SdGetAllFileNames();
                     }
                     else
                     {
-                        _firstSelnevelSessionImages =
+                        _sessionObjectIds =
                             new List<uint>(File.ReadAllLines(_cameraSessionSavedObjectsFilename).Select(uint.Parse));
 
                         if (Ptp.GetObjectHandles(out currentDeviceHandles) != ResponseOk || currentDeviceHandles == null)
@@ -1760,15 +1760,15 @@ namespace SollaBex.Model
                 }
 
                 int count;
-                // Selnevel handles take precedence when both lists exist, but only one list is ever
+                // Object ids take precedence when both lists exist, but only one list is ever
                 // loaded here.
-                if (_firstSelnevelSessionImages != null)
+                if (_sessionObjectIds != null)
                 {
-                    count = _firstSelnevelSessionImages.Count;
+                    count = _sessionObjectIds.Count;
                 }
-                else if (_firstFujiSessionImages != null)
+                else if (_sessionObjectPaths != null)
                 {
-                    count = _firstFujiSessionImages.Count;
+                    count = _sessionObjectPaths.Count;
                 }
                 else
                 {
@@ -1780,9 +1780,9 @@ namespace SollaBex.Model
                 {
                     PtpObjectInfoStruct objectStruct = new PtpObjectInfoStruct();
                     PtpObjectInfo objectInfo = null;
-                    if (_firstFujiSessionImages != null)
+                    if (_sessionObjectPaths != null)
                     {
-                        string fn = _firstFujiSessionImages[i];
+                        string fn = _sessionObjectPaths[i];
 
                         // Files no longer on the card are skipped quietly. A missing listing skips
                         // every file.
@@ -1799,7 +1799,7 @@ namespace SollaBex.Model
                     }
                     else
                     {
-                        uint oid = _firstSelnevelSessionImages[i];
+                        uint oid = _sessionObjectIds[i];
 
                         int j;
                         for (j = 0; j < currentDeviceHandles.Count; ++j)
@@ -1835,10 +1835,10 @@ namespace SollaBex.Model
 
         private void DeleteSaveFiles()
         {
-            lock (_countdownObjectsLock)
+            lock (_sessionObjectsLock)
             {
-                _firstSelnevelSessionImages = null;
-                _firstFujiSessionImages = null;
+                _sessionObjectIds = null;
+                _sessionObjectPaths = null;
                 try
                 {
                     File.Delete(_cameraSessionObjectPathsFilename);
@@ -1847,7 +1847,7 @@ namespace SollaBex.Model
                 {
                     // oh well
                 }
-                _firstSelnevelSessionImages = null;
+                _sessionObjectIds = null;
                 try
                 {
                     File.Delete(_cameraSessionSavedObjectsFilename);

@@ -133,8 +133,8 @@ namespace SollaBex.Model {
       }
 
       Aperture=@"";
-      float fType=(float)exifSubIfdDirectory?.GetSingle(ExifDirectoryBase.TagFNumber);
-      Aperture=@"f/"+fType.ToString();
+      float fNumber=(float)exifSubIfdDirectory?.GetSingle(ExifDirectoryBase.TagFNumber);
+      Aperture=@"f/"+fNumber.ToString();
       Iso=@"ISO"+exifSubIfdDirectory?.GetDescription(ExifDirectoryBase.TagIsoEquivalent);
       ExposureCompensation=@"";
       float evValue=(float)exifSubIfdDirectory?.GetSingle(ExifDirectoryBase.TagExposureBias);
@@ -154,12 +154,12 @@ namespace SollaBex.Model {
         // The fraction part is matched to thirds or halves. Any remainder at or below 0.43 gives "
         // 1/3", so -1.33 shows as "-1 1/3" and 0.5 shows as "+ 1/2".
         if(evValue-evFull!=0) {
-          double what=Math.Abs(evValue-evFull);
-          if(what-0.33<0.1) {
+          double fraction=Math.Abs(evValue-evFull);
+          if(fraction-0.33<0.1) {
             ExposureCompensation+=@" 1/3";
-          } else if(what-0.5<0.1) {
+          } else if(fraction-0.5<0.1) {
             ExposureCompensation+=@" 1/2";
-          } else if(what-0.66<0.1) {
+          } else if(fraction-0.66<0.1) {
             ExposureCompensation+=@" 2/3";
           }
         }
@@ -250,19 +250,19 @@ namespace SollaBex.Model {
           }
         }
       }
-      // When no brand is known, mp stays 0, and the metering value is passed on with that property
+      // When no brand is known, meteringProperty stays 0, and the metering value is passed on with that property
       // code.
-      uint mp=0;
+      uint meteringProperty=0;
       if(manf==CameraManufacturerValues.Selnevel) {
-        mp=PropertyCode.EOS_Property_MeteringMode;
+        meteringProperty=PropertyCode.EOS_Property_MeteringMode;
       } else if(manf==CameraManufacturerValues.Nikon) {
-        mp=PropertyCode.NIKON_Property_MeteringMode;
+        meteringProperty=PropertyCode.NIKON_Property_MeteringMode;
       } else if(manf==CameraManufacturerValues.Sony) {
-        mp=PropertyCode.Sony_Property_MeteringMode;
+        meteringProperty=PropertyCode.Sony_Property_MeteringMode;
       } else if(manf==CameraManufacturerValues.Fujifilm) {
-        mp=PropertyCode.Fuji_Property_MeteringMode;
+        meteringProperty=PropertyCode.Fuji_Property_MeteringMode;
       }
-      MeteringModeSource=PropertyVisual.MeteringModeVisual(mp, (uint)meteringMode,new Size(40,40),false,false,false);      
+      MeteringModeSource=PropertyVisual.MeteringModeVisual(meteringProperty, (uint)meteringMode,new Size(40,40),false,false,false);      
       WhiteBalanceSource=null;
       int whiteBalance;
       if(manf==CameraManufacturerValues.Nikon) {
@@ -359,17 +359,17 @@ namespace SollaBex.Model {
 
       // The white balance property code depends on the brand. The icon lookup receives 0 when no
       // brand is recognised.
-      uint ptpProp=0;
+      uint whiteBalanceProperty=0;
       if(manf==CameraManufacturerValues.Selnevel) {
-        ptpProp=PropertyCode.EOS_Property_WhiteBalance;
+        whiteBalanceProperty=PropertyCode.EOS_Property_WhiteBalance;
       } else if(manf==CameraManufacturerValues.Nikon) {
-        ptpProp=PropertyCode.NIKON_Property_WhiteBalance;
+        whiteBalanceProperty=PropertyCode.NIKON_Property_WhiteBalance;
       } else if(manf==CameraManufacturerValues.Sony) {
-        ptpProp=PropertyCode.Sony_Property_WhiteBalance;
+        whiteBalanceProperty=PropertyCode.Sony_Property_WhiteBalance;
       } else if(manf==CameraManufacturerValues.Fujifilm) {
-        ptpProp=PropertyCode.Fuji_Property_WhiteBalance;
+        whiteBalanceProperty=PropertyCode.Fuji_Property_WhiteBalance;
       }
-      WhiteBalanceSource=PropertyVisual.WhiteBalanceVisual(ptpProp, (uint)whiteBalance,new Size(40,40),false,false,false);
+      WhiteBalanceSource=PropertyVisual.WhiteBalanceVisual(whiteBalanceProperty, (uint)whiteBalance,new Size(40,40),false,false,false);
     }
     public string ShutterSpeed {
       get {

@@ -28,9 +28,9 @@ namespace SollaBex.Model
 
                 return 1;
             },
-            (int aWStatus) =>
+            (int result) =>
             {
-                if (aWStatus == 0)
+                if (result == 0)
                 {
                     Ptp.Log(Ptp.LOG_LEVEL_WARNING, Resources.SybeRelConnectionFailed, 39, Resources.CameraLogging);
 
@@ -62,9 +62,9 @@ namespace SollaBex.Model
                 isCameraConnected = state != 0;
                 return pCode;
             },
-            (aWStatus) =>
+            (result) =>
             {
-                if (aWStatus != Ptp.PTP_RC_OK)
+                if (result != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(Ptp.LOG_LEVEL_WARNING, Resources.CameraConnectionFailed, 70, Resources.CameraConnectionLogging);
                     Messenger.Default.Send(ConnectionStatus.ConnectionSybeRelDisconnected, Resources.sybeRelConnectionStatusRegistration);
@@ -158,9 +158,9 @@ namespace SollaBex.Model
                 info.keywords = courseKeywords;
                 return CameraCommands.SaveObjectFromCamera(info);
             },
-            (aWStatus) =>
+            (result) =>
             {
-                if (aWStatus != Ptp.PTP_RC_OK)
+                if (result != Ptp.PTP_RC_OK)
                 {
                     ImageService.ShowError(Resources.SaveCameraObjectToSdCardSetObjectFail);
                 }
@@ -181,9 +181,9 @@ namespace SollaBex.Model
                     return 2;
                 }
             },
-            (aWStatus) =>
+            (result) =>
             {
-                if (aWStatus != Ptp.PTP_RC_OK)
+                if (result != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(Ptp.LOG_LEVEL_WARNING, Resources.SetSdTransferFail, 180, Resources.saveAndTransferLogging);
                     ImageService.ShowError(Resources.SetSdTransferFail);
@@ -204,9 +204,9 @@ namespace SollaBex.Model
                 return CameraCommands.SetFujiRawSaving(saveRaws);
             },
 
-            (aWStatus) =>
+            (result) =>
             {
-                if (aWStatus != Ptp.PTP_RC_OK)
+                if (result != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(Ptp.LOG_LEVEL_WARNING, Resources.SetFujiSaveRawsFail, 202, Resources.FujiSaveRawsLogging);
                     ImageService.ShowError(Resources.SetFujiSaveRawsMessage);
@@ -222,9 +222,9 @@ namespace SollaBex.Model
             {
                 return Ptp.GetSybeRelBatteryInfo(ref info);
             },
-            (aWStatus) =>
+            (result) =>
             {
-                if (aWStatus != Ptp.PTP_RC_OK)
+                if (result != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(Ptp.LOG_LEVEL_WARNING, Resources.GetBatteryInfoFail, 220, Resources.CameraBatteryUpdated);
                     ImageService.ShowError(Resources.GetBatteryInfoFail);

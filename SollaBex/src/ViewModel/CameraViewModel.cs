@@ -58,7 +58,7 @@ namespace SollaBex.ViewModel
                 DispatcherHelper.CheckBeginInvokeOnUI(() => 
                     Camera.Instance.DownloadImage(obj)));
             Messenger.Default.Register<Tuple<PtpObjectInfo, string>>(this, MessageKeys.ImageDownloadedKey, ShowCameraObject);
-            Messenger.Default.Register<PtpObjectInfo>(this, MessageKeys.ImageDeletedKey, ProcessNewCameraObject);
+            Messenger.Default.Register<PtpObjectInfo>(this, MessageKeys.ImageDeletedKey, ClearDeletedCameraObject);
             Messenger.Default.Register<bool>(this, "ClearCurrentDisplayedObject", ClearCurrentDisplayedObject);
 
             // Objects already known to the camera are displayed at construction; a null result
@@ -316,7 +316,7 @@ namespace SollaBex.ViewModel
         #endregion
 
 
-        void ProcessNewCameraObject(PtpObjectInfo cameraObj)
+        void ClearDeletedCameraObject(PtpObjectInfo cameraObj)
         {
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
             {

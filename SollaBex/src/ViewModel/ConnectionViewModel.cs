@@ -28,7 +28,7 @@ namespace SollaBex.ViewModel
     public class ConnectionViewModel : ViewModelBase
     {
         private bool _wasConnected;
-        private RelayCommand _disconnectCommand;
+        private RelayCommand _connectCommand;
         private RelayCommand _showSettingsCommand;
 
         public ConnectionViewModel()
@@ -40,8 +40,8 @@ namespace SollaBex.ViewModel
             Messenger.Default.Register<ConnectionStatus>(this, ResourceStrings.eii(4538), StatusChanged);
             // A background thread keeps the folder setup from blocking the UI and does not keep
             // the process alive on exit.
-            var connectionThread = new Thread(EnsureImageFolder) {IsBackground = true};
-            connectionThread.Start();
+            var imageFolderThread = new Thread(EnsureImageFolder) {IsBackground = true};
+            imageFolderThread.Start();
         }
 
         #region Properties
@@ -62,7 +62,7 @@ namespace SollaBex.ViewModel
         /// start automatic reconnection.
         /// </summary>
         public RelayCommand ConnectCommand =>
-            _disconnectCommand ?? (_disconnectCommand = new RelayCommand(() =>
+            _connectCommand ?? (_connectCommand = new RelayCommand(() =>
             {
                 _wasConnected = false;
                 Model.SybeRel.ConnectToServer();

@@ -76,14 +76,14 @@ namespace SollaBex.ViewModel
                     (mButtonCommand = new RelayCommand(
                         () =>
                         {
-                            bool ignoreFStop = false;
+                            bool sendNotification = false;
                             if (NativeInterface.Ptp.CameraManufacturer == CameraManufacturerValues.Sony)
                             {
-                                // For Sony, these two codes set the value with ignoreFStop true.
+                                // For Sony, these two codes also send the change notification.
                                 if (mPropertyCode == 0x5013 || mPropertyCode == 0xd1a1)
-                                    ignoreFStop = true;
+                                    sendNotification = true;
                             }
-                            Camera.SetProperty(mPropertyCode, mPropertyValue, ignoreFStop);
+                            Camera.SetProperty(mPropertyCode, mPropertyValue, sendNotification);
                         }));
             }
         }
@@ -115,13 +115,13 @@ namespace SollaBex.ViewModel
             if (paintSize.Width == 0)
                 paintSize = new Size(200, 200);
 
-            var property = PropertyVisual.Visual(propertyCode, string.Empty, propertyValue, paintSize, false, false);
+            var visual = PropertyVisual.Visual(propertyCode, string.Empty, propertyValue, paintSize, false, false);
             // PropertyVisual returns a string or a WriteableBitmap. Any other type leaves both
             // display properties unset.
-            if (property.GetType().Equals(typeof(string)))
-                PropertyString = (string)property;
-            else if (property.GetType().Equals(typeof(WriteableBitmap)))
-                PropertyImage = (ImageSource)property;
+            if (visual.GetType().Equals(typeof(string)))
+                PropertyString = (string)visual;
+            else if (visual.GetType().Equals(typeof(WriteableBitmap)))
+                PropertyImage = (ImageSource)visual;
 
             // need to set here.
             if (propertyValue == currentValue)

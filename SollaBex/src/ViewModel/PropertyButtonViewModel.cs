@@ -195,7 +195,7 @@ namespace SollaBex.ViewModel
 
 
             // Exposure Mode override to be used in Fuji
-            uint exposureMode = mProperty.IntValue;
+            uint displayedValue = mProperty.IntValue;
 
             newIsEnabled = mProperty.WriteEnabled;
             if (NativeInterface.Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.Selnevel)
@@ -208,7 +208,7 @@ namespace SollaBex.ViewModel
                     if (mProperty.numValidValues == 0)
                     {
                         newIsEnabled = false;
-                        exposureMode = 0;
+                        displayedValue = 0;
                     }
                 }
             }
@@ -223,10 +223,10 @@ namespace SollaBex.ViewModel
             {
                // For Fuji, the painted value is replaced with the current image format read from
                // the camera.
-               NativeInterface.Ptp.Fuji_GetCurrentImageFormat(ref exposureMode);
+               NativeInterface.Ptp.Fuji_GetCurrentImageFormat(ref displayedValue);
             }
 
-            var paintProperty = PropertyVisual.Visual(mProperty.PropertyCode, mProperty.Name, exposureMode, paintSize, false, !newIsEnabled);
+            var paintProperty = PropertyVisual.Visual(mProperty.PropertyCode, mProperty.Name, displayedValue, paintSize, false, !newIsEnabled);
 
             if (paintProperty.GetType().Equals(typeof(string)))
             {
@@ -247,25 +247,25 @@ namespace SollaBex.ViewModel
         /// listed models, 0 clears at once and no timer is started, so the value stays until the
         /// next clear. For other models, 0 and 0xFFFF are treated as no info.
         /// </summary>
-        private void ShowOpenImageCommand(uint olcMode)
+        private void ShowOlcValue(uint olcValue)
         {
-            byte shutterCode = NativeInterface.Ptp.GetCameraModel();
-            if ((shutterCode == 229 || shutterCode == 228 || shutterCode == 230 || shutterCode == 234 || shutterCode == 245)) // Selnevel 90D prop event - set to unselected state                                                                                                        
+            byte cameraModel = NativeInterface.Ptp.GetCameraModel();
+            if ((cameraModel == 229 || cameraModel == 228 || cameraModel == 230 || cameraModel == 234 || cameraModel == 245)) // Selnevel 90D prop event - set to unselected state                                                                                                        
             {
-                if (olcMode == 0)
+                if (olcValue == 0)
                 {
                     BlankOLCTimer_Elapsed(this, null);
                     return;
                 }
             }
-            if (olcMode == 0 || olcMode == 0xFFFF)
+            if (olcValue == 0 || olcValue == 0xFFFF)
             {
                 NativeInterface.Ptp.Log(Ptp.LOG_LEVEL_WARNING, "ShutterSpeed:No OLCInfo");
                 return;
             }
 
-            NativeInterface.Ptp.Log(Ptp.LOG_LEVEL_DEBUG, $"olcMode = {olcMode}");
-            PropertyString = (string)PropertyVisual.Visual(mProperty.PropertyCode, mProperty.Name, olcMode, mButtonSize, false, !mProperty.WriteEnabled);
+            NativeInterface.Ptp.Log(Ptp.LOG_LEVEL_DEBUG, $"olcMode = {olcValue}");
+            PropertyString = (string)PropertyVisual.Visual(mProperty.PropertyCode, mProperty.Name, olcValue, mButtonSize, false, !mProperty.WriteEnabled);
             PropertyFontStyle = FontStyles.Italic;
 
             mDisplayingOlcInfo = true;
@@ -273,7 +273,7 @@ namespace SollaBex.ViewModel
             if (mDisplayingOlcTimer != null)
                 mDisplayingOlcTimer.Stop();
             // This is to stop a bug in Selnevel 90D, states that is caused by overriding OLC
-            if (shutterCode != 229 && shutterCode != 228 && shutterCode != 230 && shutterCode != 234 && shutterCode != 245)
+            if (cameraModel != 229 && cameraModel != 228 && cameraModel != 230 && cameraModel != 234 && cameraModel != 245)
             {
                 mDisplayingOlcTimer = new System.Timers.Timer(3500);
                 mDisplayingOlcTimer.Elapsed += new ElapsedEventHandler(BlankOLCTimer_Elapsed);
@@ -297,7 +297,7 @@ namespace SollaBex.ViewModel
                 GalaSoft.MvvmLight.Threading.DispatcherHelper.CheckBeginInvokeOnUI(
                   () =>
                   {
-                      ShowOpenImageCommand(olcValue);
+                      ShowOlcValue(olcValue);
                   });
             };
 
@@ -326,7 +326,7 @@ namespace SollaBex.ViewModel
                 new System.Threading.Thread(new ThreadStart(showOlcAction)) { IsBackground = true }.Start();
                 return;
             }
-            ShowOpenImageCommand(olcValue);
+            ShowOlcValue(olcValue);
         }
 
         private void BlankOLCTimer_Elapsed(Object source, ElapsedEventArgs e)
@@ -352,27 +352,27 @@ namespace SollaBex.ViewModel
         }
 
         // Messaging
-        private void UpdatedPropertyNotification(PtpProperty proeprtyInfo)
+        private void UpdatedPropertyNotification(PtpProperty propertyInfo)
         {
             Update(); 
         }
 
-        private void TvUpdatedPropertyNotification(PtpProperty proeprtyInfo)
+        private void TvUpdatedPropertyNotification(PtpProperty propertyInfo)
         {
             Update();
         }
 
-        private void EOSConnectUpdatedPropertyNotification(PtpProperty proeprtyInfo)
+        private void EOSConnectUpdatedPropertyNotification(PtpProperty propertyInfo)
         {
             Update();
         }
 
-        private void ModeChangedPropertyNotification(PtpProperty proeprtyInfo)
+        private void ModeChangedPropertyNotification(PtpProperty propertyInfo)
         {
             Update();
         }
 
-        private void FujiISOChangedPropertyNotification(PtpProperty proeprtyInfo)
+        private void FujiISOChangedPropertyNotification(PtpProperty propertyInfo)
         {
             Update();
         }
@@ -402,7 +402,7 @@ namespace SollaBex.ViewModel
             Action_OLC_ISO_hack(olcValue);
         }
 
-        private void AutoExposurePropertyNotification(PtpProperty proeprtyInfo)
+        private void AutoExposurePropertyNotification(PtpProperty propertyInfo)
         {
             AutoExposureModeChanged();
         }

@@ -42,21 +42,21 @@ namespace SollaBex.Model.PaintCode {
             {
                 // This is the shared cached paint, not a new one. It is reset here because the
                 // previous shape left its colour and style on it.
-                var strokedPath = SharedResources.BasePaint;
+                var fillPaint = SharedResources.BasePaint;
 
-                strokedPath.Reset();
-                strokedPath.IsAntialias = true;
-                var groupPicture = Helpers.PaintWithAlpha(0xff);
+                fillPaint.Reset();
+                fillPaint.IsAntialias = true;
+                var layerPaint = Helpers.PaintWithAlpha(0xff);
                 // The layer keeps the translation and the shadow drawing apart from the rest of
                 // the canvas. The Restore below ends the layer and also undoes the Translate, so
                 // the fill that follows is drawn without the shadow offset.
-                canvas.SaveLayer(groupPicture);
+                canvas.SaveLayer(layerPaint);
 
                 //// Inner Shadow
                 canvas.Translate(activeShadow.dx, activeShadow.dy);
                 // A clone is taken so the blur and blend mode set for the shadow never reach the
                 // shared paint used for the fill. It is disposed once the shadow pass ends.
-                using (var shadowPaint = strokedPath.Clone())
+                using (var shadowPaint = fillPaint.Clone())
                 {
                     activeShadow.setBlurOfPaint(shadowPaint);
                     // This draws the blurred, offset silhouette of the shape, which fixes the
@@ -81,10 +81,10 @@ namespace SollaBex.Model.PaintCode {
 
                 // The fill is drawn after the shadow so the shape covers the shadow's centre,
                 // leaving only the offset edge visible.
-                strokedPath.Style = SKPaintStyle.Fill;
-                strokedPath.Color = outlineColor;
+                fillPaint.Style = SKPaintStyle.Fill;
+                fillPaint.Color = outlineColor;
 
-                canvas.DrawPath(bullseyePath, strokedPath);
+                canvas.DrawPath(bullseyePath, fillPaint);
 
 
             }
@@ -119,18 +119,18 @@ namespace SollaBex.Model.PaintCode {
             {
                 // Same shared paint as the bullseye, reset again for the same reason: it still
                 // carries the bullseye's fill colour and style.
-                var strokedPath = SharedResources.BasePaint;
+                var fillPaint = SharedResources.BasePaint;
 
-                strokedPath.Reset();
-                strokedPath.IsAntialias = true;
-                var groupPicture = Helpers.PaintWithAlpha(0xff);
+                fillPaint.Reset();
+                fillPaint.IsAntialias = true;
+                var layerPaint = Helpers.PaintWithAlpha(0xff);
                 // The same layer, shadow and restore sequence as for the bullseye. The pairing of
                 // every SaveLayer with its Restore keeps the canvas state balanced.
-                canvas.SaveLayer(groupPicture);
+                canvas.SaveLayer(layerPaint);
 
                 //// Inner Shadow
                 canvas.Translate(activeShadow.dx, activeShadow.dy);
-                using (var shadowPaint = strokedPath.Clone())
+                using (var shadowPaint = fillPaint.Clone())
                 {
                     activeShadow.setBlurOfPaint(shadowPaint);
                     canvas.DrawPath(targetPath, shadowPaint);
@@ -145,9 +145,9 @@ namespace SollaBex.Model.PaintCode {
 
                 canvas.Restore();
 
-                strokedPath.Style = SKPaintStyle.Fill;
-                strokedPath.Color = outlineColor;
-                canvas.DrawPath(targetPath, strokedPath);
+                fillPaint.Style = SKPaintStyle.Fill;
+                fillPaint.Color = outlineColor;
+                canvas.DrawPath(targetPath, fillPaint);
                 
             }
 
@@ -206,16 +206,16 @@ namespace SollaBex.Model.PaintCode {
             {
                 // Reset once more before the last shape, so no state from the target ring carries
                 // into the frame.
-                var strokedPath = SharedResources.BasePaint;
+                var fillPaint = SharedResources.BasePaint;
 
-                strokedPath.Reset();
-                strokedPath.IsAntialias = true;
-                var groupPicture = Helpers.PaintWithAlpha(0xff);
-                canvas.SaveLayer(groupPicture);
+                fillPaint.Reset();
+                fillPaint.IsAntialias = true;
+                var layerPaint = Helpers.PaintWithAlpha(0xff);
+                canvas.SaveLayer(layerPaint);
 
                 //// Inner Shadow
                 canvas.Translate(activeShadow.dx, activeShadow.dy);
-                using (var shadowPaint = strokedPath.Clone())
+                using (var shadowPaint = fillPaint.Clone())
                 {
                     activeShadow.setBlurOfPaint(shadowPaint);
                     canvas.DrawPath(swatchPath, shadowPaint);
@@ -230,11 +230,11 @@ namespace SollaBex.Model.PaintCode {
 
                 canvas.Restore();
 
-                strokedPath.Style = SKPaintStyle.Fill;
-                strokedPath.Color = outlineColor;
+                fillPaint.Style = SKPaintStyle.Fill;
+                fillPaint.Color = outlineColor;
                 // This is the last use of the shared paint in this call, and the paint keeps the
                 // outline colour set here until the next call resets it.
-                canvas.DrawPath(swatchPath, strokedPath);
+                canvas.DrawPath(swatchPath, fillPaint);
 
                 
             }
