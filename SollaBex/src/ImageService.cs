@@ -171,7 +171,7 @@ class ImageService
 
     public static void ShowPtpError(string message, ushort error)
     {
-        ShowNotification(PtpErrors.AppendErrorCode(message, (uint)error), string.Empty, false);
+        ShowNotification(PtpErrors.AppendErrorCode(message, error), string.Empty, false);
     }
 
     public static void ShowError(string message)
@@ -297,7 +297,7 @@ class ImageService
             UInt16 ResCode = 0x00;
 
             UInt32 theOffset = 0;
-            UInt32 FileSize = (UInt32)objectInfoToGet.ObjectStruct.objectCompressedSize;
+            UInt32 FileSize = objectInfoToGet.ObjectStruct.objectCompressedSize;
             UInt32 readSizeInBytes;
             UInt32 TransferBlockSize = 2 * 1024 * 1024;
             UInt32 dataWritten;
@@ -387,7 +387,7 @@ class ImageService
         {
             Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error: ptpObjectInfo is null");
             thumbnailData = null;
-            return (ushort) 0xFF15;
+            return 0xFF15;
         }
         lock (mLockObject)
         {

@@ -127,7 +127,7 @@ namespace SollaBex.Model
             uint encodedSetting = 0;
             if (Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel)
             {
-                encodedSetting = (uint)37203;
+                encodedSetting = 37203;
             }
             else if (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon)
             {

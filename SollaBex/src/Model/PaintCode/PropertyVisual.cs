@@ -773,7 +773,7 @@ namespace SollaBex.Model.PaintCode
                 // The format value is queried twice, once with selector 6 and once with selector
                 // 1. The RAW and JPEG readings below use the respective results. The outputs count
                 // only when the response is 0x2001. Any other response leaves that part absent.
-                var rawQualityResponse = NativeInterface.Ptp.GetImageFormatDetails(value, (Byte)6, out rawSize, out rawCompression);
+                var rawQualityResponse = NativeInterface.Ptp.GetImageFormatDetails(value, 6, out rawSize, out rawCompression);
 
                 if (rawQualityResponse == NativeInterface.Ptp.PTP_RC_OK) {
                     isRaw = true;
@@ -792,7 +792,7 @@ namespace SollaBex.Model.PaintCode
 
                 // The same value can give both a RAW and a JPEG part, and the bitmap then shows
                 // both side by side.
-                var jpgQualityResponse = NativeInterface.Ptp.GetImageFormatDetails(value, (Byte)1, out jpgSize, out jpgCompression);
+                var jpgQualityResponse = NativeInterface.Ptp.GetImageFormatDetails(value, 1, out jpgSize, out jpgCompression);
 
                 if (jpgQualityResponse == NativeInterface.Ptp.PTP_RC_OK) {
                     isJpg = true;
