@@ -38,10 +38,8 @@ namespace SollaBex.Model
         {
             // Session restore files live in a fixed folder under the temp path, so they outlive
             // the process and a later run can read them back.
-            string session = Path.GetTempPath() + "SybeRel" + Path.DirectorySeparatorChar + "CameraSessionObjectPaths.txt";
-            string objects = Path.GetTempPath() + "SybeRel" + Path.DirectorySeparatorChar + "CameraSessionSavedObjects.txt";
-            _cameraSessionObjectPathsFilename = session;
-            _cameraSessionSavedObjectsFilename = objects;
+            _cameraSessionObjectPathsFilename = Path.GetTempPath() + "SybeRel" + Path.DirectorySeparatorChar + "CameraSessionObjectPaths.txt";
+            _cameraSessionSavedObjectsFilename = Path.GetTempPath() + "SybeRel" + Path.DirectorySeparatorChar + "CameraSessionSavedObjects.txt";
         }
 
         // Pseudo-singleton instance
@@ -1656,8 +1654,6 @@ namespace SollaBex.Model
 
         private async void ResumeSavedObjectsFile()
         {
-            string session = _cameraSessionObjectPathsFilename, objects = _cameraSessionSavedObjectsFilename;
-
             ButtonDialog wrn = new ButtonDialog("Do you want to try and reconnect to the last session?",
                 "YES", "NO");
 
@@ -1679,7 +1675,7 @@ namespace SollaBex.Model
                     // A restore is offered only for the same camera name, within 6 hours, and when
                     // a save file exists. In every other case, the save files are deleted.
                     if (cameraName.Equals(lastSessionName) && diff.HasValue && diff.Value.TotalHours < 6 &&
-                        (File.Exists(session) || File.Exists(objects)))
+                        (File.Exists(_cameraSessionObjectPathsFilename) || File.Exists(_cameraSessionSavedObjectsFilename)))
                     {
                         if (Settings.AutoReconnect)
                         {

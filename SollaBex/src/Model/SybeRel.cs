@@ -153,9 +153,7 @@ namespace SollaBex.Model
                 PtpObjectInfoStruct info = objectInfo.ObjectStruct;
                 info.rating = 22;
                 info.orientation = 11;
-                var courseKeywords = Resources.userFilesCourseKeywords;
-
-                info.keywords = courseKeywords;
+                info.keywords = Resources.userFilesCourseKeywords;
                 return CameraCommands.SaveObjectFromCamera(info);
             },
             (result) =>
