@@ -1654,7 +1654,7 @@ namespace SollaBex.Model
 
         private async void ResumeSavedObjectsFile()
         {
-            ButtonDialog wrn = new ButtonDialog("Do you want to try and reconnect to the last session?",
+            ButtonDialog reconnectDialog = new ButtonDialog("Do you want to try and reconnect to the last session?",
                 "YES", "NO");
 
             try
@@ -1683,7 +1683,7 @@ namespace SollaBex.Model
                         }
                         else
                         {
-                            object result = await DialogHost.Show(wrn, "RootDialog");
+                            object result = await DialogHost.Show(reconnectDialog, "RootDialog");
 
                             // A dialog result that is not a bool throws, and the catch deletes the
                             // save files.
