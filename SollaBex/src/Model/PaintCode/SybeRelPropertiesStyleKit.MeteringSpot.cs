@@ -18,19 +18,19 @@ public partial class SybeRelPropertiesStyleKit
     public static void drawMeteringMode_Spot(SKCanvas canvas, SKRect frame, float r, float g, bool showShadow, float b)
     {
         // Color Declarations
-        var ow_2 = SybeRelPropertiesStyleKit.ShapeGroup20.Paint1;
+        var fillPaint = SybeRelPropertiesStyleKit.ShapeGroup20.Paint1;
 
         // Shadow Declarations
-        var shadow = SybeRelPropertiesStyleKit.ShapeGroup20.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1, 1, 0);
+        var visibleShadow = SybeRelPropertiesStyleKit.ShapeGroup20.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1, 1, 0);
         // This descriptor's colour is black with alpha changed to 0. It is used when showShadow is
         // false, and the shadow pass still runs with it.
-        var span = SybeRelPropertiesStyleKit.ShapeGroup20.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3, 3, 5);
+        var hiddenShadow = SybeRelPropertiesStyleKit.ShapeGroup20.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3, 3, 5);
 
         // Local Color Declarations
         var colorReference = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
         // Shadow Declarations
-        var lgs = showShadow ? shadow : span;
+        var shadowToUse = showShadow ? visibleShadow : hiddenShadow;
 
         // Variable Declarations
         var circleFrame = new SKRect(frame.Left + (float)System.Math.Floor((float)(frame.Width * 0.36628f + 0.5f)), frame.Top + (float)System.Math.Floor((float)(frame.Height * 0.36047f + 0.5f)), frame.Left + (float)System.Math.Floor((float)(frame.Width * 0.63953f + 0.5f)), frame.Top + (float)System.Math.Floor((float)(frame.Height * 0.63372f + 0.5f)));
@@ -38,37 +38,37 @@ public partial class SybeRelPropertiesStyleKit
         // Path1 is shared state, so Reset is required. Without it, AddOval would append a second
         // oval to the ovals from earlier calls, and the fill would grow darker or change with each
         // redraw.
-        var unlocked_2 = SybeRelPropertiesStyleKit.ShapeGroup20.Path1;
-        unlocked_2.Reset();
-        unlocked_2.AddOval(circleFrame);
+        var circlePath = SybeRelPropertiesStyleKit.ShapeGroup20.Path1;
+        circlePath.Reset();
+        circlePath.AddOval(circleFrame);
 
         // Reset clears the style and colour left on the shared paint by the previous draw. This
         // must happen before Clone, so the blur paint starts from defaults and not from the last
         // fill colour.
-        ow_2.Reset();
-        ow_2.IsAntialias = true;
+        fillPaint.Reset();
+        fillPaint.IsAntialias = true;
         using (SKPaint paint = Helpers.PaintWithAlpha(255))
         {
             // The shadow pass happens inside its own layer, so the Translate below and the blur
             // paint's blend mode are undone by the matching Restore. Without this layer, the
             // offset would also shift the fill drawn after it.
             canvas.SaveLayer(paint);
-            canvas.Translate(lgs.dx, lgs.dy);
+            canvas.Translate(shadowToUse.dx, shadowToUse.dy);
 
             // The clone is disposed at the end of the block, while the shared paint itself is kept
             // for the fill below.
-            using (SKPaint blurPaint = ow_2.Clone())
+            using (SKPaint blurPaint = fillPaint.Clone())
             {
-                lgs.setBlurOfPaint(blurPaint);
-                canvas.DrawPath(unlocked_2, blurPaint);
+                shadowToUse.setBlurOfPaint(blurPaint);
+                canvas.DrawPath(circlePath, blurPaint);
 
-                // The SrcIn layer filled with Src tints the blurred shape with lgs.color
+                // The SrcIn layer filled with Src tints the blurred shape with shadowToUse.color
                 // inside the nested layer. The first Restore closes that nested layer, and the
                 // outer Restore removes the translation. Keep the Save and Restore calls paired,
                 // or later drawing on the caller's canvas stays offset.
                 blurPaint.BlendMode = SKBlendMode.SrcIn;
                 canvas.SaveLayer(blurPaint);
-                canvas.DrawColor(lgs.color, SKBlendMode.Src);
+                canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
                 canvas.Restore();
             }
             
@@ -77,9 +77,9 @@ public partial class SybeRelPropertiesStyleKit
 
         // The fill comes after the shadow so it covers the shadow's unshifted part. Reversing the
         // order would paint the shadow over the icon.
-        ow_2.Style = SKPaintStyle.Fill;
-        ow_2.Color = colorReference;
-        canvas.DrawPath(unlocked_2, ow_2);
+        fillPaint.Style = SKPaintStyle.Fill;
+        fillPaint.Color = colorReference;
+        canvas.DrawPath(circlePath, fillPaint);
 
 
 
@@ -156,34 +156,34 @@ public partial class SybeRelPropertiesStyleKit
 
         // The paint still holds the fill colour from the circle, so it is reset again before the
         // frame's shadow clone is taken.
-        ow_2.Reset();
-        ow_2.IsAntialias = true;
+        fillPaint.Reset();
+        fillPaint.IsAntialias = true;
         using (SKPaint paint = Helpers.PaintWithAlpha(255))
         {
             canvas.SaveLayer(paint);
-            canvas.Translate(lgs.dx, lgs.dy);
+            canvas.Translate(shadowToUse.dx, shadowToUse.dy);
 
-            using (SKPaint blurPaint = ow_2.Clone())
+            using (SKPaint blurPaint = fillPaint.Clone())
             {
-                lgs.setBlurOfPaint(blurPaint);
+                shadowToUse.setBlurOfPaint(blurPaint);
                 // The blurred copy of the whole bracket path is drawn at the shadow offset inside
                 // the layer. The fill later uses the same path at the original position.
                 canvas.DrawPath(lockedPath, blurPaint);
 
                 blurPaint.BlendMode = SKBlendMode.SrcIn;
                 canvas.SaveLayer(blurPaint);
-                canvas.DrawColor(lgs.color, SKBlendMode.Src);
+                canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
                 canvas.Restore();
             }
             
             canvas.Restore();
         }
 
-        ow_2.Style = SKPaintStyle.Fill;
-        ow_2.Color = colorReference;
+        fillPaint.Style = SKPaintStyle.Fill;
+        fillPaint.Color = colorReference;
         // The frame is filled with the same caller colour as the circle, so both parts of the icon
         // always match.
-        canvas.DrawPath(lockedPath, ow_2);
+        canvas.DrawPath(lockedPath, fillPaint);
 
     }
 
@@ -195,55 +195,55 @@ public partial class SybeRelPropertiesStyleKit
     public static void drawMeteringMode_Spot_NIKON(SKCanvas canvas, SKRect frame, float r, float g, bool showShadow, float b)
     {
         // Color Declarations
-        var ow_2 = SybeRelPropertiesStyleKit.ShapeGroup21.Paint1;
+        var fillPaint = SybeRelPropertiesStyleKit.ShapeGroup21.Paint1;
 
         // Shadow Declarations
-        var shadow = SybeRelPropertiesStyleKit.ShapeGroup21.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1, 1, 0);
-        var span = SybeRelPropertiesStyleKit.ShapeGroup21.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3, 3, 5);
+        var visibleShadow = SybeRelPropertiesStyleKit.ShapeGroup21.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1, 1, 0);
+        var hiddenShadow = SybeRelPropertiesStyleKit.ShapeGroup21.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3, 3, 5);
 
         // Local Color Declarations
         var colorReference = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
         // Shadow Declarations
-        var lgs = showShadow ? shadow : span;
+        var shadowToUse = showShadow ? visibleShadow : hiddenShadow;
 
         // Variable Declarations
         var circleFrame = new SKRect(frame.Left + (float)System.Math.Floor((float)(frame.Width * 0.36628f + 0.5f)), frame.Top + (float)System.Math.Floor((float)(frame.Height * 0.36047f + 0.5f)), frame.Left + (float)System.Math.Floor((float)(frame.Width * 0.63953f + 0.5f)), frame.Top + (float)System.Math.Floor((float)(frame.Height * 0.63372f + 0.5f)));
 
-        var unlocked_2 = SybeRelPropertiesStyleKit.ShapeGroup21.Path1;
-        unlocked_2.Reset();
-        unlocked_2.AddOval(circleFrame);
+        var circlePath = SybeRelPropertiesStyleKit.ShapeGroup21.Path1;
+        circlePath.Reset();
+        circlePath.AddOval(circleFrame);
 
         // Reset comes before Clone for the same reason as in the general variant: leftover fill
         // colour must not reach the shadow paint.
-        ow_2.Reset();
-        ow_2.IsAntialias = true;
+        fillPaint.Reset();
+        fillPaint.IsAntialias = true;
         using (SKPaint paint = Helpers.PaintWithAlpha(255))
         {
             // The shadow is isolated in its own layer so the offset and blend modes do not leak
             // into the fill or into the caller's canvas state.
             canvas.SaveLayer(paint);
-            canvas.Translate(lgs.dx, lgs.dy);
+            canvas.Translate(shadowToUse.dx, shadowToUse.dy);
 
-            using (SKPaint blurPaint = ow_2.Clone())
+            using (SKPaint blurPaint = fillPaint.Clone())
             {
-                lgs.setBlurOfPaint(blurPaint);
-                canvas.DrawPath(unlocked_2, blurPaint);
+                shadowToUse.setBlurOfPaint(blurPaint);
+                canvas.DrawPath(circlePath, blurPaint);
 
                 blurPaint.BlendMode = SKBlendMode.SrcIn;
                 canvas.SaveLayer(blurPaint);
-                canvas.DrawColor(lgs.color, SKBlendMode.Src);
+                canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
                 canvas.Restore();
             }
             
             canvas.Restore();
         }
 
-        ow_2.Style = SKPaintStyle.Fill;
-        ow_2.Color = colorReference;
+        fillPaint.Style = SKPaintStyle.Fill;
+        fillPaint.Color = colorReference;
         // The circle is filled before the bracket is built. The shapes do not overlap, so their
         // order only matters for the shadows.
-        canvas.DrawPath(unlocked_2, ow_2);
+        canvas.DrawPath(circlePath, fillPaint);
 
 
 
@@ -307,23 +307,23 @@ public partial class SybeRelPropertiesStyleKit
         lockedPath.Close();
 
         // The paint is reset again because it still carries the circle's fill colour and style.
-        ow_2.Reset();
-        ow_2.IsAntialias = true;
+        fillPaint.Reset();
+        fillPaint.IsAntialias = true;
         using (SKPaint paint = Helpers.PaintWithAlpha(255))
         {
             // The shadow pass for the bracket path mirrors the circle's pass. The Save and Restore
             // calls must stay balanced.
             canvas.SaveLayer(paint);
-            canvas.Translate(lgs.dx, lgs.dy);
+            canvas.Translate(shadowToUse.dx, shadowToUse.dy);
 
-            using (SKPaint blurPaint = ow_2.Clone())
+            using (SKPaint blurPaint = fillPaint.Clone())
             {
-                lgs.setBlurOfPaint(blurPaint);
+                shadowToUse.setBlurOfPaint(blurPaint);
                 canvas.DrawPath(lockedPath, blurPaint);
 
                 blurPaint.BlendMode = SKBlendMode.SrcIn;
                 canvas.SaveLayer(blurPaint);
-                canvas.DrawColor(lgs.color, SKBlendMode.Src);
+                canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
 
                 canvas.Restore();
             }
@@ -331,10 +331,10 @@ public partial class SybeRelPropertiesStyleKit
             canvas.Restore();
         }
 
-        ow_2.Style = SKPaintStyle.Fill;
-        ow_2.Color = colorReference;
+        fillPaint.Style = SKPaintStyle.Fill;
+        fillPaint.Color = colorReference;
         // The fill is drawn last so it sits on top of the bracket shadow.
-        canvas.DrawPath(lockedPath, ow_2);
+        canvas.DrawPath(lockedPath, fillPaint);
 
     }
 }

@@ -11,19 +11,19 @@ namespace SollaBex.Model.PaintCode {
         /// </summary>
         public static  void drawWhiteBalance_Auto( SKCanvas canvas, SKRect frame, float r, float g, bool showShadow, float b) {
             // Color Declarations
-            SKColor textContent = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+            SKColor iconColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
             // Pen Declarations
-            var strokePen = PaintResources.FillPaint;
+            var fillPaint = PaintResources.FillPaint;
 
             // Shadow Declarations
-            PaintCodeShadow iOSControlShadow = PaintResources.SoftShadow.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1, 1, 0);
+            PaintCodeShadow visibleShadow = PaintResources.SoftShadow.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1, 1, 0);
             // This alternative shadow colour has alpha 0, so when showShadow is false the shadow
             // pass still runs but paints nothing visible.
-            PaintCodeShadow whiteButtonShadow = PaintResources.HardShadow.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3, 3, 5);
+            PaintCodeShadow hiddenShadow = PaintResources.HardShadow.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3, 3, 5);
             // Picks the 75%-opaque black shadow (191 of 255) offset by 1,1 when showShadow is
             // true, otherwise the transparent one offset by 3,3 with blur 5.
-            PaintCodeShadow shadow = (showShadow) ? iOSControlShadow : whiteButtonShadow;
+            PaintCodeShadow shadow = (showShadow) ? visibleShadow : hiddenShadow;
 
             // Rectangle Drawing
             SKRect whiteBalanceAuto= new SKRect() { Left = frame.Left + (float)Math.Floor((frame.Width - 134.78f) * 0.5f - 0.11f) + 0.61f, Top = frame.Top + (float)Math.Floor((frame.Height - 80.43f) * 0.50002f - 0.28f) + 0.78f, Right = frame.Left + (float)Math.Floor((frame.Width - 134.78f) * 0.5f - 0.11f) + 0.61f + 134.78f, Bottom = frame.Top + (float)Math.Floor((frame.Height - 80.43f) * 0.50002f - 0.28f) + 0.78f + 80.43f };
@@ -140,10 +140,10 @@ namespace SollaBex.Model.PaintCode {
             wHITE_BALANCE_AUTOPath.CubicTo(frame.Left + frame.Width * 0.90984f, frame.Top + frame.Height * 0.2319f, frame.Left + frame.Width * 0.91781f, frame.Top + frame.Height * 0.2319f, frame.Left + frame.Width * 0.925f, frame.Top + frame.Height * 0.23427f);
             wHITE_BALANCE_AUTOPath.Close();
 
-            // strokePen is a shared paint from PaintResources, so it is reset to drop settings
+            // fillPaint is a shared paint from PaintResources, so it is reset to drop settings
             // left over from other drawing code before it is configured.
-            strokePen.Reset();
-            strokePen.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             // Opens an offscreen layer at full opacity so the shadow is built and composited as
             // one unit.
             var saveAlpha = Helpers.PaintWithAlpha(255);
@@ -152,9 +152,9 @@ namespace SollaBex.Model.PaintCode {
                 // before the icon itself is drawn.
                 canvas.Translate(shadow.dx, shadow.dy);
 
-                // A clone takes the blur, so the shared strokePen keeps no blur filter for the
+                // A clone takes the blur, so the shared fillPaint keeps no blur filter for the
                 // icon pass.
-                var shadowPen = strokePen.Clone();
+                var shadowPen = fillPaint.Clone();
                 shadow.setBlurOfPaint(shadowPen);
 
                 // First draws the blurred path shape, used only as a coverage mask.
@@ -172,16 +172,16 @@ namespace SollaBex.Model.PaintCode {
                 // The inner Restore must come before the outer one; swapping them, or skipping
                 // either, would leave the translation or the layer active for the icon fill.
                 canvas.Restore();
-                // Only the clone is disposed; strokePen is shared and stays alive.
+                // Only the clone is disposed; fillPaint is shared and stays alive.
                 shadowPen.Dispose();
                 canvas.Restore();
 
                 // Icon
-                strokePen.Style = SKPaintStyle.Fill;
-                // The fill colour is set after the shadow pass, so the shadow never takes the text
+                fillPaint.Style = SKPaintStyle.Fill;
+                // The fill colour is set after the shadow pass, so the shadow never takes the icon
                 // colour.
-                strokePen.Color = textContent;
-                canvas.DrawPath(wHITE_BALANCE_AUTOPath, strokePen);
+                fillPaint.Color = iconColor;
+                canvas.DrawPath(wHITE_BALANCE_AUTOPath, fillPaint);
         }
     }
 }
