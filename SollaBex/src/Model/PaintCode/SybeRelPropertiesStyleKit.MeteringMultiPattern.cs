@@ -21,8 +21,8 @@ namespace SollaBex.Model.PaintCode
             // objects.
             var meteringMode_MultiPatternPaint = ShapeGroup18.Paint1;
 
-            PaintCodeShadow weatherSymbol_CloudHeavy = ShapeGroup18.Shadow1.@get(PaintCodeColor.colorByChangingAlpha(ColorBlack, 191), 1f, 1f, 0f);
-            PaintCodeShadow weatherSymbol_CloudHeavyNoShadow = ShapeGroup18.Shadow2.@get(PaintCodeColor.colorByChangingAlpha(ColorBlack, 0), 3f, 3f, 5f);
+            PaintCodeShadow visibleShadow = ShapeGroup18.Shadow1.@get(PaintCodeColor.colorByChangingAlpha(ColorBlack, 191), 1f, 1f, 0f);
+            PaintCodeShadow hiddenShadow = ShapeGroup18.Shadow2.@get(PaintCodeColor.colorByChangingAlpha(ColorBlack, 0), 3f, 3f, 5f);
 
             // Channels are expected in 0..1 and the cast truncates, so 0.5 gives 127, not 128.
             // Values outside 0..1 are not clamped before the byte cast. Note the parameter order:
@@ -31,7 +31,7 @@ namespace SollaBex.Model.PaintCode
             // With showShadow off, the shadow passes below still run in full, with offset 3,3 and
             // blur 5. Their color has alpha 0, so they leave no visible mark but still cost three
             // layer allocations per call.
-            var shadow = showShadow ? weatherSymbol_CloudHeavy : weatherSymbol_CloudHeavyNoShadow;
+            var shadow = showShadow ? visibleShadow : hiddenShadow;
 
             // The oval bounds are snapped to whole units with Floor(x + .5); the other two shapes
             // are not. For a 100x100 frame at the origin, 37.143 gives 37, 35.429 gives 35, 64.0

@@ -15,19 +15,19 @@ namespace SollaBex.Model.PaintCode
                     float r, float g, bool showShadow, float b) 
         {
             //// General Declarations
-            var context = ShapeGroup19.Paint1;
+            var fillPaint = ShapeGroup19.Paint1;
 
             //// Shadow Declarations
-            PaintCodeShadow whiteShadow = ShapeGroup19.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1f, 1f, 0);
+            PaintCodeShadow visibleShadow = ShapeGroup19.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1f, 1f, 0);
             // Used when showShadow is false. Its alpha is zero, so the shadow pass still runs but
             // the colour it paints is fully transparent.
-            PaintCodeShadow noneShadow = ShapeGroup19.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0x00), 3f, 3f, 5);
+            PaintCodeShadow hiddenShadow = ShapeGroup19.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0x00), 3f, 3f, 5);
 
             //// Color Declarations
             var brushColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
             //// Shadow Declarations
-            PaintCodeShadow frameShadow = showShadow ? whiteShadow : noneShadow;
+            PaintCodeShadow frameShadow = showShadow ? visibleShadow : hiddenShadow;
 
             //// Frame Drawing
             var frameRect = new SKRect(frame.Left + (float)Math.Floor((frame.Width - 142) * 0.51515f + 0.5f), frame.Top + (float)Math.Floor((frame.Height - 142) * 0.48485f - 0.5f) + 1f, frame.Left + (float)Math.Floor((frame.Width - 142) * 0.51515f + 0.5f) + 142, frame.Top + (float)Math.Floor((frame.Height - 142) * 0.48485f - 0.5f) + 1f + 142);
@@ -94,8 +94,8 @@ namespace SollaBex.Model.PaintCode
             framePath.Close();
             // The paint is shared as well, so Reset drops the style, colour and blur left by
             // earlier drawing before this shadow pass clones it.
-            context.Reset();
-            context.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             var layerPaint = Helpers.PaintWithAlpha(255);
             // Shadow pass. The layer isolates the translate and the recolouring below, so both end
             // when the layer is restored.
@@ -105,7 +105,7 @@ namespace SollaBex.Model.PaintCode
                 // before the fill is drawn, so the fill sits at the frame position.
                 canvas.Translate(frameShadow.dx, frameShadow.dy);
                 // The blur is set on a clone so that the paint used for the fill stays sharp.
-                using (var paint = context.Clone())
+                using (var paint = fillPaint.Clone())
                 {
                     frameShadow.setBlurOfPaint(paint);
                     canvas.DrawPath(framePath, paint);
@@ -127,8 +127,8 @@ namespace SollaBex.Model.PaintCode
             canvas.Restore();
             // The fill reuses the shared paint without blur and is set to a solid fill in the
             // caller's colour.
-            context.Style = SKPaintStyle.Fill; context.Color = brushColor;
-            canvas.DrawPath(framePath, context);
+            fillPaint.Style = SKPaintStyle.Fill; fillPaint.Color = brushColor;
+            canvas.DrawPath(framePath, fillPaint);
 
             //// Middle Drawing
             var middleRect = new SKRect(frame.Left + 38.81f, frame.Top + 36, frame.Left + 137.19f, frame.Top + 136);
@@ -159,15 +159,15 @@ namespace SollaBex.Model.PaintCode
             middlePath.Close();
             // Resets the paint again because the frame fill above left Fill style and brushColor
             // on it. A clone taken without this reset would carry them into the shadow pass.
-            context.Reset();
-            context.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             // Same shadow sequence as for the frame, applied to the ring. The frame already shows
             // the same offset shadow, so both shapes share one light direction.
             var layerPaint1 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint1);
             {
                 canvas.Translate(frameShadow.dx, frameShadow.dy);
-                using (var paint = context.Clone())
+                using (var paint = fillPaint.Clone())
                 {
                     frameShadow.setBlurOfPaint(paint);
                     canvas.DrawPath(middlePath, paint);
@@ -184,8 +184,8 @@ namespace SollaBex.Model.PaintCode
             canvas.Restore();
             // Style and colour must be set again after the Reset above, or the ring would be
             // filled with default paint settings instead of brushColor.
-            context.Style = SKPaintStyle.Fill; context.Color = brushColor;
-            canvas.DrawPath(middlePath, context);
+            fillPaint.Style = SKPaintStyle.Fill; fillPaint.Color = brushColor;
+            canvas.DrawPath(middlePath, fillPaint);
         }
     }
 }

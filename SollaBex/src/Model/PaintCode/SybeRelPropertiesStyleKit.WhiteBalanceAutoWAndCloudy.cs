@@ -22,7 +22,7 @@ namespace SollaBex.Model.PaintCode {
             // The casts truncate rather than round, so r = 0.5 gives 127, not 128. A channel above
             // 1 or below 0 gives a product outside 0..255, and the unchecked cast to byte wraps
             // instead of clamping.
-            SKColor color025 = Helpers.ColorFromArgb(0xFF, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+            SKColor iconColor = Helpers.ColorFromArgb(0xFF, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
             PaintCodeShadow shadowAuto35 = showShadow ? shadowWhiteAuto35 : shadowOffAuto35;
             // The label box is placed proportionally and rounded to whole pixels by adding 0.5
             // before the floor. For a 150 x 75 frame it spans x 103..148 and y 28..47, which is 45
@@ -31,51 +31,51 @@ namespace SollaBex.Model.PaintCode {
             // Paint4 is a shared static paint, so it is reset first to clear any state left by
             // other icons. Because it is shared, this method cannot run at the same time as
             // another user of that paint.
-            SKPaint textStyle46 = ToolbarStyles.Paint4; textStyle46.Reset();
-            textStyle46.IsAntialias = true;
-            textStyle46.Color = color025;
-            textStyle46.Typeface = TypefaceManager.GetTypeface("Ubuntu-Regular.ttf");
+            SKPaint textPaint = ToolbarStyles.Paint4; textPaint.Reset();
+            textPaint.IsAntialias = true;
+            textPaint.Color = iconColor;
+            textPaint.Typeface = TypefaceManager.GetTypeface("Ubuntu-Regular.ttf");
             // The label is drawn 6 points larger than the fontSize the caller passes in.
-            textStyle46.TextSize = fontSize + 6;
+            textPaint.TextSize = fontSize + 6;
             // The layout width is truncated to an int, so a 45.6 px box wraps text at 45 px.
-            StaticLayout textDrawingArea = ToolbarStyles.Layout2.get((int)(rectAuto35.Width), SKTextAlign.Center, "144", textStyle46);
+            StaticLayout textLayout = ToolbarStyles.Layout2.get((int)(rectAuto35.Width), SKTextAlign.Center, "144", textPaint);
             canvas.Save();
             canvas.ClipRect(rectAuto35, SKClipOperation.Intersect);
             // This centres the laid-out text vertically inside the clipped box. If the text is
             // taller than the box, the offset becomes negative and the clip trims the text at the
             // top and bottom.
-            canvas.Translate(rectAuto35.Left, rectAuto35.Top + (rectAuto35.Height - textDrawingArea.getHeight()) / 2);
-            SKPaint _var383 = Helpers.PaintWithAlpha(255);
+            canvas.Translate(rectAuto35.Left, rectAuto35.Top + (rectAuto35.Height - textLayout.getHeight()) / 2);
+            SKPaint textLayerPaint = Helpers.PaintWithAlpha(255);
             // The shadow pass needs its own layer: the blurred glyphs are drawn first, then
             // recoloured in place. Without the layer, the SrcIn fill would tint everything already
             // on the canvas.
-            canvas.SaveLayer(_var383);
+            canvas.SaveLayer(textLayerPaint);
             // The shadow is offset by moving the canvas, not the geometry. Restoring the layer
             // below undoes this translate before the visible text is drawn.
             canvas.Translate(shadowAuto35.dx, shadowAuto35.dy);
             // The shadow uses a clone so that the blur and blend mode set on it do not leak into
-            // the shared textStyle46 paint that draws the real label.
-            SKPaint _var364 = textStyle46.Clone();
-            shadowAuto35.setBlurOfPaint(_var364);
+            // the shared textPaint paint that draws the real label.
+            SKPaint textShadowPaint = textPaint.Clone();
+            shadowAuto35.setBlurOfPaint(textShadowPaint);
 
-            var textDrawingArea38 = ToolbarStyles.Layout1.get((int)(rectAuto35.Width), SKTextAlign.Center, "144", _var364);
-            textDrawingArea38.draw(canvas);
+            var shadowTextLayout = ToolbarStyles.Layout1.get((int)(rectAuto35.Width), SKTextAlign.Center, "144", textShadowPaint);
+            shadowTextLayout.draw(canvas);
 
             // SrcIn keeps only the pixels where the blurred text has coverage. The next DrawColor
             // therefore fills just the glyph shapes with the shadow colour, at their own alpha.
-            _var364.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(_var364);
+            textShadowPaint.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(textShadowPaint);
             canvas.DrawColor(shadowAuto35.color, SKBlendMode.Src);
             // The first restore closes the recolour layer and the second closes the shadow layer
             // with its translate. The order must match the two SaveLayer calls.
             canvas.Restore();
             // The clone is disposed only after the layer that used it has been restored.
-            _var364.Dispose();
+            textShadowPaint.Dispose();
             canvas.Restore();
 
             // The visible label is drawn after the shadow so that it sits on top. It still uses
             // the clip and centring translate set before the shadow layer.
-            textDrawingArea.draw(canvas);
+            textLayout.draw(canvas);
             // This restore ends the clip, so the badge path below can draw over the whole frame.
             canvas.Restore();
 
@@ -189,26 +189,26 @@ namespace SollaBex.Model.PaintCode {
             whiteFillAuto35.Reset();
             whiteFillAuto35.IsAntialias = true;
 
-            SKPaint _var3059 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(_var3059);
+            SKPaint badgeLayerPaint = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(badgeLayerPaint);
             canvas.Translate(shadowAuto35.dx, shadowAuto35.dy);
-            SKPaint _var3040 = whiteFillAuto35.Clone();
-            shadowAuto35.setBlurOfPaint(_var3040);
+            SKPaint badgeShadowPaint = whiteFillAuto35.Clone();
+            shadowAuto35.setBlurOfPaint(badgeShadowPaint);
             // The badge shadow repeats the label shadow steps: draw on an offset layer, recolour
             // through SrcIn, then restore both layers in order.
-            canvas.DrawPath(path31, _var3040);
+            canvas.DrawPath(path31, badgeShadowPaint);
 
-            _var3040.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(_var3040);
+            badgeShadowPaint.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(badgeShadowPaint);
             canvas.DrawColor(shadowAuto35.color, SKBlendMode.Src);
             canvas.Restore();
-            _var3040.Dispose();
+            badgeShadowPaint.Dispose();
             canvas.Restore();
 
             // Style and colour are set only after the clone was taken, so the shadow pass uses the
             // reset default colour. SrcIn then replaces that colour with the shadow colour.
             whiteFillAuto35.Style = SKPaintStyle.Fill;
-            whiteFillAuto35.Color = color025;
+            whiteFillAuto35.Color = iconColor;
             canvas.DrawPath(path31, whiteFillAuto35);
         }
 
@@ -222,7 +222,7 @@ namespace SollaBex.Model.PaintCode {
             PaintCodeShadow shadowOffCloudy35 = SidebarStyles.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3, 3, 5);
             // This is the same truncating, unclamped conversion as the automatic icon, so channel
             // values outside 0..1 wrap around.
-            SKColor color026 = Helpers.ColorFromArgb(0xFF, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+            SKColor iconColor = Helpers.ColorFromArgb(0xFF, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
             PaintCodeShadow shadowCloudy35 = showShadow ? shadowWhiteCloudy35 : shadowOffCloudy35;
             // This rect uses fixed pixel offsets instead of frame fractions, so it does not scale
             // with frame. It is not used by any later drawing step.
@@ -252,20 +252,20 @@ namespace SollaBex.Model.PaintCode {
             path32.Close();
             whiteFillCloudy35.Reset();
             whiteFillCloudy35.IsAntialias = true;
-            SKPaint _var3072 = Helpers.PaintWithAlpha(255);
+            SKPaint layerPaint = Helpers.PaintWithAlpha(255);
             // The layer keeps the SrcIn recolour inside the shadow pass, so content already on the
             // canvas is not tinted.
-            canvas.SaveLayer(_var3072);
+            canvas.SaveLayer(layerPaint);
             canvas.Translate(shadowCloudy35.dx, shadowCloudy35.dy);
-            SKPaint _var3053 = whiteFillCloudy35.Clone();
-            shadowCloudy35.setBlurOfPaint(_var3053);
-            canvas.DrawPath(path32, _var3053);
+            SKPaint shadowPaint = whiteFillCloudy35.Clone();
+            shadowCloudy35.setBlurOfPaint(shadowPaint);
+            canvas.DrawPath(path32, shadowPaint);
 
-            _var3053.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(_var3053);
+            shadowPaint.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint);
             canvas.DrawColor(shadowCloudy35.color, SKBlendMode.Src);
             canvas.Restore();
-            _var3053.Dispose();
+            shadowPaint.Dispose();
             // Both restores are needed: the inner one closes the recolour layer and the outer one
             // closes the shadow layer and undoes the shadow offset.
             canvas.Restore();
@@ -273,7 +273,7 @@ namespace SollaBex.Model.PaintCode {
             whiteFillCloudy35.Style = SKPaintStyle.Fill;
             // The fill colour is set after the shadow clone was taken, so the shadow keeps its own
             // colour. The visible cloud is drawn last so it sits on top of its shadow.
-            whiteFillCloudy35.Color = color026;
+            whiteFillCloudy35.Color = iconColor;
             canvas.DrawPath(path32, whiteFillCloudy35);
         }
     }

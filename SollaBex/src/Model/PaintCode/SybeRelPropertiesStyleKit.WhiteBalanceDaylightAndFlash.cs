@@ -23,13 +23,13 @@ namespace SollaBex.Model.PaintCode {
             // Shadow used when showShadow is false: alpha 0, so the shadow pass has nothing
             // visible to leave behind. The offset of 3,3 and blur of 5 still go through the same
             // layer work.
-            PaintCodeShadow colorShadow = MenuStyles.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3f, 3f, 5f);
+            PaintCodeShadow hiddenShadow = MenuStyles.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3f, 3f, 5f);
 
             // A value above 1 or below 0 does not clamp here: the cast to byte takes only the low
             // bits in an unchecked context. For example, r = 1.2 gives 306, which is stored as 50.
             SkiaSharp.SKColor color5 = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
-            PaintCodeShadow shadowToUse = showShadow ? whiteBalance_DaylightShadow3 : colorShadow;
+            PaintCodeShadow shadowToUse = showShadow ? whiteBalance_DaylightShadow3 : hiddenShadow;
 
             // Each edge of the disc is rounded to a whole pixel with Floor(x + 0.5). With a
             // 138-pixel frame, 138 * 0.32609 = 45.0, so the disc spans 45..93 from the frame
@@ -46,8 +46,8 @@ namespace SollaBex.Model.PaintCode {
             whiteBalance_DaylightPaint.IsAntialias = true;
             // Shadow pass. The outer layer collects the shadow so it composites onto the canvas as
             // one unit. Restore on line 39 also undoes the Translate.
-            SKPaint l = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(l);
+            SKPaint layerPaint = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint);
             canvas.Translate(shadowToUse.dx, shadowToUse.dy);
             // The shadow is drawn with a clone so that the blur set on it never reaches the shared
             // paint used for the real fill.
@@ -423,10 +423,10 @@ namespace SollaBex.Model.PaintCode {
             lightningPath.LineTo(frame.Left + frame.Width * 0.53623f, frame.Top + frame.Height * 0.18116f);
             whiteBalance_FlashPaint.Reset();
             whiteBalance_FlashPaint.IsAntialias = true;
-            SKPaint kee = Helpers.PaintWithAlpha(255);
+            SKPaint layerPaint = Helpers.PaintWithAlpha(255);
             // This is the same two-layer shadow sequence as in the daylight icon. The SaveLayer
             // and Restore pairs and the order of Translate, draw, cut-out and fill must be kept.
-            canvas.SaveLayer(kee);
+            canvas.SaveLayer(layerPaint);
             canvas.Translate(shadowToUse.dx, shadowToUse.dy);
             SKPaint p = whiteBalance_FlashPaint.Clone();
             shadowToUse.setBlurOfPaint(p);
