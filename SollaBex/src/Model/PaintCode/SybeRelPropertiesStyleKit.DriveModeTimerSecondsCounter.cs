@@ -11,7 +11,6 @@ namespace SollaBex.Model.PaintCode
          public static void drawDriveMode_TimerSecondsCounter(SKCanvas canvas, Context context, SKRect frame, float r, float g, float b, float fontSize, string timerSeconds, string timerCount)
          {
              //// General Declarations
-             var cgContext = canvas;
              // The path and paints are shared objects from ShapeGroup09 that are reset and
              // refilled on every call, so two draws of this icon at once on different threads
              // would overwrite each other's geometry and colours.
@@ -61,7 +60,7 @@ namespace SollaBex.Model.PaintCode
              bezierPaint.IsAntialias = true;
              bezierPaint.Style = SKPaintStyle.Fill;
              bezierPaint.Color = name;
-             cgContext.DrawPath(bezierPath, bezierPaint);
+             canvas.DrawPath(bezierPath, bezierPaint);
              
              // Each text edge is rounded to a whole pixel with Floor(x + 0.5), so a 100x100 frame
              // puts this box at (59, 66)-(100, 100); the box spans the right 41% of the frame and
@@ -80,13 +79,13 @@ namespace SollaBex.Model.PaintCode
              
              // Save and Restore bracket the clip and translate, so the second text and any later
              // drawing on the canvas start from the caller's state.
-             cgContext.Save();
-             cgContext.ClipRect(timerSecondsTextRect);
+             canvas.Save();
+             canvas.ClipRect(timerSecondsTextRect);
              // The layout draws from its own origin, so the canvas is moved to the box's top-left
              // corner first.
-             cgContext.Translate(timerSecondsTextRect.Left, timerSecondsTextRect.Top);
+             canvas.Translate(timerSecondsTextRect.Left, timerSecondsTextRect.Top);
              textContent3Layout.draw(canvas);
-             cgContext.Restore();
+             canvas.Restore();
              
              // The count box sits in the top 34% of the same right-hand column, above the seconds
              // box, so the two texts never overlap.
@@ -100,11 +99,11 @@ namespace SollaBex.Model.PaintCode
 
              var textContent2Layout = ShapeGroup09.Layout2.get((int)(timerCountTextRect.Width), SKTextAlign.Center, timerCount, textContent2Paint);
              
-             cgContext.Save();
-             cgContext.ClipRect(timerCountTextRect);
-             cgContext.Translate(timerCountTextRect.Left, timerCountTextRect.Top);
+             canvas.Save();
+             canvas.ClipRect(timerCountTextRect);
+             canvas.Translate(timerCountTextRect.Left, timerCountTextRect.Top);
              textContent2Layout.draw(canvas);
-             cgContext.Restore();
+             canvas.Restore();
          }
     }
 }

@@ -28,9 +28,6 @@ namespace SollaBex.Model.PaintCode
             //// Color Declarations
             var fillColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
-            // Variable Declarations
-            var fillColor2 = fillColor;
-
             //// glyph_text Drawing
             var glyph_textPath = ListStyles.Path1;
             // Reset clears whatever contours the previous icon left in this shared path. Without
@@ -226,7 +223,7 @@ namespace SollaBex.Model.PaintCode
             p.Reset();
             p.IsAntialias = true;
             p.Style = SKPaintStyle.Fill;
-            p.Color = fillColor2;
+            p.Color = fillColor;
             // The label is drawn first, but order does not change the result. The label and the
             // bracket shapes do not overlap, and all three fills use the same opaque colour.
             canvas.DrawPath(glyph_textPath, p);
@@ -272,7 +269,7 @@ namespace SollaBex.Model.PaintCode
             p.Reset();
             p.IsAntialias = true;
             p.Style = SKPaintStyle.Fill;
-            p.Color = fillColor2;
+            p.Color = fillColor;
             canvas.DrawPath(subframePath, p);
 
             //// Subbox Drawing
@@ -310,7 +307,7 @@ namespace SollaBex.Model.PaintCode
             p.Reset();
             p.IsAntialias = true;
             p.Style = SKPaintStyle.Fill;
-            p.Color = fillColor2;
+            p.Color = fillColor;
             // All three paths stay alive in ListStyles after this call and are cleared on the next
             // call, so no path is disposed here.
             canvas.DrawPath(subboxPath, p);

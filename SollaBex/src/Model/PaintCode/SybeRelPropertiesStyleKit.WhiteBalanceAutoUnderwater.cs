@@ -66,12 +66,11 @@ namespace SollaBex.Model.PaintCode
 			// it; the fill at line 53 is therefore drawn at the untranslated position, on top of
 			// its shadow.
 			canvas.Translate(paintCodeShadow3.dx, paintCodeShadow3.dy);
-			SKPath forEntireDrawing_Path = effect;
 			// A clone carries the blur so the shared paint stays unblurred for the real fill; the
 			// clone is disposed on line 49 after its last use as a layer paint.
 			SKPaint skpaint4 = skpaint.Clone();
 			paintCodeShadow3.setBlurOfPaint(skpaint4);
-			canvas.DrawPath(forEntireDrawing_Path, skpaint4);
+			canvas.DrawPath(effect, skpaint4);
 			// With SrcIn, the inner layer's solid colour is kept only where the blurred silhouette
 			// already has coverage, turning the silhouette into a shadow of paintCodeShadow3.color
 			// with the silhouette's alpha.
@@ -89,7 +88,7 @@ namespace SollaBex.Model.PaintCode
 			// shadow.
 			skpaint.Style = SKPaintStyle.Fill;
 			skpaint.Color = skcolor;
-			canvas.DrawPath(forEntireDrawing_Path, skpaint);
+			canvas.DrawPath(effect, skpaint);
 			// The text layer path holds the "AWB" letterforms and a rounded frame around them.
 			// Letters and frame are separate closed subpaths in one path, so the letters overlap
 			// the frame's area.
@@ -202,10 +201,9 @@ namespace SollaBex.Model.PaintCode
 			// As on line 40, this offset lives inside the layer and is undone by the Restore on
 			// line 161.
 			canvas.Translate(paintCodeShadow3.dx, paintCodeShadow3.dy);
-			SKPath effect2 = textLayer_Path;
 			SKPaint skpaint7 = skpaint.Clone();
 			paintCodeShadow3.setBlurOfPaint(skpaint7);
-			canvas.DrawPath(effect2, skpaint7);
+			canvas.DrawPath(textLayer_Path, skpaint7);
 			skpaint7.BlendMode = SKBlendMode.SrcIn;
 			canvas.SaveLayer(skpaint7);
 			canvas.DrawColor(paintCodeShadow3.color, SKBlendMode.Src);
@@ -216,7 +214,7 @@ namespace SollaBex.Model.PaintCode
 			canvas.Restore();
 			skpaint.Style = SKPaintStyle.Fill;
 			skpaint.Color = skcolor;
-			canvas.DrawPath(effect2, skpaint);
+			canvas.DrawPath(textLayer_Path, skpaint);
 		}
 	}
 }

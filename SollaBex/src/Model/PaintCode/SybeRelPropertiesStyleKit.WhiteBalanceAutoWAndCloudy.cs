@@ -12,7 +12,6 @@ namespace SollaBex.Model.PaintCode {
         /// </summary>
         public static void drawWhiteBalance_AutoW(SKCanvas canvas, Context context, SKRect frame, float r, float g, bool showShadow, float b, float fontSize) {
             SKPaint whiteFillAuto35 = ToolbarStyles.Paint1;
-            var _969696100 = Helpers.ColorFromArgb(0xFF, 50, 50, 50);
             // Two shadow descriptors are always built, and showShadow only picks which one is
             // used. The "off" shadow has alpha 0, so the shadow pass still runs but paints nothing
             // visible. Both descriptors come from shared ToolbarStyles slots, so they hold the
