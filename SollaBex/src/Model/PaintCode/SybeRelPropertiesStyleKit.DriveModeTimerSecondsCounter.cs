@@ -17,7 +17,7 @@ namespace SollaBex.Model.PaintCode
              var bezierPaint = ShapeGroup09.Paint1;
              
              //// Color Declarations
-             var name = Helpers.ColorFromArgb(1*255,(byte)(r*255),(byte)(g*255),(byte)(b*255));
+             var fillColor = Helpers.ColorFromArgb(1*255,(byte)(r*255),(byte)(g*255),(byte)(b*255));
              
              //// Bezier Drawing
              var bezierPath = ShapeGroup09.Path1;
@@ -59,7 +59,7 @@ namespace SollaBex.Model.PaintCode
              bezierPaint.Reset();
              bezierPaint.IsAntialias = true;
              bezierPaint.Style = SKPaintStyle.Fill;
-             bezierPaint.Color = name;
+             bezierPaint.Color = fillColor;
              canvas.DrawPath(bezierPath, bezierPaint);
              
              // Each text edge is rounded to a whole pixel with Floor(x + 0.5), so a 100x100 frame
@@ -69,7 +69,7 @@ namespace SollaBex.Model.PaintCode
              var textContent3Paint = ShapeGroup09.Paint2;
              textContent3Paint.Reset();
              textContent3Paint.IsAntialias = true;
-             textContent3Paint.Color = name;
+             textContent3Paint.Color = fillColor;
              textContent3Paint.Typeface = TypefaceManager.GetTypeface("system.ttf");
              textContent3Paint.TextSize = fontSize;
              
@@ -93,7 +93,7 @@ namespace SollaBex.Model.PaintCode
              var textContent2Paint = ShapeGroup09.Paint3;
              textContent2Paint.Reset();
              textContent2Paint.IsAntialias = true;
-             textContent2Paint.Color = name;
+             textContent2Paint.Color = fillColor;
              textContent2Paint.Typeface = TypefaceManager.GetTypeface("system.ttf");
              textContent2Paint.TextSize = fontSize;
 

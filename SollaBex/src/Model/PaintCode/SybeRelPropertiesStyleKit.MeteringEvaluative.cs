@@ -18,25 +18,25 @@ namespace SollaBex.Model.PaintCode
             SKPaint paint = ShapeGroup14.Paint1;
             // The visible shadow is black at 75% alpha, offset 1,1 with no blur. 0.75f * 255 =
             // 191.25, which the byte cast truncates to 191.
-            PaintCodeShadow shadow = ShapeGroup14.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, (byte)(0.75f * 255)), 1, 1, 0);
+            PaintCodeShadow visibleShadow = ShapeGroup14.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, (byte)(0.75f * 255)), 1, 1, 0);
             // The fallback shadow has zero alpha, so when showShadow is false the same shadow
             // passes still run but leave nothing visible. Its offset of 3,3 and blur of 5
             // therefore have no visible effect.
-            PaintCodeShadow test = ShapeGroup14.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3, 3, 5);
+            PaintCodeShadow hiddenShadow = ShapeGroup14.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3, 3, 5);
 
             // Each channel is scaled to a byte by truncation, not rounding. For example, 0.5f
             // gives 127.5, which becomes 127. Alpha is always 255.
             SKColor ringColor = Helpers.ColorFromArgb(255, (byte)(r * 255.0f), (byte)(g * 255.0f), (byte)(b * 255.0f));
             // Choosing a shadow value instead of branching keeps the three drawing sequences below
             // identical for both settings.
-            PaintCodeShadow showsShadow = showShadow ? shadow : test;
+            PaintCodeShadow shadowToUse = showShadow ? visibleShadow : hiddenShadow;
 
             // The oval's edges are snapped to whole pixels with floor(x + 0.5), which rounds
             // halves upward. For a 70-wide frame, the left edge is 0.37143 * 70 + 0.5 = 26.5,
             // which floors to 26. The right edge is 0.64 * 70 + 0.5 = 45.3, which floors to 45.
             // That gives an oval 19 pixels wide, centred a little off the frame's middle. Only
             // this shape is snapped; the other two paths use unrounded fractions.
-            var drawX = new SKRect(frame.Left + (float)Math.Floor(frame.Width * 0.37143f + 0.5f),
+            var ovalRect = new SKRect(frame.Left + (float)Math.Floor(frame.Width * 0.37143f + 0.5f),
                                    frame.Top + (float)Math.Floor(frame.Height * 0.36f + 0.5f),
                                    frame.Left + (float)Math.Floor(frame.Width * 0.64f + 0.5f),
                                    frame.Top + (float)Math.Floor(frame.Height * 0.62857f + 0.5f));
@@ -45,7 +45,7 @@ namespace SollaBex.Model.PaintCode
             // drawing this icon at the same time would overwrite each other's geometry.
             SKPath path1 = ShapeGroup14.Path1;
             path1.Reset();
-            path1.AddOval(drawX);
+            path1.AddOval(ovalRect);
 
             // The shared Paint1 is reset so that style, colour or blend settings left over from
             // another drawing routine do not leak into this one. The same reset is repeated before
@@ -59,22 +59,22 @@ namespace SollaBex.Model.PaintCode
             canvas.SaveLayer(layerPaintOval);
             // This offset is undone by the Restore that closes this layer, so the filled shape
             // drawn afterwards sits at its true position.
-            canvas.Translate(showsShadow.dx, showsShadow.dy);
-            var fillPaintWindowShadow = paint.Clone();
-            showsShadow.setBlurOfPaint(fillPaintWindowShadow);
+            canvas.Translate(shadowToUse.dx, shadowToUse.dy);
+            var ovalShadowPaint = paint.Clone();
+            shadowToUse.setBlurOfPaint(ovalShadowPaint);
             // The blurred shape is drawn first to act as the alpha mask that the colour fill is
             // clipped to.
-            canvas.DrawPath(path1, fillPaintWindowShadow);
+            canvas.DrawPath(path1, ovalShadowPaint);
             // SrcIn keeps the nested layer only where the mask has coverage. When that layer
             // restores, the canvas-wide colour fill is cut down to the blurred outline.
-            fillPaintWindowShadow.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(fillPaintWindowShadow);
+            ovalShadowPaint.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(ovalShadowPaint);
             // Src writes the shadow colour, including its own alpha, without blending, so the
             // mask's coverage alone decides how opaque the shadow is.
-            canvas.DrawColor(showsShadow.color, SKBlendMode.Src);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
             // The clone is disposed only after the nested layer that uses it has been restored.
-            fillPaintWindowShadow.Dispose();
+            ovalShadowPaint.Dispose();
             canvas.Restore();
             // The solid shape is painted after the shadow so it sits on top, and with no offset.
             paint.Style = SKPaintStyle.Fill;
@@ -149,16 +149,16 @@ namespace SollaBex.Model.PaintCode
             paint.IsAntialias = true;
             SKPaint layerPaintBody = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaintBody);
-            canvas.Translate(showsShadow.dx, showsShadow.dy);
+            canvas.Translate(shadowToUse.dx, shadowToUse.dy);
 
-            var s1 = paint.Clone();
-            showsShadow.setBlurOfPaint(s1);
-            canvas.DrawPath(path2, s1);
-            s1.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(s1);
-            canvas.DrawColor(showsShadow.color, SKBlendMode.Src);
+            var frameShadowPaint = paint.Clone();
+            shadowToUse.setBlurOfPaint(frameShadowPaint);
+            canvas.DrawPath(path2, frameShadowPaint);
+            frameShadowPaint.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(frameShadowPaint);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
-            s1.Dispose();
+            frameShadowPaint.Dispose();
 
             canvas.Restore();
             paint.Style = SKPaintStyle.Fill;
@@ -198,15 +198,15 @@ namespace SollaBex.Model.PaintCode
             paint.IsAntialias = true;
             SKPaint layerPaint = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint);
-            canvas.Translate(showsShadow.dx, showsShadow.dy);
-            var s2 = paint.Clone();
-            showsShadow.setBlurOfPaint(s2);
-            canvas.DrawPath(path3, s2);
-            s2.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(s2);
-            canvas.DrawColor(showsShadow.color, SKBlendMode.Src);
+            canvas.Translate(shadowToUse.dx, shadowToUse.dy);
+            var ringShadowPaint = paint.Clone();
+            shadowToUse.setBlurOfPaint(ringShadowPaint);
+            canvas.DrawPath(path3, ringShadowPaint);
+            ringShadowPaint.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(ringShadowPaint);
+            canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
             canvas.Restore();
-            s2.Dispose();
+            ringShadowPaint.Dispose();
 
             canvas.Restore();
             paint.Style = SKPaintStyle.Fill;

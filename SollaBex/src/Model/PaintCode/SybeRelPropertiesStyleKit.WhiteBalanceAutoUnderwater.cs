@@ -17,43 +17,43 @@ namespace SollaBex.Model.PaintCode
 			SKPaint skpaint = ShapeGroup12.Paint1;
 			// Shadow colour is black at alpha 191 of 255 (about 75%), offset one unit right and
 			// down, with no blur.
-			PaintCodeShadow paintCodeShadow = ShapeGroup12.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1f, 1f, 0f);
-			PaintCodeShadow paintCodeShadow2 = ShapeGroup12.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3f, 3f, 5f);
+			PaintCodeShadow visibleShadow = ShapeGroup12.Shadow1.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 191), 1f, 1f, 0f);
+			PaintCodeShadow hiddenShadow = ShapeGroup12.Shadow2.get(PaintCodeColor.colorByChangingAlpha(Helpers.ColorBlack, 0), 3f, 3f, 5f);
 			// Each component is scaled to a byte by truncation, so 0.5 gives 127, not 128. A value
 			// above 1 or below 0 does not clamp: the float-to-byte cast is unchecked here, so
 			// out-of-range input yields an unrelated byte rather than 255 or 0.
-			SKColor skcolor = Helpers.ColorFromArgb(byte.MaxValue, (byte)(r * 255f), (byte)(g * 255f), (byte)(b * 255f));
+			SKColor fillColor = Helpers.ColorFromArgb(byte.MaxValue, (byte)(r * 255f), (byte)(g * 255f), (byte)(b * 255f));
 			// Both shadows are always built, and one of them is always drawn. When showShadow is
 			// false the shadow used has alpha 0, so the shadow pass still runs but deposits
 			// nothing visible; the offset and blur of that shadow (3, 3, blur 5) then do not
 			// matter.
-			PaintCodeShadow paintCodeShadow3 = showShadow ? paintCodeShadow : paintCodeShadow2;
+			PaintCodeShadow shadowToUse = showShadow ? visibleShadow : hiddenShadow;
 			// The path objects and the paint come from ShapeGroup12 and are reset and rebuilt on
 			// every call instead of allocated, so this method is not reentrant: two concurrent
 			// calls would overwrite each other's geometry and paint.
-			SKPath effect = ShapeGroup12.Path1;
-			effect.Reset();
+			SKPath fishPath = ShapeGroup12.Path1;
+			fishPath.Reset();
 			// First subpath: a small closed circle-like ring around (0.243, 0.663), drawn as four
 			// cubics; it sits inside the fish body below, so under the path's default fill rule
 			// its area is not punched out and it renders as part of the filled shape.
-			effect.MoveTo(frame.Left + frame.Width * 0.24275f, frame.Top + frame.Height * 0.63043f);
-			effect.CubicTo(frame.Left + frame.Width * 0.22474f, frame.Top + frame.Height * 0.63043f, frame.Left + frame.Width * 0.21014f, frame.Top + frame.Height * 0.64503f, frame.Left + frame.Width * 0.21014f, frame.Top + frame.Height * 0.66304f);
-			effect.CubicTo(frame.Left + frame.Width * 0.21014f, frame.Top + frame.Height * 0.68105f, frame.Left + frame.Width * 0.22474f, frame.Top + frame.Height * 0.69565f, frame.Left + frame.Width * 0.24275f, frame.Top + frame.Height * 0.69565f);
-			effect.CubicTo(frame.Left + frame.Width * 0.26076f, frame.Top + frame.Height * 0.69565f, frame.Left + frame.Width * 0.27536f, frame.Top + frame.Height * 0.68105f, frame.Left + frame.Width * 0.27536f, frame.Top + frame.Height * 0.66304f);
-			effect.CubicTo(frame.Left + frame.Width * 0.27536f, frame.Top + frame.Height * 0.65344f, frame.Left + frame.Width * 0.27121f, frame.Top + frame.Height * 0.6448f, frame.Left + frame.Width * 0.2646f, frame.Top + frame.Height * 0.63883f);
-			effect.CubicTo(frame.Left + frame.Width * 0.25882f, frame.Top + frame.Height * 0.63361f, frame.Left + frame.Width * 0.25116f, frame.Top + frame.Height * 0.63043f, frame.Left + frame.Width * 0.24275f, frame.Top + frame.Height * 0.63043f);
-			effect.Close();
+			fishPath.MoveTo(frame.Left + frame.Width * 0.24275f, frame.Top + frame.Height * 0.63043f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.22474f, frame.Top + frame.Height * 0.63043f, frame.Left + frame.Width * 0.21014f, frame.Top + frame.Height * 0.64503f, frame.Left + frame.Width * 0.21014f, frame.Top + frame.Height * 0.66304f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.21014f, frame.Top + frame.Height * 0.68105f, frame.Left + frame.Width * 0.22474f, frame.Top + frame.Height * 0.69565f, frame.Left + frame.Width * 0.24275f, frame.Top + frame.Height * 0.69565f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.26076f, frame.Top + frame.Height * 0.69565f, frame.Left + frame.Width * 0.27536f, frame.Top + frame.Height * 0.68105f, frame.Left + frame.Width * 0.27536f, frame.Top + frame.Height * 0.66304f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.27536f, frame.Top + frame.Height * 0.65344f, frame.Left + frame.Width * 0.27121f, frame.Top + frame.Height * 0.6448f, frame.Left + frame.Width * 0.2646f, frame.Top + frame.Height * 0.63883f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.25882f, frame.Top + frame.Height * 0.63361f, frame.Left + frame.Width * 0.25116f, frame.Top + frame.Height * 0.63043f, frame.Left + frame.Width * 0.24275f, frame.Top + frame.Height * 0.63043f);
+			fishPath.Close();
 			// Second subpath: the fish body and tail, closed back at its start point (0.4157,
 			// 0.5145).
-			effect.MoveTo(frame.Left + frame.Width * 0.4157f, frame.Top + frame.Height * 0.5145f);
-			effect.CubicTo(frame.Left + frame.Width * 0.50606f, frame.Top + frame.Height * 0.51651f, frame.Left + frame.Width * 0.6096f, frame.Top + frame.Height * 0.54324f, frame.Left + frame.Width * 0.72521f, frame.Top + frame.Height * 0.65019f);
-			effect.CubicTo(frame.Left + frame.Width * 0.81326f, frame.Top + frame.Height * 0.58696f, frame.Left + frame.Width * 0.8209f, frame.Top + frame.Height * 0.58696f, frame.Left + frame.Width * 0.92029f, frame.Top + frame.Height * 0.53866f);
-			effect.CubicTo(frame.Left + frame.Width * 0.92029f, frame.Top + frame.Height * 0.67014f, frame.Left + frame.Width * 0.91921f, frame.Top + frame.Height * 0.78586f, frame.Left + frame.Width * 0.92029f, frame.Top + frame.Height * 0.90902f);
-			effect.CubicTo(frame.Left + frame.Width * 0.83213f, frame.Top + frame.Height * 0.87326f, frame.Left + frame.Width * 0.83619f, frame.Top + frame.Height * 0.86876f, frame.Left + frame.Width * 0.72421f, frame.Top + frame.Height * 0.79092f);
-			effect.CubicTo(frame.Left + frame.Width * 0.61349f, frame.Top + frame.Height * 0.93182f, frame.Left + frame.Width * 0.50033f, frame.Top + frame.Height * 0.94928f, frame.Left + frame.Width * 0.4157f, frame.Top + frame.Height * 0.94928f);
-			effect.CubicTo(frame.Left + frame.Width * 0.29338f, frame.Top + frame.Height * 0.94928f, frame.Left + frame.Width * 0.16836f, frame.Top + frame.Height * 0.88835f, frame.Left + frame.Width * 0.08696f, frame.Top + frame.Height * 0.74315f);
-			effect.CubicTo(frame.Left + frame.Width * 0.17126f, frame.Top + frame.Height * 0.59118f, frame.Left + frame.Width * 0.27907f, frame.Top + frame.Height * 0.51147f, frame.Left + frame.Width * 0.4157f, frame.Top + frame.Height * 0.5145f);
-			effect.Close();
+			fishPath.MoveTo(frame.Left + frame.Width * 0.4157f, frame.Top + frame.Height * 0.5145f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.50606f, frame.Top + frame.Height * 0.51651f, frame.Left + frame.Width * 0.6096f, frame.Top + frame.Height * 0.54324f, frame.Left + frame.Width * 0.72521f, frame.Top + frame.Height * 0.65019f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.81326f, frame.Top + frame.Height * 0.58696f, frame.Left + frame.Width * 0.8209f, frame.Top + frame.Height * 0.58696f, frame.Left + frame.Width * 0.92029f, frame.Top + frame.Height * 0.53866f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.92029f, frame.Top + frame.Height * 0.67014f, frame.Left + frame.Width * 0.91921f, frame.Top + frame.Height * 0.78586f, frame.Left + frame.Width * 0.92029f, frame.Top + frame.Height * 0.90902f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.83213f, frame.Top + frame.Height * 0.87326f, frame.Left + frame.Width * 0.83619f, frame.Top + frame.Height * 0.86876f, frame.Left + frame.Width * 0.72421f, frame.Top + frame.Height * 0.79092f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.61349f, frame.Top + frame.Height * 0.93182f, frame.Left + frame.Width * 0.50033f, frame.Top + frame.Height * 0.94928f, frame.Left + frame.Width * 0.4157f, frame.Top + frame.Height * 0.94928f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.29338f, frame.Top + frame.Height * 0.94928f, frame.Left + frame.Width * 0.16836f, frame.Top + frame.Height * 0.88835f, frame.Left + frame.Width * 0.08696f, frame.Top + frame.Height * 0.74315f);
+			fishPath.CubicTo(frame.Left + frame.Width * 0.17126f, frame.Top + frame.Height * 0.59118f, frame.Left + frame.Width * 0.27907f, frame.Top + frame.Height * 0.51147f, frame.Left + frame.Width * 0.4157f, frame.Top + frame.Height * 0.5145f);
+			fishPath.Close();
 			// Reset clears whatever the previous draw left on the shared paint before
 			// anti-aliasing is set again.
 			skpaint.Reset();
@@ -65,20 +65,20 @@ namespace SollaBex.Model.PaintCode
 			// The translation is applied inside the saved layer, so the Restore on line 50 undoes
 			// it; the fill at line 53 is therefore drawn at the untranslated position, on top of
 			// its shadow.
-			canvas.Translate(paintCodeShadow3.dx, paintCodeShadow3.dy);
+			canvas.Translate(shadowToUse.dx, shadowToUse.dy);
 			// A clone carries the blur so the shared paint stays unblurred for the real fill; the
 			// clone is disposed on line 49 after its last use as a layer paint.
 			SKPaint skpaint4 = skpaint.Clone();
-			paintCodeShadow3.setBlurOfPaint(skpaint4);
-			canvas.DrawPath(effect, skpaint4);
+			shadowToUse.setBlurOfPaint(skpaint4);
+			canvas.DrawPath(fishPath, skpaint4);
 			// With SrcIn, the inner layer's solid colour is kept only where the blurred silhouette
-			// already has coverage, turning the silhouette into a shadow of paintCodeShadow3.color
+			// already has coverage, turning the silhouette into a shadow of shadowToUse.color
 			// with the silhouette's alpha.
 			skpaint4.BlendMode = SKBlendMode.SrcIn;
 			canvas.SaveLayer(skpaint4);
 			// Src replaces the layer's contents outright with the shadow colour; the SrcIn mask is
 			// then applied when this layer is restored.
-			canvas.DrawColor(paintCodeShadow3.color, SKBlendMode.Src);
+			canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
 			// This Restore merges the coloured layer through skpaint4, and must come before
 			// skpaint4 is disposed.
 			canvas.Restore();
@@ -87,8 +87,8 @@ namespace SollaBex.Model.PaintCode
 			// The fill is drawn after both layers are restored, so the shape lies above its
 			// shadow.
 			skpaint.Style = SKPaintStyle.Fill;
-			skpaint.Color = skcolor;
-			canvas.DrawPath(effect, skpaint);
+			skpaint.Color = fillColor;
+			canvas.DrawPath(fishPath, skpaint);
 			// The text layer path holds the "AWB" letterforms and a rounded frame around them.
 			// Letters and frame are separate closed subpaths in one path, so the letters overlap
 			// the frame's area.
@@ -200,20 +200,20 @@ namespace SollaBex.Model.PaintCode
 			canvas.SaveLayer(skpaint5);
 			// As on line 40, this offset lives inside the layer and is undone by the Restore on
 			// line 161.
-			canvas.Translate(paintCodeShadow3.dx, paintCodeShadow3.dy);
+			canvas.Translate(shadowToUse.dx, shadowToUse.dy);
 			SKPaint skpaint7 = skpaint.Clone();
-			paintCodeShadow3.setBlurOfPaint(skpaint7);
+			shadowToUse.setBlurOfPaint(skpaint7);
 			canvas.DrawPath(textLayer_Path, skpaint7);
 			skpaint7.BlendMode = SKBlendMode.SrcIn;
 			canvas.SaveLayer(skpaint7);
-			canvas.DrawColor(paintCodeShadow3.color, SKBlendMode.Src);
+			canvas.DrawColor(shadowToUse.color, SKBlendMode.Src);
 			canvas.Restore();
 			// The blurred clone is disposed only after the layer that used it as its paint has
 			// been restored.
 			skpaint7.Dispose();
 			canvas.Restore();
 			skpaint.Style = SKPaintStyle.Fill;
-			skpaint.Color = skcolor;
+			skpaint.Color = fillColor;
 			canvas.DrawPath(textLayer_Path, skpaint);
 		}
 	}
