@@ -274,7 +274,7 @@ namespace SollaBex.Model.PaintCode {
             SkiaSharp.SKColor cRGBColor = Helpers.ColorFromArgb((255), (byte)((r * 255)), (byte)((g * 255)), (byte)((b * 255)));
 
             //// Frames
-            SkiaSharp.SKRect spare = 
+            SkiaSharp.SKRect textRect = 
                 new SkiaSharp.SKRect(
                     frame.Left, 
                     frame.Top, 
@@ -291,18 +291,18 @@ namespace SollaBex.Model.PaintCode {
             paint.TextSize = fontSize;
             // The wrap width is the rounded frame width. Text wider than that wraps onto more
             // lines, and layout.getHeight grows with it.
-            StaticLayout layout = SybeRelPropertiesStyleKit.TextStyles.Layout1.get((int)spare.Width, SkiaSharp.SKTextAlign.Center, customText, paint);
+            StaticLayout layout = SybeRelPropertiesStyleKit.TextStyles.Layout1.get((int)textRect.Width, SkiaSharp.SKTextAlign.Center, customText, paint);
 
             // Save pairs with the Restore below. Without it, the clip and vertical offset would
             // stay on the canvas for later drawing.
             canvas.Save();
             // The clip uses the rounded frame, so wrapped lines that overflow the frame height are
             // cut off at its edges.
-            canvas.ClipRect(spare, SkiaSharp.SKClipOperation.Intersect,false);
+            canvas.ClipRect(textRect, SkiaSharp.SKClipOperation.Intersect,false);
             // This centres the block vertically. For example, a 50-high frame with a 20-high
             // layout is moved down by (50 − 20) / 2 = 15. If the layout is taller than the frame,
             // the offset is negative and the text starts above the frame top.
-            canvas.Translate(spare.Left, spare.Top + (spare.Height - layout.getHeight()) / 2);
+            canvas.Translate(textRect.Left, textRect.Top + (textRect.Height - layout.getHeight()) / 2);
             layout.draw(canvas);
 
             canvas.Restore();

@@ -19,7 +19,7 @@ namespace SollaBex.Model.PaintCode{
 			// The channels r, g and b are expected in 0..1 and scaled to 0..255 by a cast that
 			// truncates: 0.5 gives 127, not 128, and 1 gives 255. Alpha is always 255, so the icon
 			// is always opaque.
-			var colorVar = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+			var fillColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
 			//Local Variables
 			var ovalRect	= new SkiaSharp.SKRect(frame. Left + 4, frame. Top + 4, frame. Left + 103, frame. Top + 75);
@@ -57,7 +57,7 @@ namespace SollaBex.Model.PaintCode{
 			PaintFill.		Reset();
 			PaintFill.		IsAntialias = true;
 			PaintFill.		Style = SkiaSharp.SKPaintStyle.Fill;
-			PaintFill.		Color = colorVar;
+			PaintFill.		Color = fillColor;
 			// Each shape is drawn as soon as it is built, all in the same colour. Overlaps between
 			// shapes therefore do not change the result, and the order of the blocks only matters
 			// if the colours ever differ.
@@ -84,7 +84,7 @@ namespace SollaBex.Model.PaintCode{
 			PaintFill.		Reset();
 			PaintFill.		IsAntialias = true;
 			PaintFill.		Style = SkiaSharp.SKPaintStyle.Fill;
-			PaintFill.		Color = colorVar;
+			PaintFill.		Color = fillColor;
 			canvas.			DrawPath(bezier2Path, PaintFill);
 			var ovalRect3	= new SkiaSharp.SKRect(frame. Left + 43, frame. Top + 39, frame. Left + 139, frame. Top + 110);
 			// Third frame: the same L shape as the previous one, shifted by another 0.12 (x to
@@ -105,7 +105,7 @@ namespace SollaBex.Model.PaintCode{
 			PaintFill.		Reset();
 			PaintFill.		IsAntialias = true;
 			PaintFill.		Style = SkiaSharp.SKPaintStyle.Fill;
-			PaintFill.		Color = colorVar;
+			PaintFill.		Color = fillColor;
 			// The third frame must stay within the right edge at 0.92667 of the width, which
 			// leaves room for the mark at the bottom right.
 			canvas.			DrawPath(bezier3Path, PaintFill);
@@ -151,7 +151,7 @@ namespace SollaBex.Model.PaintCode{
 			PaintFill.		Reset();
 			PaintFill.		IsAntialias = true;
 			PaintFill.		Style = SkiaSharp.SKPaintStyle.Fill;
-			PaintFill.		Color = colorVar;
+			PaintFill.		Color = fillColor;
 			canvas.			DrawPath(bezier4Path, PaintFill);
 			var ovalRect5	= new SkiaSharp.SKRect(frame. Left + 122, frame. Top + 117, frame. Left + 139, frame. Top + 142);
 			// A small L shape at the bottom right: a vertical bar 0.04 wide (x 0.81333 to 0.85333)
@@ -172,7 +172,7 @@ namespace SollaBex.Model.PaintCode{
 			PaintFill.		Reset();
 			PaintFill.		IsAntialias = true;
 			PaintFill.		Style = SkiaSharp.SKPaintStyle.Fill;
-			PaintFill.		Color = colorVar;
+			PaintFill.		Color = fillColor;
 			canvas.			DrawPath(bezier5Path, PaintFill);
 
         }
@@ -188,7 +188,7 @@ namespace SollaBex.Model.PaintCode{
 			var PaintFill = DriveModeSilentResources.Paint1;
 			// Same conversion as the other icon: a 0..1 channel is truncated to a byte, so 0.5
 			// gives 127 and 1 gives 255. The icon is always opaque.
-			var colorVar = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+			var fillColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
 			//Local Variables
 			var ovalRect	= new SkiaSharp.SKRect(frame. Left + 4, frame. Top + 4, frame. Left + 103, frame. Top + 75);
@@ -213,7 +213,7 @@ namespace SollaBex.Model.PaintCode{
 			PaintFill.		Reset();
 			PaintFill.		IsAntialias = true;
 			PaintFill.		Style = SkiaSharp.SKPaintStyle.Fill;
-			PaintFill.		Color = colorVar;
+			PaintFill.		Color = fillColor;
 			canvas.			DrawPath(bezierPath, PaintFill);
 			var ovalRect2	= new SkiaSharp.SKRect(frame. Left + 125, frame. Top + 5, frame. Left + 146.63f, frame. Top + 33.31f);
 			// The curved top-right outline, identical to the fourth shape of the continuous icon.
@@ -256,7 +256,7 @@ namespace SollaBex.Model.PaintCode{
 			PaintFill.		Reset();
 			PaintFill.		IsAntialias = true;
 			PaintFill.		Style = SkiaSharp.SKPaintStyle.Fill;
-			PaintFill.		Color = colorVar;
+			PaintFill.		Color = fillColor;
 			canvas.			DrawPath(bezier2Path, PaintFill);
 
 		}

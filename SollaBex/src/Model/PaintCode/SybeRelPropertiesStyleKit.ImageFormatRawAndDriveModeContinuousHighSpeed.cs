@@ -20,7 +20,7 @@ namespace SollaBex.Model.PaintCode
             SKPaint paint = ButtonStyles.Paint1;
                 // Alpha is fixed at 255, so the icon is always drawn fully opaque whatever colour
                 // is passed.
-                SKColor epx = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+                SKColor fillColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
                 //// Rectangle Drawing
                 var rectanglePath = new SKRect((float)(frame.Left + Math.Floor((frame.Width - 108) * 0.5f + 0.5f)), (float)(frame.Top + Math.Floor((frame.Height - 64) * 0.5f + 0.5f)), (float)(frame.Left + Math.Floor((frame.Width - 108) * 0.5f + 0.5f)) + 108, (float)(frame.Top + Math.Floor((frame.Height - 64) * 0.5f + 0.5f)) + 64);
@@ -122,7 +122,7 @@ namespace SollaBex.Model.PaintCode
                 paint.Reset();
                 paint.IsAntialias = true;
                 paint.Style = SKPaintStyle.Fill;
-                paint.Color = epx;
+                paint.Color = fillColor;
                 canvas.DrawPath(path, paint);
         }
 
@@ -137,7 +137,7 @@ namespace SollaBex.Model.PaintCode
             // before use and this method must not run on two threads at once with other users of
             // those objects.
             SKPaint paint = TabStyles.Paint1;
-                SKColor epx = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+                SKColor fillColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
                 //// Rectangle Drawing
                 var rectanglePath = new SKRect(frame.Left + 4, frame.Top + 4, frame.Left + 103, frame.Top + 75);
@@ -165,7 +165,7 @@ namespace SollaBex.Model.PaintCode
                 paint.Reset();
                 paint.IsAntialias = true;
                 paint.Style = SKPaintStyle.Fill;
-                paint.Color = epx;
+                paint.Color = fillColor;
                 canvas.DrawPath(path, paint);
 
 
@@ -192,7 +192,7 @@ namespace SollaBex.Model.PaintCode
                 paint.Reset();
                 paint.IsAntialias = true;
                 paint.Style = SKPaintStyle.Fill;
-                paint.Color = epx;
+                paint.Color = fillColor;
                 canvas.DrawPath(path2, paint);
 
 
@@ -219,7 +219,7 @@ namespace SollaBex.Model.PaintCode
                 paint.Reset();
                 paint.IsAntialias = true;
                 paint.Style = SKPaintStyle.Fill;
-                paint.Color = epx;
+                paint.Color = fillColor;
                 canvas.DrawPath(path3, paint);
 
 
@@ -254,7 +254,7 @@ namespace SollaBex.Model.PaintCode
                 paint.Reset();
                 paint.IsAntialias = true;
                 paint.Style = SKPaintStyle.Fill;
-                paint.Color = epx;
+                paint.Color = fillColor;
                 canvas.DrawPath(path4, paint);
             }
      

@@ -18,16 +18,16 @@ namespace SollaBex.Model.PaintCode
             var nikPaint = ShapeGroup16.Paint1;
             // With the shadow on, the shadow is black at alpha 191 of 255, offset one unit right
             // and down, with no blur.
-            var showShadowShadow = ShapeGroup16.Shadow1.get(PaintCodeColor.colorByChangingAlpha(ColorBlack, 191), 1f, 1f, 0f);
+            var visibleShadow = ShapeGroup16.Shadow1.get(PaintCodeColor.colorByChangingAlpha(ColorBlack, 191), 1f, 1f, 0f);
             // With the shadow off, the same drawing steps still run, but the shadow colour has
             // alpha 0, so nothing from that pass shows. The 3, 3 offset and blur of 5 have no
             // visible effect at that alpha.
-            var noShadowShadow = ShapeGroup16.Shadow2.get(PaintCodeColor.colorByChangingAlpha(ColorBlack, 0), 3f, 3f, 5f);
+            var hiddenShadow = ShapeGroup16.Shadow2.get(PaintCodeColor.colorByChangingAlpha(ColorBlack, 0), 3f, 3f, 5f);
             // r, g and b are read as fractions from 0 to 1 and scaled to bytes, so 0.5 gives 127.
             // The cast does not clamp, so a value outside 0 to 1 wraps or is undefined rather than
             // saturating.
             var nikColor = ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
-            var shadow = showShadow ? showShadowShadow : noShadowShadow;
+            var shadow = showShadow ? visibleShadow : hiddenShadow;
 
             // The dot's edges are rounded to whole units with Floor(x + 0.5). For a 70 by 70
             // frame, 70 * 0.37143 = 26.0 and 70 * 0.64 = 44.8 becomes 45, giving a dot 19 wide
@@ -44,13 +44,13 @@ namespace SollaBex.Model.PaintCode
             // the shadow clone starts from a plain paint.
             nikPaint.Reset();
             nikPaint.IsAntialias = true;
-            var fsprop2 = PaintWithAlpha(255);
+            var dotLayerPaint = PaintWithAlpha(255);
 
             // The shadow is built in its own layer: draw the shape blurred, then flood the shadow
             // colour with SrcIn, so the colour takes only the shape's coverage. Restoring the
             // layer composites the result onto the canvas. The translate undoes itself at the
             // matching Restore.
-            canvas.SaveLayer(fsprop2);
+            canvas.SaveLayer(dotLayerPaint);
             canvas.Translate(shadow.dx, shadow.dy);
 
             var nikShadow = nikPaint.Clone();
@@ -105,9 +105,9 @@ namespace SollaBex.Model.PaintCode
             // brackets.
             nikPaint.Reset();
             nikPaint.IsAntialias = true;
-            var fsprop8 = PaintWithAlpha(255);
+            var bracketLayerPaint = PaintWithAlpha(255);
 
-            canvas.SaveLayer(fsprop8);
+            canvas.SaveLayer(bracketLayerPaint);
             canvas.Translate(shadow.dx, shadow.dy);
 
             var nikShadow2 = nikPaint.Clone();
@@ -185,9 +185,9 @@ namespace SollaBex.Model.PaintCode
             // last, so it can fall over the bracket and dot fills where it overlaps them.
             nikPaint.Reset();
             nikPaint.IsAntialias = true;
-            var fsprop14 = PaintWithAlpha(255);
+            var frameLayerPaint = PaintWithAlpha(255);
 
-            canvas.SaveLayer(fsprop14);
+            canvas.SaveLayer(frameLayerPaint);
             canvas.Translate(shadow.dx, shadow.dy);
 
             var nikShadow3 = nikPaint.Clone();

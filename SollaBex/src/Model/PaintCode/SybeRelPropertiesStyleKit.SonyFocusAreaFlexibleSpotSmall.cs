@@ -15,7 +15,7 @@ namespace SollaBex.Model.PaintCode
             SKPaint paint = IconStyles2.Paint1;
 
             // Colors
-            var white = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+            var fillColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
             // Rectangle Drawing
             SKRect rectangleRect = new SKRect(frame.Left + 2, frame.Top + 22, frame.Left + 148, frame.Top + 127);
@@ -56,7 +56,7 @@ namespace SollaBex.Model.PaintCode
             paint.Reset();
             paint.IsAntialias = true;
             paint.Style = SKPaintStyle.Fill;
-            paint.Color = white;
+            paint.Color = fillColor;
             canvas.DrawPath(bezierPath, paint);
 
             // Oval Drawing
@@ -70,7 +70,7 @@ namespace SollaBex.Model.PaintCode
             paint.Reset();
             paint.IsAntialias = true;
             paint.Style = SKPaintStyle.Fill;
-            paint.Color = white;
+            paint.Color = fillColor;
             canvas.DrawPath(ovalPath, paint);
 
             // Rectangle 2 Drawing
@@ -89,7 +89,7 @@ namespace SollaBex.Model.PaintCode
             paint.Reset();
             paint.IsAntialias = true;
             paint.Style = SKPaintStyle.Fill;
-            paint.Color = white;
+            paint.Color = fillColor;
             canvas.DrawPath(bezier2Path, paint);
 
             // Rectangle 3 Drawing
@@ -108,7 +108,7 @@ namespace SollaBex.Model.PaintCode
             paint.Reset();
             paint.IsAntialias = true;
             paint.Style = SKPaintStyle.Fill;
-            paint.Color = white;
+            paint.Color = fillColor;
             canvas.DrawPath(bezier3Path, paint);
 
             // Rectangle 4 Drawing
@@ -126,7 +126,7 @@ namespace SollaBex.Model.PaintCode
             paint.Reset();
             paint.IsAntialias = true;
             paint.Style = SKPaintStyle.Fill;
-            paint.Color = white;
+            paint.Color = fillColor;
             canvas.DrawPath(bezier4Path, paint);
 
             // Rectangle 5 Drawing
@@ -144,7 +144,7 @@ namespace SollaBex.Model.PaintCode
             paint.Reset();
             paint.IsAntialias = true;
             paint.Style = SKPaintStyle.Fill;
-            paint.Color = white;
+            paint.Color = fillColor;
             canvas.DrawPath(bezier5Path, paint);
 
             // Bezier 6 Drawing
@@ -190,7 +190,7 @@ namespace SollaBex.Model.PaintCode
             paint.Reset();
             paint.IsAntialias = true;
             paint.Style = SKPaintStyle.Fill;
-            paint.Color = white;
+            paint.Color = fillColor;
             canvas.DrawPath(bezier6Path, paint);
         }
     }
