@@ -33,7 +33,7 @@ public partial class SybeRelPropertiesStyleKit
         var shadowToUse = showShadow ? visibleShadow : hiddenShadow;
 
         // Variable Declarations
-        var circleFrame = new SKRect(frame.Left + (float)System.Math.Floor((float)(frame.Width * 0.36628f + 0.5f)), frame.Top + (float)System.Math.Floor((float)(frame.Height * 0.36047f + 0.5f)), frame.Left + (float)System.Math.Floor((float)(frame.Width * 0.63953f + 0.5f)), frame.Top + (float)System.Math.Floor((float)(frame.Height * 0.63372f + 0.5f)));
+        var circleFrame = new SKRect(frame.Left + (float)System.Math.Floor(frame.Width * 0.36628f + 0.5f), frame.Top + (float)System.Math.Floor(frame.Height * 0.36047f + 0.5f), frame.Left + (float)System.Math.Floor(frame.Width * 0.63953f + 0.5f), frame.Top + (float)System.Math.Floor(frame.Height * 0.63372f + 0.5f));
 
         // Path1 is shared state, so Reset is required. Without it, AddOval would append a second
         // oval to the ovals from earlier calls, and the fill would grow darker or change with each
@@ -208,7 +208,7 @@ public partial class SybeRelPropertiesStyleKit
         var shadowToUse = showShadow ? visibleShadow : hiddenShadow;
 
         // Variable Declarations
-        var circleFrame = new SKRect(frame.Left + (float)System.Math.Floor((float)(frame.Width * 0.36628f + 0.5f)), frame.Top + (float)System.Math.Floor((float)(frame.Height * 0.36047f + 0.5f)), frame.Left + (float)System.Math.Floor((float)(frame.Width * 0.63953f + 0.5f)), frame.Top + (float)System.Math.Floor((float)(frame.Height * 0.63372f + 0.5f)));
+        var circleFrame = new SKRect(frame.Left + (float)System.Math.Floor(frame.Width * 0.36628f + 0.5f), frame.Top + (float)System.Math.Floor(frame.Height * 0.36047f + 0.5f), frame.Left + (float)System.Math.Floor(frame.Width * 0.63953f + 0.5f), frame.Top + (float)System.Math.Floor(frame.Height * 0.63372f + 0.5f));
 
         var circlePath = SybeRelPropertiesStyleKit.ShapeGroup21.Path1;
         circlePath.Reset();

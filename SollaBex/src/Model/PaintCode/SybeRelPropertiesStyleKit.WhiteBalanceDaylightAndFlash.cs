@@ -34,7 +34,7 @@ namespace SollaBex.Model.PaintCode {
             // Each edge of the disc is rounded to a whole pixel with Floor(x + 0.5). With a
             // 138-pixel frame, 138 * 0.32609 = 45.0, so the disc spans 45..93 from the frame
             // origin.
-            SKRect whiteBalanceFrame = new SKRect(frame.Left + (float)Math.Floor((float)(frame.Width * 0.32609f + 0.5f)), frame.Top + (float)Math.Floor((float)(frame.Height * 0.32609f + 0.5f)), frame.Left + (float)Math.Floor((float)(frame.Width * 0.67391f + 0.5f)), frame.Top + (float)Math.Floor((float)(frame.Height * 0.67391f + 0.5f)));
+            SKRect whiteBalanceFrame = new SKRect(frame.Left + (float)Math.Floor(frame.Width * 0.32609f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.32609f + 0.5f), frame.Left + (float)Math.Floor(frame.Width * 0.67391f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.67391f + 0.5f));
             SKPath whiteBalancePath = MenuStyles.Path1;
             // Reset is needed because the path is shared; without it, the shape from the previous
             // call would stay in the path and be drawn again.
@@ -73,7 +73,7 @@ namespace SollaBex.Model.PaintCode {
 
             // Top ray: a thin upright bar. Its whole-pixel edges are rounded the same way as the
             // disc, so bars stay crisp at any frame size.
-            SKRect group_SunFrame = new SKRect(frame.Left + (float)Math.Floor((float)(frame.Width * 0.47826f + 0.5f)), frame.Top + (float)Math.Floor((float)(frame.Height * 0.05072f + 0.5f)), frame.Left + (float)Math.Floor((float)(frame.Width * 0.52899f + 0.5f)), frame.Top + (float)Math.Floor((float)(frame.Height * 0.25362f + 0.5f)));
+            SKRect group_SunFrame = new SKRect(frame.Left + (float)Math.Floor(frame.Width * 0.47826f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.05072f + 0.5f), frame.Left + (float)Math.Floor(frame.Width * 0.52899f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.25362f + 0.5f));
             SKPath bezier2Path = MenuStyles.Path2;
             bezier2Path.Reset();
             bezier2Path.MoveTo(group_SunFrame.Left, group_SunFrame.Top);
@@ -102,7 +102,7 @@ namespace SollaBex.Model.PaintCode {
             canvas.DrawPath(bezier2Path, whiteBalance_DaylightPaint);
 
             // Bottom ray, mirroring the top one about the vertical centre: 0.74638 + 0.25362 = 1.
-            SKRect group_3SunFrame = new SKRect(frame.Left + (float)Math.Floor((float)(frame.Width * 0.47826f + 0.5f)), frame.Top + (float)Math.Floor((float)(frame.Height * 0.74638f + 0.5f)), frame.Left + (float)Math.Floor((float)(frame.Width * 0.52899f + 0.5f)), frame.Top + (float)Math.Floor((float)(frame.Height * 0.94928f + 0.5f)));
+            SKRect group_3SunFrame = new SKRect(frame.Left + (float)Math.Floor(frame.Width * 0.47826f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.74638f + 0.5f), frame.Left + (float)Math.Floor(frame.Width * 0.52899f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.94928f + 0.5f));
             SKPath bezier3Path = MenuStyles.Path3;
             bezier3Path.Reset();
             bezier3Path.MoveTo(group_3SunFrame.Left, group_3SunFrame.Top);
@@ -183,7 +183,7 @@ namespace SollaBex.Model.PaintCode {
 
             // Right horizontal bar. Its height fraction, 0.47826 to 0.52174, matches the width of
             // the vertical bars.
-            SKRect group_6SunFrame = new SKRect(frame.Left + (float)Math.Floor((float)(frame.Width * 0.74638f + 0.5f)), frame.Top + (float)Math.Floor((float)(frame.Height * 0.47826f + 0.5f)), frame.Left + (float)Math.Floor((float)(frame.Width * 0.94928f + 0.5f)), frame.Top + (float)Math.Floor((float)(frame.Height * 0.52174f + 0.5f)));
+            SKRect group_6SunFrame = new SKRect(frame.Left + (float)Math.Floor(frame.Width * 0.74638f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.47826f + 0.5f), frame.Left + (float)Math.Floor(frame.Width * 0.94928f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.52174f + 0.5f));
             SKPath bezier6Path = MenuStyles.Path6;
             bezier6Path.Reset();
             bezier6Path.MoveTo(group_6SunFrame.Left, group_6SunFrame.Top);
@@ -310,7 +310,7 @@ namespace SollaBex.Model.PaintCode {
             canvas.DrawPath(whiteBalancePath3, whiteBalance_DaylightPaint);
 
             // Left horizontal bar, mirroring the right one: 0.05072 + 0.94928 = 1.
-            SKRect whiteBalanceFrame4 = new SKRect(frame.Left + (float)Math.Floor((float)(frame.Width * 0.05072f + 0.5f)), frame.Top + (float)Math.Floor((float)(frame.Height * 0.47826f + 0.5f)), frame.Left + (float)Math.Floor((float)(frame.Width * 0.25362f + 0.5f)), frame.Top + (float)Math.Floor((float)(frame.Height * 0.52174f + 0.5f)));
+            SKRect whiteBalanceFrame4 = new SKRect(frame.Left + (float)Math.Floor(frame.Width * 0.05072f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.47826f + 0.5f), frame.Left + (float)Math.Floor(frame.Width * 0.25362f + 0.5f), frame.Top + (float)Math.Floor(frame.Height * 0.52174f + 0.5f));
             SKPath whiteBalancePath4 = MenuStyles.Path11;
             whiteBalancePath4.Reset();
             whiteBalancePath4.MoveTo(whiteBalanceFrame4.Left, whiteBalanceFrame4.Top);
