@@ -16,7 +16,7 @@ namespace SollaBex.Model.PaintCode
         public static void drawDriveMode_SonyBracket(SKCanvas canvas, Context context, SKRect frame, float r, float g, float b, float fontSize, string bracketBottomText, string bracketTopText)
         {
             //// Variable Declarations
-            SKColor drawDriveMode_SonyBracketTargetColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
+            SKColor fillColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
             // Box for the top label, in frame coordinates. Each offset is rounded to the nearest
             // whole pixel with Floor(x + 0.5), so halves round up; frame.Left and frame.Top
             // themselves are not rounded. For a 36 by 36 frame at the origin: left =
@@ -33,7 +33,7 @@ namespace SollaBex.Model.PaintCode
             SKPaint textTextPaint = ShapeGroup10.Paint2;
             textTextPaint.Reset();
             textTextPaint.IsAntialias = true;
-            textTextPaint.Color = drawDriveMode_SonyBracketTargetColor;
+            textTextPaint.Color = fillColor;
             // Both labels use the same typeface key, so a change here has to be made on the second
             // label as well or the two labels will differ.
             textTextPaint.Typeface = TypefaceManager.GetTypeface(ResourceStrings.eii(24506));
@@ -67,7 +67,7 @@ namespace SollaBex.Model.PaintCode
             SKPaint text2TextPaint = ShapeGroup10.Paint3;
             text2TextPaint.Reset();
             text2TextPaint.IsAntialias = true;
-            text2TextPaint.Color = drawDriveMode_SonyBracketTargetColor;
+            text2TextPaint.Color = fillColor;
             text2TextPaint.Typeface = TypefaceManager.GetTypeface(ResourceStrings.eii(24506));
             text2TextPaint.TextSize = fontSize;
             // bracketBottomText is laid out here and bracketTopText above. The parameter order in
@@ -331,7 +331,7 @@ namespace SollaBex.Model.PaintCode
             bezier9Paint.Reset();
             bezier9Paint.IsAntialias = true;
             bezier9Paint.Style = SKPaintStyle.Fill;
-            bezier9Paint.Color = drawDriveMode_SonyBracketTargetColor;
+            bezier9Paint.Color = fillColor;
             // The badge is drawn last, over the labels, with no clip. Its area does not meet
             // either label box at the given fractions, so the order matters only if those
             // fractions are changed.

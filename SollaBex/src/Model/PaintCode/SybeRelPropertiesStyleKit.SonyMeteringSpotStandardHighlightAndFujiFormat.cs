@@ -79,7 +79,7 @@ namespace SollaBex.Model.PaintCode
                 canvas.DrawPath(ovalPath, paint1);
 
                 //// Metering Mode
-                var metreingModeRect = new SKRect(frame.Left + 17, frame.Top + 16, frame.Left + 159, frame.Top + 158);
+                var meteringModeRect = new SKRect(frame.Left + 17, frame.Top + 16, frame.Left + 159, frame.Top + 158);
                 var meteringPath = PanelShadows.PanelPathB;
                 meteringPath.Reset();
                 // The metering frame is built from two closed rounded rectangles, one inside the

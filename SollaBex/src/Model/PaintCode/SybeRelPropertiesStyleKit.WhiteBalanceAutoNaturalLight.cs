@@ -51,10 +51,10 @@ namespace SollaBex.Model.PaintCode
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
 
-            SKPaint context = Helpers.PaintWithAlpha(255);
+            SKPaint layerPaint = Helpers.PaintWithAlpha(255);
             // The outer layer limits the translate and the SrcIn recolouring to the shadow alone.
             // Once it is restored, the real shape is drawn untranslated on top.
-            canvas.SaveLayer(context);
+            canvas.SaveLayer(layerPaint);
 
             // The shadow is drawn offset by the shadow's dx and dy. The matching Restore undoes
             // this shift before the visible fill.
@@ -101,8 +101,8 @@ namespace SollaBex.Model.PaintCode
             rectanglePath.Close();
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context2 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context2);
+            SKPaint layerPaint2 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint2);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient2 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient2);
@@ -129,8 +129,8 @@ namespace SollaBex.Model.PaintCode
             rect003Path.Close();
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context3 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context3);
+            SKPaint layerPaint3 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint3);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient3 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient3);
@@ -156,8 +156,8 @@ namespace SollaBex.Model.PaintCode
             rectPath.LineTo(frame.Left + 85, frame.Top + 67);
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context4 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context4);
+            SKPaint layerPaint4 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint4);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient4 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient4);
@@ -182,8 +182,8 @@ namespace SollaBex.Model.PaintCode
             rect002Path.LineTo(frame.Left + 98.33f, frame.Top + 82);
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context5 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context5);
+            SKPaint layerPaint5 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint5);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient5 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient5);
@@ -210,8 +210,8 @@ namespace SollaBex.Model.PaintCode
             rect001Path.Close();
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context6 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context6);
+            SKPaint layerPaint6 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint6);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient6 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient6);
@@ -236,8 +236,8 @@ namespace SollaBex.Model.PaintCode
             rectSPath.LineTo(frame.Left + 85, frame.Top + 123);
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context7 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context7);
+            SKPaint layerPaint7 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint7);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient7 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient7);
@@ -260,8 +260,8 @@ namespace SollaBex.Model.PaintCode
             rect002SPath.LineTo(frame.Left + 98.33f, frame.Top + 107);
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context8 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context8);
+            SKPaint layerPaint8 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint8);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient8 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient8);
@@ -286,8 +286,8 @@ namespace SollaBex.Model.PaintCode
             rect2Path.LineTo(frame.Left + 46, frame.Top + 67);
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context9 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context9);
+            SKPaint layerPaint9 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint9);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient9 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient9);
@@ -312,8 +312,8 @@ namespace SollaBex.Model.PaintCode
             rect002wPath.LineTo(frame.Left + 33.67f, frame.Top + 83);
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context10 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context10);
+            SKPaint layerPaint10 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint10);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient10 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient10);
@@ -340,8 +340,8 @@ namespace SollaBex.Model.PaintCode
             rect001wPath.Close();
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context11 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context11);
+            SKPaint layerPaint11 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint11);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient11 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient11);
@@ -366,8 +366,8 @@ namespace SollaBex.Model.PaintCode
             rect3Path.LineTo(frame.Left + 37, frame.Top + 149);
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context12 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context12);
+            SKPaint layerPaint12 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint12);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient12 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient12);
@@ -392,8 +392,8 @@ namespace SollaBex.Model.PaintCode
             rect002mPath.LineTo(frame.Left + 34.67f, frame.Top + 107);
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context13 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context13);
+            SKPaint layerPaint13 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint13);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient13 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient13);
@@ -436,8 +436,8 @@ namespace SollaBex.Model.PaintCode
             tPath.Close();
             linearGradient.Reset();
             linearGradient.IsAntialias = true;
-            SKPaint context14 = Helpers.PaintWithAlpha(255);
-            canvas.SaveLayer(context14);
+            SKPaint layerPaint14 = Helpers.PaintWithAlpha(255);
+            canvas.SaveLayer(layerPaint14);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
             SKPaint clonelinearGradient14 = linearGradient.Clone();
             shownShadow.setBlurOfPaint(clonelinearGradient14);
