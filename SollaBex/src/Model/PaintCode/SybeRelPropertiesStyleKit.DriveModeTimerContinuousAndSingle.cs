@@ -10,7 +10,7 @@ namespace SollaBex.Model.PaintCode
         public static void drawDriveMode_Timer2Sec(SKCanvas canvas, SKRect frame, float r, float g, float b)
         {
             //// Color Declarations
-            SKPaint strokePaint = ShapeGroup04.Paint1;
+            SKPaint fillPaint = ShapeGroup04.Paint1;
             // r, g and b are expected in 0..1 and are scaled and truncated to a byte, so 0.5 gives
             // 127, not 128. Alpha is always 255, so the icon is always opaque.
             SKColor BodyColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
@@ -51,11 +51,11 @@ namespace SollaBex.Model.PaintCode
             // The paint is shared like the path. Resetting it stops state left by other drawing,
             // such as stroke settings or a shader, from changing this fill. The paint is named for
             // stroking but is always set to Fill here.
-            strokePaint.Reset();
-            strokePaint.IsAntialias = true;
-            strokePaint.Style = SKPaintStyle.Fill;
-            strokePaint.Color = BodyColor;
-            canvas.DrawPath(BezierPath, strokePaint);
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = BodyColor;
+            canvas.DrawPath(BezierPath, fillPaint);
 
             //// 2sec mod
             SKRect _2_sec_modRect = new SKRect(
@@ -70,11 +70,11 @@ namespace SollaBex.Model.PaintCode
             Path.LineTo(frame.Left + (float)frame.Width * 0.40333f, frame.Top + (float)frame.Height * 0.33f);
             Path.LineTo(frame.Left + (float)frame.Width * 0.35667f, frame.Top + (float)frame.Height * 0.36333f);
             Path.LineTo(frame.Left + (float)frame.Width * 0.23f, frame.Top + (float)frame.Height * 0.19f);
-            strokePaint.Reset();
-            strokePaint.IsAntialias = true;
-            strokePaint.Style = SKPaintStyle.Fill;
-            strokePaint.Color = BodyColor;
-            canvas.DrawPath(Path, strokePaint);
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = BodyColor;
+            canvas.DrawPath(Path, fillPaint);
 
 
 
@@ -90,11 +90,11 @@ namespace SollaBex.Model.PaintCode
             SKPath ovalPath = ShapeGroup04.Path3;
             ovalPath.Reset();
             ovalPath.AddOval(no_2_sec_modRect);
-            strokePaint.Reset();
-            strokePaint.IsAntialias = true;
-            strokePaint.Style = SKPaintStyle.Fill;
-            strokePaint.Color = BodyColor;
-            canvas.DrawPath(ovalPath, strokePaint);
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = BodyColor;
+            canvas.DrawPath(ovalPath, fillPaint);
 
             //// hor 
             SKRect SLRect = new SKRect(
@@ -121,11 +121,11 @@ namespace SollaBex.Model.PaintCode
             shape_3_10Path.CubicTo(frame.Left + (float)frame.Width * 0.83667f, frame.Top + (float)frame.Height * 0.81f, frame.Left + (float)frame.Width * 0.84333f, frame.Top + (float)frame.Height * 0.83f, frame.Left + (float)frame.Width * 0.84333f, frame.Top + (float)frame.Height * 0.83f);
             shape_3_10Path.LineTo(frame.Left + (float)frame.Width * 0.78333f, frame.Top + (float)frame.Height * 0.83f);
             shape_3_10Path.Close();
-            strokePaint.Reset();
-            strokePaint.IsAntialias = true;
-            strokePaint.Style = SKPaintStyle.Fill;
-            strokePaint.Color = BodyColor;
-            canvas.DrawPath(shape_3_10Path, strokePaint);
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = BodyColor;
+            canvas.DrawPath(shape_3_10Path, fillPaint);
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace SollaBex.Model.PaintCode
         public static void drawDriveMode_Timer(SKCanvas canvas, SKRect frame, float r, float g, float b)
         {
             //// Color Declarations
-            SKPaint strokePaint = ShapeGroup05.Paint1;
+            SKPaint fillPaint = ShapeGroup05.Paint1;
             SKColor BodyColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
             //// Page-1
@@ -176,11 +176,11 @@ namespace SollaBex.Model.PaintCode
             path.CubicTo(frame.Left + (float)frame.Width * 0.38f, frame.Top + (float)frame.Height * 0.14169f, frame.Left + (float)frame.Width * 0.40836f, frame.Top + (float)frame.Height * 0.11333f, frame.Left + (float)frame.Width * 0.44333f, frame.Top + (float)frame.Height * 0.11333f);
             path.CubicTo(frame.Left + (float)frame.Width * 0.47831f, frame.Top + (float)frame.Height * 0.11333f, frame.Left + (float)frame.Width * 0.50667f, frame.Top + (float)frame.Height * 0.14169f, frame.Left + (float)frame.Width * 0.50667f, frame.Top + (float)frame.Height * 0.17667f);
             path.Close();
-            strokePaint.Reset();
-            strokePaint.IsAntialias = true;
-            strokePaint.Style = SKPaintStyle.Fill;
-            strokePaint.Color = BodyColor;
-            canvas.DrawPath(path, strokePaint);
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = BodyColor;
+            canvas.DrawPath(path, fillPaint);
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace SollaBex.Model.PaintCode
         public static void drawDriveMode_Continuous(SKCanvas canvas, SKRect frame, float r, float g, float b)
         {
             //// Color Declarations
-            SKPaint strokePaint = ShapeGroup06.Paint1;
+            SKPaint fillPaint = ShapeGroup06.Paint1;
             SKColor BodyColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
             //// Page-1
@@ -222,11 +222,11 @@ namespace SollaBex.Model.PaintCode
             bezierPath.LineTo(frame.Left + (float)frame.Width * 0.68667f, frame.Top + (float)frame.Height * 0.02667f);
             bezierPath.LineTo(frame.Left + (float)frame.Width * 0.68667f, frame.Top + (float)frame.Height * 0.02669f);
             bezierPath.Close();
-            strokePaint.Reset();
-            strokePaint.IsAntialias = true;
-            strokePaint.Style = SKPaintStyle.Fill;
-            strokePaint.Color = BodyColor;
-            canvas.DrawPath(bezierPath, strokePaint);
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = BodyColor;
+            canvas.DrawPath(bezierPath, fillPaint);
 
             // hor
             SKRect _2Rect = new SKRect(
@@ -250,11 +250,11 @@ namespace SollaBex.Model.PaintCode
             bezier2Path.LineTo(frame.Left + (float)frame.Width * 0.83333f, frame.Top + (float)frame.Height * 0.16667f);
             bezier2Path.LineTo(frame.Left + (float)frame.Width * 0.83333f, frame.Top + (float)frame.Height * 0.16668f);
             bezier2Path.Close();
-            strokePaint.Reset();
-            strokePaint.IsAntialias = true;
-            strokePaint.Style = SKPaintStyle.Fill;
-            strokePaint.Color = BodyColor;
-            canvas.DrawPath(bezier2Path, strokePaint);
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = BodyColor;
+            canvas.DrawPath(bezier2Path, fillPaint);
 
             //// hor 2
             SKRect _3Rect = new SKRect(
@@ -275,11 +275,11 @@ namespace SollaBex.Model.PaintCode
             bezier3Path.LineTo(frame.Left + (float)frame.Width * 0.97333f, frame.Top + (float)frame.Height * 0.30667f);
             bezier3Path.LineTo(frame.Left + (float)frame.Width * 0.97333f, frame.Top + (float)frame.Height * 0.30668f);
             bezier3Path.Close();
-            strokePaint.Reset();
-            strokePaint.IsAntialias = true;
-            strokePaint.Style = SKPaintStyle.Fill;
-            strokePaint.Color = BodyColor;
-            canvas.DrawPath(bezier3Path, strokePaint);
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = BodyColor;
+            canvas.DrawPath(bezier3Path, fillPaint);
         }
 
         /// <summary>
@@ -289,7 +289,7 @@ namespace SollaBex.Model.PaintCode
         public static void drawDriveMode_Single(SKCanvas canvas, SKRect frame, float r, float g, float b)
         {
             // Color Declarations
-            SKPaint strokePaint = ShapeGroup07.Paint1;
+            SKPaint fillPaint = ShapeGroup07.Paint1;
             SKColor BodyColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
             // Page-1
@@ -316,11 +316,11 @@ namespace SollaBex.Model.PaintCode
             bezierPath.LineTo(frame.Left + (float)frame.Width * 0.64f, frame.Top);
             bezierPath.LineTo(frame.Left + (float)frame.Width * 0.64f, frame.Top + (float)frame.Height * 0.00002f);
             bezierPath.Close();
-            strokePaint.Reset();
-            strokePaint.IsAntialias = true;
-            strokePaint.Style = SKPaintStyle.Fill;
-            strokePaint.Color = BodyColor;
-            canvas.DrawPath(bezierPath, strokePaint);
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = BodyColor;
+            canvas.DrawPath(bezierPath, fillPaint);
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace SollaBex.Model.PaintCode
         public static void drawDriveMode_TimerSeconds(SKCanvas canvas, Context context, SKRect frame, float r, float g, float b, float fontSize, string timerSeconds)
         {
             // Color Declarations
-            SKPaint strokePaint = ShapeGroup08.Paint1;
+            SKPaint fillPaint = ShapeGroup08.Paint1;
             // The label and the timer share this colour, so they always match.
             SKColor BodyColor = Helpers.ColorFromArgb(255, (byte)(r * 255), (byte)(g * 255), (byte)(b * 255));
 
@@ -404,11 +404,11 @@ namespace SollaBex.Model.PaintCode
             path.Close();
             // The shared fill paint is reset here, just as the label paint was before the text was
             // set up.
-            strokePaint.Reset();
-            strokePaint.IsAntialias = true;
-            strokePaint.Style = SKPaintStyle.Fill;
-            strokePaint.Color = BodyColor;
-            canvas.DrawPath(path, strokePaint);
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = BodyColor;
+            canvas.DrawPath(path, fillPaint);
         }
     }
 }
