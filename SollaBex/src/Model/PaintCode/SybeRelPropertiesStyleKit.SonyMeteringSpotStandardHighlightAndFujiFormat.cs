@@ -337,7 +337,7 @@ namespace SollaBex.Model.PaintCode
         /// <summary>
         /// Draws the Image format Fuji.
         /// </summary>
-        public static void drawImageFormate_Fuji(SKCanvas canvas, Context context, SKRect frame, float r, float g, float b, float fontSize, string customText)
+        public static void drawImageFormat_Fuji(SKCanvas canvas, Context context, SKRect frame, float r, float g, float b, float fontSize, string customText)
         {
             // This paint is shared through FujiFormatAssets and is Reset before use.
             var paint1 = FujiFormatAssets.StaticPaintA;
