@@ -1208,7 +1208,7 @@ namespace SollaBex.Model
                     byte srFlag = 0;
                     if (Settings.SybeRelShareEnabled && Settings.ShareLiveView)
                     {
-                        srFlag = 0xA1;
+                        srFlag = (byte)RelayFlag.IncludeSelf;
                     }
                     result = Ptp.GetLiveViewBuffer(out buffer, out bufferSize, srFlag);
                 }
