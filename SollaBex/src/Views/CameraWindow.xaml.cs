@@ -19,7 +19,7 @@ namespace SollaBex.Views {
     /// </summary>
     public partial class CameraWindow : Window
     {
-        private PtpObjectInfo m_ptpObjectInfoDobuleClicked;
+        private PtpObjectInfo m_ptpObjectInfoDoubleClicked;
 
         #region MainWindow() - Constructor
 
@@ -29,7 +29,7 @@ namespace SollaBex.Views {
             oStatusBarControl.SetParentWindow(this);
 
             // The object whose image is currently shown; cleared when that object is deleted.
-            m_ptpObjectInfoDobuleClicked = null;
+            m_ptpObjectInfoDoubleClicked = null;
 
             string[] args = Environment.GetCommandLineArgs();
             // Any first command-line argument marks diagnostic mode and is appended to the title
@@ -146,7 +146,7 @@ namespace SollaBex.Views {
         private void QueryForPtpObject(Tuple<PtpObjectInfo, string> folder_file_path) {
             // Assigned on the messenger's thread before the UI update is queued, so
             // OnPtpObjectDeleted can compare against it right away.
-            m_ptpObjectInfoDobuleClicked = folder_file_path.Item1;
+            m_ptpObjectInfoDoubleClicked = folder_file_path.Item1;
 
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
             {
@@ -165,8 +165,8 @@ namespace SollaBex.Views {
         private void OnPtpObjectDeleted(PtpObjectInfo deletedObject) {
             // Only the object whose image is currently shown is cleared; deletions of other
             // objects leave the view alone.
-            if (m_ptpObjectInfoDobuleClicked != null && m_ptpObjectInfoDobuleClicked.Equals(deletedObject)) {
-                m_ptpObjectInfoDobuleClicked = null;
+            if (m_ptpObjectInfoDoubleClicked != null && m_ptpObjectInfoDoubleClicked.Equals(deletedObject)) {
+                m_ptpObjectInfoDoubleClicked = null;
                 oImageViewControl.ClearImage();
             }
         }
@@ -178,7 +178,7 @@ namespace SollaBex.Views {
         private void NewLiveViewImage(Tuple<IntPtr, uint> dataPointer_lengthInBytes_bitmapHeight) {
             // Live view replaces any chosen photo, so a later deletion of that photo must not
             // clear the live view image.
-            m_ptpObjectInfoDobuleClicked = null;
+            m_ptpObjectInfoDoubleClicked = null;
             DispatcherHelper.CheckBeginInvokeOnUI(() => oImageViewControl.ShowLiveViewImage(dataPointer_lengthInBytes_bitmapHeight.Item1, dataPointer_lengthInBytes_bitmapHeight.Item2));
         }
 

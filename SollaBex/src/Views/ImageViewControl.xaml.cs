@@ -79,7 +79,7 @@ namespace SollaBex.Views
 			}
 		}
 
-		ImageStatistics mImageHistorgram;
+		ImageStatistics mImageHistogram;
 
 		/// <summary>
 		/// A double click toggles between a fitted view and the last preset zoom, centred on the
@@ -710,18 +710,18 @@ namespace SollaBex.Views
 						Ptp.Log(Ptp.LOG_LEVEL_ERROR, "ShowLiveViewImage: live view image offset beyond received data.");
 						return;
 					}
-					System.Drawing.Rectangle afRectanlge = Ptp.SonyGetLiveViewFocusRect(liveViewDataPtr, liveViewDataPtrLength);
+					System.Drawing.Rectangle afRectangle = Ptp.SonyGetLiveViewFocusRect(liveViewDataPtr, liveViewDataPtrLength);
 					// 
 					liveViewImageBytes = new byte[liveViewDataPtrLength - imageOffset];
 					Marshal.Copy(IntPtr.Add(liveViewDataPtr, (int)imageOffset), liveViewImageBytes, 0, liveViewImageBytes.Length);
 					//
-					if (!afRectanlge.IsEmpty)
+					if (!afRectangle.IsEmpty)
 					{
-						SetAfOverlaysForSony(new SizeF(2580, 1900), afRectanlge, liveViewOrientation);
+						SetAfOverlaysForSony(new SizeF(2580, 1900), afRectangle, liveViewOrientation);
 					}
 					else
 					{
-						SetAfOverlaysForSony(new SizeF(640, 428), afRectanlge, liveViewOrientation);
+						SetAfOverlaysForSony(new SizeF(640, 428), afRectangle, liveViewOrientation);
 					}
 				}
 				else if (NativeInterface.Ptp.CameraManufacturer == CameraManufacturerValues.Fuji)
@@ -798,11 +798,11 @@ namespace SollaBex.Views
 					using (var histogramStream = new MemoryStream(liveViewImageBytes))
 					using (var histogramBitmap = new System.Drawing.Bitmap(histogramStream))
 					{
-						mImageHistorgram = new ImageStatistics(histogramBitmap);
+						mImageHistogram = new ImageStatistics(histogramBitmap);
 					}
-					oRedLineSeries.Values = new ChartValues<int>(mImageHistorgram.Red.Values);
-					oGreenLineSeries.Values = new ChartValues<int>(mImageHistorgram.Green.Values);
-					oBlueLineSeries.Values = new ChartValues<int>(mImageHistorgram.Blue.Values);
+					oRedLineSeries.Values = new ChartValues<int>(mImageHistogram.Red.Values);
+					oGreenLineSeries.Values = new ChartValues<int>(mImageHistogram.Green.Values);
+					oBlueLineSeries.Values = new ChartValues<int>(mImageHistogram.Blue.Values);
 				}
 				//
 				if (Ptp.GetLiveViewZoomLevel(false) != 0)
@@ -926,11 +926,11 @@ namespace SollaBex.Views
 				{
 					if (!string.IsNullOrEmpty(jpgImagePath))
 					{
-						mImageHistorgram = new ImageStatistics(new System.Drawing.Bitmap(jpgImagePath));
+						mImageHistogram = new ImageStatistics(new System.Drawing.Bitmap(jpgImagePath));
 					}
 					else
 					{
-						mImageHistorgram = new ImageStatistics(new System.Drawing.Bitmap(imagePath));
+						mImageHistogram = new ImageStatistics(new System.Drawing.Bitmap(imagePath));
 					}
 					return 1;
 				}
@@ -959,9 +959,9 @@ namespace SollaBex.Views
 						oFileNameTextBlock.Text = Path.GetFileName(imagePath).Replace("_", "__");
 						ZoomFitView();
 						SetMaxValue();
-						oRedLineSeries.Values = new ChartValues<int>(mImageHistorgram.Red.Values);
-						oGreenLineSeries.Values = new ChartValues<int>(mImageHistorgram.Green.Values);
-						oBlueLineSeries.Values = new ChartValues<int>(mImageHistorgram.Blue.Values);
+						oRedLineSeries.Values = new ChartValues<int>(mImageHistogram.Red.Values);
+						oGreenLineSeries.Values = new ChartValues<int>(mImageHistogram.Green.Values);
+						oBlueLineSeries.Values = new ChartValues<int>(mImageHistogram.Blue.Values);
 						exifReader = new Exif(imagePath);
 						SetExifDisplay(exifReader);
 					}

@@ -19,7 +19,7 @@ namespace SollaBex.Views
         /// <summary>
         /// Holds one view model per button so camera change messages can move the highlight.
         /// </summary>
-        List<PropertyButtonValueViewModel> _propertyButtonLabelViewModeList;
+        List<PropertyButtonValueViewModel> _propertyButtonValueViewModelList;
         List<Button> _propertyButtonList;
 
         public delegate void ButtonClickedDelegate(int value, string name);
@@ -65,7 +65,7 @@ namespace SollaBex.Views
             }
 
             int j2 = 0;
-            _propertyButtonLabelViewModeList = new List<PropertyButtonValueViewModel>();
+            _propertyButtonValueViewModelList = new List<PropertyButtonValueViewModel>();
             foreach (var Value in property.PropertyValueNames)
             {
                 var propertyButton = new PropertyButton();
@@ -86,7 +86,7 @@ namespace SollaBex.Views
                 Grid.SetColumn(propertyButton, colIndex);                
                 oPropertyValuesGrid.Children.Add(propertyButton);
 
-                _propertyButtonLabelViewModeList.Add(propertyButtonValueViewModel);
+                _propertyButtonValueViewModelList.Add(propertyButtonValueViewModel);
 
                 // We only scroll the first time its loaded
                 if( property.PropertyCode == 20483u && property.ValueName.Equals(Value.name) ||
@@ -139,7 +139,7 @@ namespace SollaBex.Views
             }
 
             int j2 = 0;
-            _propertyButtonLabelViewModeList = new List<PropertyButtonValueViewModel>();
+            _propertyButtonValueViewModelList = new List<PropertyButtonValueViewModel>();
             for(int i = 0; i < buttonValues.Count; ++i)
             {
                 Button b = new Button();
@@ -204,7 +204,7 @@ namespace SollaBex.Views
         /// </summary>
         private void OnPropertyChanged(PtpProperty property)
         {
-            foreach (var propertyButtonValueViewModel in _propertyButtonLabelViewModeList)
+            foreach (var propertyButtonValueViewModel in _propertyButtonValueViewModelList)
             {
                 propertyButtonValueViewModel.SetHighlighted(propertyButtonValueViewModel.PropertyValue == property.IntValue);
             }

@@ -35,10 +35,10 @@ namespace SollaBex.Views
             ShowProgressControls();
             // Captures saved before this window opened are downloaded here, because the messenger
             // registration above only delivers later changes.
-            List<PtpObjectInfo> oBDowloadedObjects = Camera.Instance.GetSavedObjects();
-            if (oBDowloadedObjects != null)
+            List<PtpObjectInfo> savedObjects = Camera.Instance.GetSavedObjects();
+            if (savedObjects != null)
             {
-                foreach (PtpObjectInfo objectInfo in oBDowloadedObjects)
+                foreach (PtpObjectInfo objectInfo in savedObjects)
                 {
                     DownloadImageObject(objectInfo);
                 }

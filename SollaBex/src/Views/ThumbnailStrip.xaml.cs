@@ -26,7 +26,7 @@ namespace SollaBex.Views
         /// <summary>
         /// Throws if the DataContext is null or not a ViewModelBase.
         /// </summary>
-        private void WhenUnlloaded(object sender, RoutedEventArgs e)
+        private void WhenUnloaded(object sender, RoutedEventArgs e)
         {
             // ReSharper disable once SuspiciousTypeConversion.Global
             ((GalaSoft.MvvmLight.ViewModelBase)this.DataContext).Cleanup();

@@ -85,7 +85,7 @@ namespace SollaBex.Views
 
         private void OnLoaded(object sender, RoutedEventArgs e)
         {
-			UpdateControlsForElligibility();
+			UpdateControlsForEligibility();
 			RefreshLiveViewControls();
 		}
 
@@ -596,7 +596,7 @@ namespace SollaBex.Views
                 RefreshLiveViewControls();
                 return;
             }
-            UpdateControlsForElligibility();
+            UpdateControlsForEligibility();
         }
 
         private void RefreshLiveViewControls()
@@ -607,7 +607,7 @@ namespace SollaBex.Views
             }
         }
 
-        private void UpdateControlsForElligibility()
+        private void UpdateControlsForEligibility()
         {
             // Enable the bulb group only if bulb and Live View
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
@@ -737,7 +737,7 @@ namespace SollaBex.Views
 
         private void HandlePropertyValueChanged(PtpProperty prop)
         {
-            UpdateControlsForElligibility();
+            UpdateControlsForEligibility();
         }
 
         private void HandleRecordingStatusChanged(bool isRecording)

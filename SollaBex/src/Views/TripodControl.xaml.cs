@@ -28,8 +28,8 @@ namespace SollaBex.Views {
 			m_oPopup.IsOpen = false;
 		} // OnCloseClick
 
-		public void SetTitleBarVisibility( bool visibile ) {
-			oTitleBar.Visibility = ( visibile ) ? Visibility.Visible : Visibility.Collapsed;
+		public void SetTitleBarVisibility( bool visible ) {
+			oTitleBar.Visibility = ( visible ) ? Visibility.Visible : Visibility.Collapsed;
 		} // SetTitleBarVisibility
 
 		public void SetParentPopup( Popup popup ) {
