@@ -298,7 +298,7 @@ namespace SollaBex.Views
 			{
 				// A failure part way through leaves the view models added so far in the list. They
 				// are still unregistered on unload.
-				Ptp.Log(16, "Error attaching view model: " + ex.Message, 929, "Load");
+				Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Error attaching view model: " + ex.Message, 929, "Load");
 			}
 
 		}
@@ -430,7 +430,7 @@ namespace SollaBex.Views
 				// is left unchanged.
 				if (result != PtpResponseOk)
 				{
-					Ptp.Log(16, string.Format(ResourceStrings.eii(4151), result), 342, ResourceStrings.eii(4181));
+					Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format(ResourceStrings.eii(4151), result), 342, ResourceStrings.eii(4181));
 					ImageService.ShowPtpError(ResourceStrings.eii(4173), (ushort)result);
 					return;
 				}
@@ -621,7 +621,7 @@ namespace SollaBex.Views
 				return;
 			}
 
-			Ptp.Log(1, string.Format(ResourceStrings.eii(6083), property.PropertyCode), 459, ResourceStrings.eii(6137));
+			Ptp.Log(Ptp.LOG_LEVEL_TRACE, string.Format(ResourceStrings.eii(6083), property.PropertyCode), 459, ResourceStrings.eii(6137));
 			// The property is read again, so the value used is the current one rather than the one
 			// carried by the event.
 			property = Ptp.GetProperty(property.PropertyCode, false);
@@ -689,7 +689,7 @@ namespace SollaBex.Views
 					bracketProperty = Ptp.GetProperty(PtpProperty.ExposureBracketingPropertyCode(), false);
 					if (bracketProperty == null)
 					{
-						Ptp.Log(8, ResourceStrings.eii(6121), 522, ResourceStrings.eii(6137));
+						Ptp.Log(Ptp.LOG_LEVEL_WARNING, ResourceStrings.eii(6121), 522, ResourceStrings.eii(6137));
 						return;
 					}
 				}

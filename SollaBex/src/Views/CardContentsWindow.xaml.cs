@@ -364,7 +364,7 @@ namespace SollaBex.Views
                 ImageService.ShowPtpError("Get File List Failed", ret);
                 return;
             }
-            Ptp.Log(1, String.Format("got list, there are {0} objects", deviceInfoList.Count), 322, "GetEosFileListFromCamera");
+            Ptp.Log(Ptp.LOG_LEVEL_TRACE, String.Format("got list, there are {0} objects", deviceInfoList.Count), 322, "GetEosFileListFromCamera");
 
             // go thru the whole list in reverse (newest to oldest order) and put only selected
             // format types into the device info list
@@ -388,16 +388,16 @@ namespace SollaBex.Views
         void GetPtpFileListFromCamera()
         {
             // otherwise we'll use the list of handles to objects on the camera
-            Ptp.Log(4, "Start", 341, "GetPtpFileListFromCamera");
+            Ptp.Log(Ptp.LOG_LEVEL_INFO, "Start", 341, "GetPtpFileListFromCamera");
 
             ushort ret = Ptp.GetObjectHandles(out mPtpObjectIdList);
             if (ret != Ptp.PTP_RC_OK)
             {
-                Ptp.Log(1, String.Format("GetObjectHandles failed.error=0x{0:X}", ret), 346, "GetPtpFileListFromCamera");
+                Ptp.Log(Ptp.LOG_LEVEL_TRACE, String.Format("GetObjectHandles failed.error=0x{0:X}", ret), 346, "GetPtpFileListFromCamera");
                 ImageService.ShowPtpError("Get File List Failed", ret);
                 return;
             }
-            Ptp.Log(1, "got handle count ", mPtpObjectIdList.Count, "GetPtpFileListFromCamera");
+            Ptp.Log(Ptp.LOG_LEVEL_TRACE, "got handle count ", mPtpObjectIdList.Count, "GetPtpFileListFromCamera");
 
             // For this model in raw-only mode the handle order is reversed before paging.
             if ((Ptp.CameraManufacturer == CameraManufacturerValues.DJIPhantom4) && Settings.CardContentsFormatFilter == (int)FilterOption.RawOnly)
@@ -498,7 +498,7 @@ namespace SollaBex.Views
                 byte[] buf = null;
                 ushort ret = ImageService.GetThumbnail(ref info, out buf, false);
 
-                Ptp.Log(1,
+                Ptp.Log(Ptp.LOG_LEVEL_TRACE,
                     String.Format("executed GetThumbnail ret:{0:X}, tag={1}", ret, info.FileName),
                     443, "GetNextSetOfObjectsInfoFromCameraSd");
                 if (ret != Ptp.PTP_RC_OK)
@@ -606,25 +606,25 @@ namespace SollaBex.Views
                 }
                 else if (objInfoStruct.thumbFormat == 0)
                 {
-                    Ptp.Log(1, String.Format("thumbFormat==0, skipping, objectId={0}", objectId), 545, "GetNextSetOfObjectsInfoFromCameraCommon");
+                    Ptp.Log(Ptp.LOG_LEVEL_TRACE, String.Format("thumbFormat==0, skipping, objectId={0}", objectId), 545, "GetNextSetOfObjectsInfoFromCameraCommon");
                     mPtpObjectIdList.RemoveAt(0);
                     count--;
                 }
                 else if (filterOption == (int)FilterOption.JpgOnly && !Ptp.IsJpgFormat(objInfoStruct.objectFormat))
                 {
-                    Ptp.Log(1, String.Format("only-Jpg, skipping, objectId={0}", objectId), 555, "GetNextSetOfObjectsInfoFromCameraCommon");
+                    Ptp.Log(Ptp.LOG_LEVEL_TRACE, String.Format("only-Jpg, skipping, objectId={0}", objectId), 555, "GetNextSetOfObjectsInfoFromCameraCommon");
                     mPtpObjectIdList.RemoveAt(0);
                     count--;
                 }
                 else if (filterOption == (int)FilterOption.RawOnly && !Ptp.IsRawFormat(objInfoStruct.objectFormat))
                 {
-                    Ptp.Log(1, String.Format("only-Raw, skipping, objectId={0}", objectId), 564, "GetNextSetOfObjectsInfoFromCameraCommon");
+                    Ptp.Log(Ptp.LOG_LEVEL_TRACE, String.Format("only-Raw, skipping, objectId={0}", objectId), 564, "GetNextSetOfObjectsInfoFromCameraCommon");
                     mPtpObjectIdList.RemoveAt(0);
                     count--;
                 }
                 else if (filterOption == (int)FilterOption.MovieOnly && !Ptp.IsMovieFormat(objInfoStruct.objectFormat))
                 {
-                    Ptp.Log(1, String.Format("only-Movie, skipping, objectId={0}", objectId), 573, "GetNextSetOfObjectsInfoFromCameraCommon");
+                    Ptp.Log(Ptp.LOG_LEVEL_TRACE, String.Format("only-Movie, skipping, objectId={0}", objectId), 573, "GetNextSetOfObjectsInfoFromCameraCommon");
                     mPtpObjectIdList.RemoveAt(0);
                     count--;
                 }
@@ -642,7 +642,7 @@ namespace SollaBex.Views
                     PtpObjectInfo objInfo = new PtpObjectInfo(objInfoStruct);
                     byte[] buf;
                     ret = ImageService.GetThumbnail(ref objInfo, out buf, false);
-                    Ptp.Log(1,
+                    Ptp.Log(Ptp.LOG_LEVEL_TRACE,
                         String.Format("executed GetThumbnail count={0}, ret:{1:X}, name={2}",
                             count, ret, objInfo.FileName),
                         592, "GetNextSetOfObjectsInfoFromCameraCommon");
@@ -717,7 +717,7 @@ namespace SollaBex.Views
             mThreadLock.Wait();
             mIsLoading = true;
             DispatcherHelper.CheckBeginInvokeOnUI(() => oThumbnailGrid.ThumbnailListBox.ItemsSource = mThumbnailList);
-            Ptp.Log(1, "fired setNikonPcRemoteMode", 665, "GetNextSetOfObjectsInfoFromCameraSelnevel");
+            Ptp.Log(Ptp.LOG_LEVEL_TRACE, "fired setNikonPcRemoteMode", 665, "GetNextSetOfObjectsInfoFromCameraSelnevel");
 
             while (mEosDeviceInfoList != null && mEosDeviceInfoList.Count > 0)
             {
@@ -733,7 +733,7 @@ namespace SollaBex.Views
                 // empty folders appear in this list, so we need to skip those records
                 if (deviceInfo.Format == 0x3001)
                 {
-                    Ptp.Log(1, String.Format("Found Folder {0}", deviceInfo.FileName), 680, "GetNextSetOfObjectsInfoFromCameraSelnevel");
+                    Ptp.Log(Ptp.LOG_LEVEL_TRACE, String.Format("Found Folder {0}", deviceInfo.FileName), 680, "GetNextSetOfObjectsInfoFromCameraSelnevel");
                     mEosDeviceInfoList.RemoveAt(0);
 
                     continue;
@@ -754,7 +754,7 @@ namespace SollaBex.Views
                 byte[] buf = null;
                 ushort ret = ImageService.GetThumbnail(ref info, out buf, false);
 
-                Ptp.Log(1,
+                Ptp.Log(Ptp.LOG_LEVEL_TRACE,
                     String.Format("executed GetThumbnail ret:{0:X}, tag={1}", ret, info.FileName),
                     695, "GetNextSetOfObjectsInfoFromCameraSelnevel");
                 if (ret != Ptp.PTP_RC_OK)

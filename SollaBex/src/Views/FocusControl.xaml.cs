@@ -233,7 +233,7 @@ namespace SollaBex.Views
                 Camera.UnlockLiveView();
                 if (result != PTP_OK) // if not OK
                 {
-                    Ptp.Log(16, "DriveLens() returned an error", 234, "_oChangeFocus_Click");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, "DriveLens() returned an error", 234, "_oChangeFocus_Click");
                     ImageService.ShowError("camera failed to change focus");
                 }
             }, "Changing focus...", false);
@@ -277,13 +277,13 @@ namespace SollaBex.Views
                     iRes = Ptp.RefreshPropertyValue(FujiFocusPositionPropertyCode);
                     if (iRes != PTP_OK)
                     {
-                        Ptp.Log(16, string.Format("RefreshPropertyValue(FujiFocalDistance) returned {0}", iRes), 265, "_oChangeFocus_Click");
+                        Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format("RefreshPropertyValue(FujiFocalDistance) returned {0}", iRes), 265, "_oChangeFocus_Click");
                         return iRes;
                     }
                     PtpProperty prop = Ptp.GetProperty(FujiFocusPositionPropertyCode, false);
                     if (prop == null)
                     {
-                        Ptp.Log(16, "GetProperty(FujiFocalDistance) returned null prop.", 271, "_oChangeFocus_Click");
+                        Ptp.Log(Ptp.LOG_LEVEL_ERROR, "GetProperty(FujiFocalDistance) returned null prop.", 271, "_oChangeFocus_Click");
                         return PROPERTY_NOT_FOUND;
                     }
                     mCurrentFocusPosition = (int)prop.IntValue;
@@ -303,7 +303,7 @@ namespace SollaBex.Views
                 }
                 if (result != PTP_OK) // if not OK
                 {
-                    Ptp.Log(16, string.Format("camera failed to change focus by {0} x {1} (returned: {2})", pos, direction, result), 288, "_oChangeFocus_Click");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format("camera failed to change focus by {0} x {1} (returned: {2})", pos, direction, result), 288, "_oChangeFocus_Click");
                     ImageService.ShowPtpError("camera failed to change focus", (ushort)result);
                     InitializeToAdvancedMode();
                     return;
@@ -322,7 +322,7 @@ namespace SollaBex.Views
         {
             ushort driveLensResult = PTP_OK;
 
-            Ptp.Log(2, "ChangeMotor: " + pos.ToString(), 632, "_ChangeMotor");
+            Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "ChangeMotor: " + pos.ToString(), 632, "_ChangeMotor");
 
             if (Ptp.CameraManufacturer == CameraManufacturerValues.Fujifilm)
             {
@@ -492,7 +492,7 @@ namespace SollaBex.Views
                     // Zero means the aperture could not be read. Real values start around 2.0.
                     if (Math.Abs(apertureValue) < .001) // it can naturally be as low as 2.0
                     {
-                        Ptp.Log(16, "CameraGetFStop returned 0, this is not suppose to happen.", 437, "_UpdateInformation");
+                        Ptp.Log(Ptp.LOG_LEVEL_ERROR, "CameraGetFStop returned 0, this is not suppose to happen.", 437, "_UpdateInformation");
                         if (showMsg) ImageService.ShowError("Warning: could not read f-stop for automatically calculating step.");
                         // calculate nothing - user must use manual method of planning
                         oStepSizeTextBox.Text = "n/a";
@@ -521,7 +521,7 @@ namespace SollaBex.Views
                             this.oStepSizeTextBox.Text = calcValue.ToString();
                         }
 
-                        Ptp.Log(1, $"focusPos1: {mFocusPosition1} focusPos2: {mFocusPosition2}", 459, "_UpdateInformation");
+                        Ptp.Log(Ptp.LOG_LEVEL_TRACE, $"focusPos1: {mFocusPosition1} focusPos2: {mFocusPosition2}", 459, "_UpdateInformation");
 
                         // calculate number of pictures to take. Remember that positions are not ordered lower/upper.
                         int numShots = (int)Math.Ceiling((double)Math.Abs(mFocusPosition2 - mFocusPosition1) / calcValue) + 1;
@@ -549,13 +549,13 @@ namespace SollaBex.Views
 
             if (!mFocusPosition1Set)
             {
-                Ptp.Log(16, "unable to start sequence until focus position 1 is set.", 835, "_AdvancedMethodStartButton_Click");
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, "unable to start sequence until focus position 1 is set.", 835, "_AdvancedMethodStartButton_Click");
                 ImageService.ShowError("You must set focus position 1 first.");
                 return;
             }
             if (!mFocusPosition2Set)
             {
-                Ptp.Log(16, "unable to start sequence until focus position 2 is set.", 841, "_AdvancedMethodStartButton_Click");
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, "unable to start sequence until focus position 2 is set.", 841, "_AdvancedMethodStartButton_Click");
                 ImageService.ShowError("You must set focus position 2 first.");
                 return;
             }
@@ -570,7 +570,7 @@ namespace SollaBex.Views
             if (int.TryParse(oNumShotsTextBox.Text, out NumberOfShots) == false
                 || NumberOfShots <= 1)
             {
-                Ptp.Log(16, "unable to start sequence without valid integer greater than one in the Shots edit control", 856, "_AdvancedMethodStartButton_Click");
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, "unable to start sequence without valid integer greater than one in the Shots edit control", 856, "_AdvancedMethodStartButton_Click");
                 ImageService.ShowError("You must set a valid integer greater than one in the Shots edit control.");
                 return;
             }
@@ -632,7 +632,7 @@ namespace SollaBex.Views
                 PtpProperty prop = Ptp.GetProperty(FujiFocusPositionPropertyCode, false);
                 if (prop == null)
                 {
-                    Ptp.Log(16, "GetProperty(FujiFocalDistance) returned null prop.", 917, "_SetPosition1Button_Click");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, "GetProperty(FujiFocalDistance) returned null prop.", 917, "_SetPosition1Button_Click");
                     return;
                 }
                 mFocusPosition1 = (int)prop.IntValue;
@@ -680,7 +680,7 @@ namespace SollaBex.Views
                 PtpProperty prop = Ptp.GetProperty(FujiFocusPositionPropertyCode, false);
                 if (prop == null)
                 {
-                    Ptp.Log(16, "GetProperty(FujiFocalDistance) returned null prop.", 960, "_SetPosition2Button_Click");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, "GetProperty(FujiFocalDistance) returned null prop.", 960, "_SetPosition2Button_Click");
                     return;
                 }
                 mFocusPosition2 = (int)prop.IntValue;
@@ -747,7 +747,7 @@ namespace SollaBex.Views
             // leave step at 0 here.
             step *= Settings.FocusStackCorrectionFactor;
 
-            Ptp.Log(1, $"CalculateStep({apertureValue},{focalLength}) => {step}", 487, "_CalculateStep");
+            Ptp.Log(Ptp.LOG_LEVEL_TRACE, $"CalculateStep({apertureValue},{focalLength}) => {step}", 487, "_CalculateStep");
 
             // Truncates toward smaller steps. A result below 1 becomes 0.
             return (int)Math.Floor(step);
@@ -941,7 +941,7 @@ namespace SollaBex.Views
             iRes = Ptp.TakeAndWaitForShotToComplete();
             if (iRes != PTP_OK)
             {
-                Ptp.Log(16, "camera failed to return shot " + iRes.ToString(), 749, "_RepositionCameraFocus");
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, "camera failed to return shot " + iRes.ToString(), 749, "_RepositionCameraFocus");
 
                 // The sequence stops at the first failed shot, and later positions are not
                 // visited.
@@ -959,7 +959,7 @@ namespace SollaBex.Views
             // position 2.
             while (mCurrentFocusPosition > mFocusPosition2)
             {
-                Ptp.Log(2, string.Format("current focus position {0}, end position {1}", mCurrentFocusPosition, mFocusPosition2), 757, "_RepositionCameraFocus");
+                Ptp.Log(Ptp.LOG_LEVEL_DEBUG, string.Format("current focus position {0}, end position {1}", mCurrentFocusPosition, mFocusPosition2), 757, "_RepositionCameraFocus");
 
                 if (mAbortFocusStack)
                 {
@@ -978,7 +978,7 @@ namespace SollaBex.Views
                     iRes = CameraCommands.SendFocusChange(-1, (ushort)stepSize);
                     if (iRes == DEVICE_BUSY) // device busy
                     {
-                        Ptp.Log(2, "first busy version of changeFocus returned busy", 770, "_RepositionCameraFocus");
+                        Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "first busy version of changeFocus returned busy", 770, "_RepositionCameraFocus");
                         // wait a little before trying again
                         System.Threading.Thread.Sleep(500);
                     }
@@ -992,7 +992,7 @@ namespace SollaBex.Views
 
                 if (iRes != PTP_OK)
                 {
-                    Ptp.Log(16, string.Format("camera failed to change focus by {0} x {1} (returned: {2})", 1, stepSize, iRes), 782, "_RepositionCameraFocus");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format("camera failed to change focus by {0} x {1} (returned: {2})", 1, stepSize, iRes), 782, "_RepositionCameraFocus");
                     ImageService.ShowPtpError("camera failed to change focus", iRes);
                     return iRes;
                 }
@@ -1016,7 +1016,7 @@ namespace SollaBex.Views
 
                 if (iRes != PTP_OK)
                 {
-                    Ptp.Log(16, "camera failed to return shot " + iRes.ToString(), 803, "_RepositionCameraFocus");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, "camera failed to return shot " + iRes.ToString(), 803, "_RepositionCameraFocus");
                     ImageService.ShowPtpError("camera could not stop sequence", iRes);
                     return iRes;
                 }

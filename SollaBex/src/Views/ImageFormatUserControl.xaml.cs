@@ -84,7 +84,7 @@ namespace SollaBex.Views
 
                 for (int i = 0; i < rawFormats.Length; i++)
                 {
-                    Ptp.Log(1, $"Raw Type: {rawFormats[i]}");
+                    Ptp.Log(Ptp.LOG_LEVEL_TRACE, $"Raw Type: {rawFormats[i]}");
 
                     // create an item for each choice. This can be raw+*
                     object _value = PropertyVisual.Visual(_parentProperty.PropertyCode, _parentProperty.Name, (uint)rawFormats[i], new Size(200, 200), isHighlighted: false, isDisabled: false);
@@ -169,7 +169,7 @@ namespace SollaBex.Views
 
                 for (int i = 0; i < jpgFormats.Length; i++)
                 {
-                    Ptp.Log(1, $"Jpg Type: {jpgFormats[i]}");
+                    Ptp.Log(Ptp.LOG_LEVEL_TRACE, $"Jpg Type: {jpgFormats[i]}");
 
                     // create an item for each choice. This can be raw+*
                     object _value = PropertyVisual.Visual(_parentProperty.PropertyCode, _parentProperty.Name, (uint)jpgFormats[i], new Size(200, 200), isHighlighted: false, isDisabled: false);
@@ -233,7 +233,7 @@ namespace SollaBex.Views
             // whereas LoadButtons compares against PTP_RC_OK.
             if (resultRaw != 8193 || resultJpg != 8193)
             {
-                Ptp.Log(16, "ImageFormatUserControl.cs : RawImageFormatButton_Click : Unable to get imageformat");
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, "ImageFormatUserControl.cs : RawImageFormatButton_Click : Unable to get imageformat");
                 return;
             }
 
@@ -299,7 +299,7 @@ namespace SollaBex.Views
             ushort resultJpg = Ptp.GetCurrentJpgFormat(out jpgFormat);
             if (resultRaw != 8193 || resultJpg != 8193)
             {
-                Ptp.Log(16, "ImageFormatUserControl.cs : UpdateButtonHighlights :  Unable to get imageformat");
+                Ptp.Log(Ptp.LOG_LEVEL_ERROR, "ImageFormatUserControl.cs : UpdateButtonHighlights :  Unable to get imageformat");
                 return;
             }
 

@@ -149,7 +149,7 @@ namespace SollaBex.Views
                 // call the library and get the battery info from CamRange
                 BatteryInfoStruct batteryInfo = new BatteryInfoStruct();
 
-                Ptp.Log(4, "Getting SybeRel battery info.");
+                Ptp.Log(Ptp.LOG_LEVEL_INFO, "Getting SybeRel battery info.");
 
                 // get the battery info
                 ushort ret = Ptp.GetSybeRelBatteryInfo(ref batteryInfo);
@@ -157,7 +157,7 @@ namespace SollaBex.Views
                 // leaves the display unchanged.
                 if (ret != 0x2001)
                 {
-                    Ptp.Log(16, "GetSybeRelBatteryInfo failed with " + ret);
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, "GetSybeRelBatteryInfo failed with " + ret);
                     return;
                 }
 
@@ -241,7 +241,7 @@ namespace SollaBex.Views
                     autoTransferEnabled = Settings.SdCardAutoTransfer;
                 }
 
-                Ptp.Log(4, "Getting SybeRel SD card info");
+                Ptp.Log(Ptp.LOG_LEVEL_INFO, "Getting SybeRel SD card info");
                 // call the library and get the SD card info from CamRange
                 ulong sdCardFreeSpace = 0;
                 ulong sdCardRemainingBytes = 0;
@@ -250,7 +250,7 @@ namespace SollaBex.Views
                 ushort ret = CameraCommands.GetSdInfo(out sdCardFreeSpace, out sdCardRemainingBytes);
                 if (ret != 0x2001)
                 {
-                    Ptp.Log(16, "GetSybeRelSdCardInfo failed with " + ret);
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, "GetSybeRelSdCardInfo failed with " + ret);
                     ImageService.ShowPtpError(Properties.Resources.FriendlySDCardCommsFailure, ret);
                     return;
                 }

@@ -70,19 +70,19 @@ namespace SollaBex.Views
 
         private void DownloadImageObject(PtpObjectInfo objectInfo)
         {
-            Ptp.Log(4, $"{objectInfo.FileName} shown in control");
+            Ptp.Log(Ptp.LOG_LEVEL_INFO, $"{objectInfo.FileName} shown in control");
 
             // Objects the camera says need no download are skipped before any UI change, so the
             // status text stays as it was.
             if (!Camera.Instance.ShouldDownloadThumbnail(objectInfo))
             {
-                Ptp.Log(4, "    skipped");
+                Ptp.Log(Ptp.LOG_LEVEL_INFO, "    skipped");
                 return;
             }
 
             if (Ptp.IsMovieFormat(objectInfo.Format))
             {
-                Ptp.Log(4, "    Cannot download movie");
+                Ptp.Log(Ptp.LOG_LEVEL_INFO, "    Cannot download movie");
                 return;
             }
 
@@ -95,7 +95,7 @@ namespace SollaBex.Views
                 ushort errorCode = ImageService.GetCachedImagePath(objectInfo, out string downloadPath, false, out bool _);
                 if (errorCode != Ptp.PTP_RC_OK)
                 {
-                    Ptp.Log(16, $"DownloadImageObject: {objectInfo.FileName} error code {errorCode}");
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, $"DownloadImageObject: {objectInfo.FileName} error code {errorCode}");
                     ShowDownloadErrorWindow($"Cannot download {objectInfo.FileName}");
                 }
                 // Called after both success and failure, so the progress bar is hidden even when a

@@ -273,7 +273,7 @@ namespace SollaBex.Views
                     }
                 }
 
-                Ptp.Log(2, "User accepted Confirmation in TimerControl");
+                Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "User accepted Confirmation in TimerControl");
                 byte sequenceFlags = 0;
                 float sequenceDelay = Utilities.Settings.SequenceDelay;
                 // Any configured sequence delay below 0.01 s is raised to 0.01 s before it is
@@ -301,13 +301,13 @@ namespace SollaBex.Views
                 };
                 BusyRunner.CompletedCallback completion = result =>
                 {
-                    Ptp.Log(1, "--- Intervalometer end");
+                    Ptp.Log(Ptp.LOG_LEVEL_TRACE, "--- Intervalometer end");
 
                     // This result code is reported as a drive-mode conflict, and no countdown is
                     // shown.
                     if (result == 0xFF41)
                     {
-                        Ptp.Log(16, "Could not start Drive mode, is this camera already in drive mode?");
+                        Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Could not start Drive mode, is this camera already in drive mode?");
                         ImageService.ShowError("Could not start timer. Is this camera already in drive mode?");
                         return;
                     }
@@ -318,7 +318,7 @@ namespace SollaBex.Views
                         DrawLevel(0, shotCount, intervalMinutes * 60 + intervalSeconds);
                         return;
                     }
-                    Ptp.Log(16, String.Format("Error starting timer:{0}", result));
+                    Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("Error starting timer:{0}", result));
                     ImageService.ShowPtpError("Could not start timer. Unknown camera error", (ushort)result);
                 };
                 // The final false and the identifier are passed through to BusyRunner unchanged.
@@ -372,7 +372,7 @@ namespace SollaBex.Views
 
             BusyRunner.ResultFunc task = () =>
             {
-                Ptp.Log(1, "Starting bulb exposure");
+                Ptp.Log(Ptp.LOG_LEVEL_TRACE, "Starting bulb exposure");
                 // One shot with no interval and no bracketing. The bulb duration is the only
                 // exposure setting sent.
                 return CameraCommands.SendRepeatCapture(1, totalDelaySeconds, 0.0f, bulbDurationInSeconds, 0, 0, 0, 0, 0, 0.0f, false);
@@ -574,7 +574,7 @@ namespace SollaBex.Views
                     if (p == null)
                     {
                         // Returning here leaves the toggle in whatever state it already had.
-                        Ptp.Log(16, "Aborting. AE property is null");
+                        Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Aborting. AE property is null");
                         return;
                     }
                     if (Ptp.IsAutoExposureModeManual(p.IntValue) || Ptp.IsBulbMode())
