@@ -229,9 +229,8 @@ namespace SollaBex.Views
             ushort resultJpg = Ptp.GetCurrentJpgFormat(out jpgFormat);
             // Both current values must be read successfully before writing, because the set call
             // always sends the raw and JPG values as a pair. If either read fails, nothing is
-            // sent, since the unchanged half would be unknown. The literal 8193 is compared here,
-            // whereas LoadButtons compares against PTP_RC_OK.
-            if (resultRaw != 8193 || resultJpg != 8193)
+            // sent, since the unchanged half would be unknown.
+            if (resultRaw != PTP_RC_OK || resultJpg != PTP_RC_OK)
             {
                 Ptp.Log(Ptp.LOG_LEVEL_ERROR, "ImageFormatUserControl.cs : RawImageFormatButton_Click : Unable to get imageformat");
                 return;
@@ -297,7 +296,7 @@ namespace SollaBex.Views
 
             ushort resultRaw = Ptp.GetCurrentRawFormat(out rawFormat);
             ushort resultJpg = Ptp.GetCurrentJpgFormat(out jpgFormat);
-            if (resultRaw != 8193 || resultJpg != 8193)
+            if (resultRaw != PTP_RC_OK || resultJpg != PTP_RC_OK)
             {
                 Ptp.Log(Ptp.LOG_LEVEL_ERROR, "ImageFormatUserControl.cs : UpdateButtonHighlights :  Unable to get imageformat");
                 return;

@@ -241,7 +241,7 @@ namespace SollaBex.Views
 				return;
 			}
 			ushort status = Ptp.FujiGetLiveViewPosition(out afCenterX, out afCenterY, out afWidth, out afHeight);
-			if (status != 0x2001)
+			if (status != Ptp.PTP_RC_OK)
 			{
 				Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format("ImageViewControl.CreateOverlaysForFuji returned {0}", status));
 				oAfOverlayCanvas.Visibility = Visibility.Collapsed;

@@ -155,7 +155,7 @@ namespace SollaBex.Views
                 ushort ret = Ptp.GetSybeRelBatteryInfo(ref batteryInfo);
                 // 0x2001 is the only return code treated as success; any other code is logged and
                 // leaves the display unchanged.
-                if (ret != 0x2001)
+                if (ret != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(Ptp.LOG_LEVEL_ERROR, "GetSybeRelBatteryInfo failed with " + ret);
                     return;
@@ -248,7 +248,7 @@ namespace SollaBex.Views
                 // Free space decides whether the card counts as usable, and remaining bytes drive
                 // the size text and colour.
                 ushort ret = CameraCommands.GetSdInfo(out sdCardFreeSpace, out sdCardRemainingBytes);
-                if (ret != 0x2001)
+                if (ret != Ptp.PTP_RC_OK)
                 {
                     Ptp.Log(Ptp.LOG_LEVEL_ERROR, "GetSybeRelSdCardInfo failed with " + ret);
                     ImageService.ShowPtpError(Properties.Resources.FriendlySDCardCommsFailure, ret);

@@ -305,7 +305,7 @@ namespace SollaBex.Views
 
                     // This result code is reported as a drive-mode conflict, and no countdown is
                     // shown.
-                    if (result == 0xFF41)
+                    if (result == PtpConstants.AUTOMATE_RESPONSE_BUSY)
                     {
                         Ptp.Log(Ptp.LOG_LEVEL_ERROR, "Could not start Drive mode, is this camera already in drive mode?");
                         ImageService.ShowError("Could not start timer. Is this camera already in drive mode?");
