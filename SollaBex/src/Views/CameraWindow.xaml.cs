@@ -220,9 +220,9 @@ namespace SollaBex.Views {
             // property controls, use the up/down editor instead of a value list.
             if (ptpPropertyValues.numValidValues == 255u ||
                 (Ptp.CameraManufacturer == CameraManufacturerValues.Nikon && !Ptp.SupportsNormalPropertyControls() &&
-                (ptpPropertyValues.PropertyCode == 0x5010u || ptpPropertyValues.PropertyCode == 0x5007u))) {
-                // Code 0x5007 gets a narrower up/down control (200) than the other codes (300).
-                if (ptpPropertyValues.PropertyCode == 0x5007u) {
+                (ptpPropertyValues.PropertyCode == (uint)NikonProperty.ExposureCompensation || ptpPropertyValues.PropertyCode == (uint)NikonProperty.Aperture))) {
+                // The aperture gets a narrower up/down control (200) than the other codes (300).
+                if (ptpPropertyValues.PropertyCode == (uint)NikonProperty.Aperture) {
                     oPropertyUpDownControl.Width = 200;
                 }
                 else {

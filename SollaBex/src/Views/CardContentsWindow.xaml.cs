@@ -339,7 +339,7 @@ namespace SollaBex.Views
             {
                 // A non-zero format asks the camera for one object format only. Zero leaves the
                 // request unfiltered, and the loop below filters locally.
-                objectFormat = 0x3801;
+                objectFormat = PtpConstants.PTP_Image_Format_JPEG;
             }
             else if (Settings.CardContentsFormatFilter == (int)FilterOption.RawOnly)
             {
@@ -348,11 +348,11 @@ namespace SollaBex.Views
                 // than the other bodies.
                 if (!String.IsNullOrEmpty(cameraName) && cameraName.Contains("EOS R"))
                 {
-                    objectFormat = 0xB108;
+                    objectFormat = PtpConstants.PTP_Image_Format_CR3;
                 }
                 else
                 {
-                    objectFormat = 0xB103;
+                    objectFormat = PtpConstants.PTP_Image_Format_CR2;
                 }
             }
 
@@ -731,7 +731,7 @@ namespace SollaBex.Views
                 }
 
                 // empty folders appear in this list, so we need to skip those records
-                if (deviceInfo.Format == 0x3001)
+                if (deviceInfo.Format == PtpConstants.PTP_Image_Format_Folder)
                 {
                     Ptp.Log(Ptp.LOG_LEVEL_TRACE, String.Format("Found Folder {0}", deviceInfo.FileName), 680, "GetNextSetOfObjectsInfoFromCameraSelnevel");
                     mEosDeviceInfoList.RemoveAt(0);

@@ -338,8 +338,8 @@ namespace SollaBex.Views
             // them causes every highlight to be re-read from the camera.
             if (Ptp.CameraManufacturer == NativeInterface.CameraManufacturerValues.fuj)
             {
-                Messenger.Default.Register<NativeInterface.PtpProperty>(this, MessageKeys.FormatEventId(0x5003), UpdateCurrentValue);
-                Messenger.Default.Register<NativeInterface.PtpProperty>(this, MessageKeys.FormatEventId(0xD022), UpdateCurrentValue);
+                Messenger.Default.Register<NativeInterface.PtpProperty>(this, MessageKeys.FormatEventId((uint)FujiProperty.ImageSize), UpdateCurrentValue);
+                Messenger.Default.Register<NativeInterface.PtpProperty>(this, MessageKeys.FormatEventId((uint)FujiProperty.RawCompression), UpdateCurrentValue);
             }
         }
 

@@ -465,7 +465,7 @@ namespace SollaBex.Views
 		void SetAfOverlaysForSony(SizeF sizeImage, System.Drawing.Rectangle afRectangle, ExifOrientation orientation)
 		{
 			int afLeft, afTop;
-			PtpProperty afStatusProp = Ptp.GetProperty(0xD213, false);
+			PtpProperty afStatusProp = Ptp.GetProperty(PropertyCode.Sony_Property_HasFocus, false);
 			if (afStatusProp == null)
 			{
 				oAfOverlayCanvas.Visibility = Visibility.Collapsed;
@@ -503,7 +503,7 @@ namespace SollaBex.Views
 				oAfOverlayVerticalLine.Visibility = Visibility.Collapsed;
 				oAfOverlayHorizontalLine.Visibility = Visibility.Collapsed;
 				oAfOverlayRectangle.Visibility = Visibility.Visible;
-				PtpProperty afModeProp = Ptp.GetProperty(0xD22C, false);
+				PtpProperty afModeProp = Ptp.GetProperty(PropertyCode.Sony_Property_FocusArea, false);
 				if (afModeProp == null || afModeProp.IntValue == 1 || afModeProp.IntValue == 2 || afModeProp.IntValue == 3)
 				{
 					oAfOverlayCanvas.Visibility = Visibility.Collapsed;
