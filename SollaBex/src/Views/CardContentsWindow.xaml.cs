@@ -1016,7 +1016,7 @@ namespace SollaBex.Views
             {
                 // The dialog result is cast to bool. Any exception from showing the dialog is
                 // treated like Cancel.
-                object result = await DialogHost.Show(dialog, "RootDialog");
+                object result = await DialogHost.Show(dialog, UILibrary.RootDialogIdentifier);
                 if (!(bool)result)
                 {
                     return;
