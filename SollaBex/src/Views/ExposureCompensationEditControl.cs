@@ -210,27 +210,27 @@ namespace SollaBex.Views
             UpdateBracketingControls();
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void DecreaseExposureCompensationButton_Click(object sender, RoutedEventArgs e)
         {
             SetExposureCompensation(-1);
         }
 
-        private void Button_Click_1(object sender, RoutedEventArgs e)
+        private void IncreaseExposureCompensationButton_Click(object sender, RoutedEventArgs e)
         {
             SetExposureCompensation(1);
         }
 
-        private void Button_Click_2(object sender, RoutedEventArgs e)
+        private void DecreaseExposureBracketingButton_Click(object sender, RoutedEventArgs e)
         {
             SetBracketing(-1);
         }
 
-        private void Button_Click_3(object sender, RoutedEventArgs e)
+        private void IncreaseExposureBracketingButton_Click(object sender, RoutedEventArgs e)
         {
             SetBracketing(1);
         }
 
-        private void Button_Click_4(object sender, RoutedEventArgs e)
+        private void SetButton_Click(object sender, RoutedEventArgs e)
         {
             // Only values that differ from the baseline by more than 0.1 stop are sent, so an
             // unchanged setting is never rewritten.
@@ -272,7 +272,7 @@ namespace SollaBex.Views
             }
         }
 
-        private void Button_Click_5(object sender, RoutedEventArgs e)
+        private void CloseButton_Click(object sender, RoutedEventArgs e)
         {
             // Sending false asks whoever shows the exposure dialog to hide it.
             Messenger.Default.Send(false, Constants.ShowExposureCompensationDialog);
