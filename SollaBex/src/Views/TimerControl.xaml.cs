@@ -56,7 +56,7 @@ namespace SollaBex.Views
 			Messenger.Default.Register<int>(this, Constants.JOYSTICK_BUTTON_PRESSED_KEY, HandleJoystickButtonPressed);
 		}
 
-        private void StartWithJoystickButton()
+        private void EndTimerFeedback()
         {
             // Hides the progress panel. This runs after the last shot, when the countdown runs
             // out, and on a joystick press.
@@ -248,11 +248,11 @@ namespace SollaBex.Views
                         string confirmationString;
                         if (hdrEnabled)
                         {
-                            string shutterSpeedValue = (hdrPropertyCode == PtpProperty.AperturePropertyCode()) ? "Aperture" : Ptp.StringForPropertyCode(hdrPropertyCode);
-                            string hdrShutterSpeed = Ptp.StringForPropertyCodeValue(hdrPropertyCode, hdrPropertyValue);
-                            if (string.IsNullOrEmpty(hdrShutterSpeed))
-                                hdrShutterSpeed = hdrPropertyValue.ToString();
-                            confirmationString = String.Format("Initial delay = [{0}]\n Number of Sequences = {1}\n Inter-sequence delay = [{2}]\n Shutter sequence = {3}, step {4}, {5}\n Total time = [estimate error]", initialDelayString, shotCount, intervalString, hdrNumShots, shutterSpeedValue, hdrShutterSpeed, hdrStepSize);
+                            string hdrPropertyName = (hdrPropertyCode == PtpProperty.AperturePropertyCode()) ? "Aperture" : Ptp.StringForPropertyCode(hdrPropertyCode);
+                            string hdrStartValue = Ptp.StringForPropertyCodeValue(hdrPropertyCode, hdrPropertyValue);
+                            if (string.IsNullOrEmpty(hdrStartValue))
+                                hdrStartValue = hdrPropertyValue.ToString();
+                            confirmationString = String.Format("Initial delay = [{0}]\n Number of Sequences = {1}\n Inter-sequence delay = [{2}]\n Shutter sequence = {3}, step {4}, {5}\n Total time = [estimate error]", initialDelayString, shotCount, intervalString, hdrNumShots, hdrPropertyName, hdrStartValue, hdrStepSize);
                         }
                         else if (isBulb)
                         {
@@ -315,7 +315,7 @@ namespace SollaBex.Views
                     {
                         // Shot 0 starts the countdown display. That count includes the initial
                         // delay.
-                        DrawLevel(0, shotCount, intervalMinutes * 60 + intervalSeconds);
+                        UpdateTimerFeedback(0, shotCount, intervalMinutes * 60 + intervalSeconds);
                         return;
                     }
                     Ptp.Log(Ptp.LOG_LEVEL_ERROR, String.Format("Error starting timer:{0}", result));
@@ -431,7 +431,7 @@ namespace SollaBex.Views
 
         #region Private
 
-        private void DrawLevel(int shotNumber, int numShots, int stepSeconds)
+        private void UpdateTimerFeedback(int shotNumber, int numShots, int stepSeconds)
         {
             // Stops any running countdown first, so only one timer ever ticks. Each progress
             // notice restarts the countdown from a fresh estimate.
@@ -443,7 +443,7 @@ namespace SollaBex.Views
                 // is hidden instead of redrawn.
                 if (shotNumber == numShots)
                 {
-                    StartWithJoystickButton();
+                    EndTimerFeedback();
                 }
                 else
                 {
@@ -458,18 +458,18 @@ namespace SollaBex.Views
                         numSecondsLeft += totalDelaySeconds;
 
                     bool hdrEnabled = oHdrToggleButton.IsChecked == true;
-                    uint hdrPropertyIncrement = 0;
-                    uint hdrPropertyTotalIncrements = 0;
-                    uint hdrPropertyAvailableSteps = 0;
+                    uint hdrPropertyCode = 0;
+                    uint hdrPropertyValue = 0;
+                    uint hdrNumShots = 0;
                     if (hdrEnabled)
                     {
-                        hdrPropertyIncrement = HdrControl.PropertyCode();
-                        hdrPropertyTotalIncrements = HdrControl.PropertyValue();
-                        uint hdrAvailableStepSize = HdrControl.StepSize();
-                        hdrPropertyAvailableSteps = HdrControl.NumShots();
+                        hdrPropertyCode = HdrControl.PropertyCode();
+                        hdrPropertyValue = HdrControl.PropertyValue();
+                        uint hdrStepSize = HdrControl.StepSize();
+                        hdrNumShots = HdrControl.NumShots();
                         // Adds one second per bracket step for every remaining sequence. For
                         // example, 3 steps with 9 sequences left add 27 s.
-                        numSecondsLeft = numSecondsLeft + ((int)hdrPropertyAvailableSteps * (numShots - Math.Max(shotNumber, 1)));
+                        numSecondsLeft = numSecondsLeft + ((int)hdrNumShots * (numShots - Math.Max(shotNumber, 1)));
                     }
 
                     // Give a crude estimate to the remaining overage from the metered shutter speed value.
@@ -479,7 +479,7 @@ namespace SollaBex.Views
                         {
                             // The bulb time per sequence is multiplied by the number of bracket
                             // steps.
-                            numSecondsLeft = numSecondsLeft + (int)Math.Round(bulbDurationInSeconds * hdrPropertyAvailableSteps * (numShots - Math.Max(shotNumber, 1)));
+                            numSecondsLeft = numSecondsLeft + (int)Math.Round(bulbDurationInSeconds * hdrNumShots * (numShots - Math.Max(shotNumber, 1)));
                         }
                         else
                         {
@@ -490,10 +490,10 @@ namespace SollaBex.Views
                     }
                     else if (hdrEnabled)
                     {
-                        float ms = (float)Ptp.MillisecondsForShutterSpeed(hdrPropertyTotalIncrements);
+                        float ms = (float)Ptp.MillisecondsForShutterSpeed(hdrPropertyValue);
                         // One extra second is allowed per exposure. This is multiplied by the
                         // sequences left and by the bracket steps.
-                        ms = (1000.0f + ms) * (numShots - shotNumber) * hdrPropertyAvailableSteps;
+                        ms = (1000.0f + ms) * (numShots - shotNumber) * hdrNumShots;
                         ms /= 1000.0f; // milliseconds to seconds
                         // Totals under half a second would round to zero, so they are not added.
                         if (ms >= 0.5f)
@@ -558,7 +558,7 @@ namespace SollaBex.Views
                 {
                     updateTimer?.Stop();
                     updateTimer = null;
-                    StartWithJoystickButton();
+                    EndTimerFeedback();
                 }
             });
         }
@@ -675,14 +675,14 @@ namespace SollaBex.Views
                 hdrEnabled = oHdrToggleButton.IsChecked == true;
             }
             uint hdrPropertyCode = 0;
-            uint hdrPropertyIncrement = 0;
-            uint hdrPropertyAvailableSteps = 0;
+            uint hdrPropertyValue = 0;
+            uint hdrNumShots = 0;
             if (hdrEnabled)
             {
                 hdrPropertyCode = HdrControl.PropertyCode();
-                hdrPropertyIncrement = HdrControl.PropertyValue();
-                uint hdrAvailableStepSize = HdrControl.StepSize();
-                hdrPropertyAvailableSteps = HdrControl.NumShots();
+                hdrPropertyValue = HdrControl.PropertyValue();
+                uint hdrStepSize = HdrControl.StepSize();
+                hdrNumShots = HdrControl.NumShots();
             }
 
 
@@ -693,8 +693,8 @@ namespace SollaBex.Views
             }
             else if (hdrEnabled)
             {
-                float ms = (float)Ptp.MillisecondsForShutterSpeed(hdrPropertyIncrement);
-                ms = ms * numShots * hdrPropertyAvailableSteps;
+                float ms = (float)Ptp.MillisecondsForShutterSpeed(hdrPropertyValue);
+                ms = ms * numShots * hdrNumShots;
                 ms = ms / 1000.0f; // milliseconds to seconds
                 if (ms > 0.5f)
                 {
@@ -724,11 +724,11 @@ namespace SollaBex.Views
             int numSec = seconds - numHours * 3600 - numMin * 60;
             // The film length uses 24 shots per second of footage. For example, 240 shots give
             // 00:10.
-            int frames25 = numShots / 24;
-            int frames25Min = frames25 / 60;
-            int frames25Sec = frames25 - frames25Min * 60;
+            int footageSeconds = numShots / 24;
+            int footageMin = footageSeconds / 60;
+            int footageSec = footageSeconds - footageMin * 60;
 
-            oStatusTextBlock.Text = $"{numHours:D2}:{numMin:D2}:{numSec:D2} ({frames25Min:D2}:{frames25Sec:D2} at 24fps)";
+            oStatusTextBlock.Text = $"{numHours:D2}:{numMin:D2}:{numSec:D2} ({footageMin:D2}:{footageSec:D2} at 24fps)";
         }
 
         #endregion
@@ -754,7 +754,7 @@ namespace SollaBex.Views
         {
             // Item1 is the shot just taken, Item2 the total and Item3 the step in seconds. The
             // step is truncated to whole seconds.
-            DispatcherHelper.CheckBeginInvokeOnUI(() => DrawLevel(progress.Item1, progress.Item2, (int)progress.Item3));
+            DispatcherHelper.CheckBeginInvokeOnUI(() => UpdateTimerFeedback(progress.Item1, progress.Item2, (int)progress.Item3));
         }
 
         private void HandleJoystickButtonPressed(int obj)
@@ -764,7 +764,7 @@ namespace SollaBex.Views
 
         private void OnJoystickButtonPressed()
         {
-            StartWithJoystickButton();
+            EndTimerFeedback();
         }
         #endregion
     }
