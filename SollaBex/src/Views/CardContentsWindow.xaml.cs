@@ -32,7 +32,7 @@ namespace SollaBex.Views
         /// time.
         /// </summary>
         bool mIsLoading;
-        bool mCancelThreads = false;
+        bool mIsFetchingList = false;
         /// <summary>
         /// Each loader thread holds this for its whole run. ReleaseLock(true) waits on it, so a
         /// reload can only begin after the running loader has returned.
@@ -95,7 +95,7 @@ namespace SollaBex.Views
             }
 
             // register for notifications
-            Messenger.Default.Register<PtpObjectInfo>(this, MessageKeys.ImageDeletedKey, ObjectAddedNotification);
+            Messenger.Default.Register<PtpObjectInfo>(this, MessageKeys.ImageDeletedKey, ObjectDeletedNotification);
             // Setting a filter radio button raises FilterButton_Checked, which saves the filter
             // and reloads. This runs from a background thread so it happens after construction has
             // finished.
@@ -110,10 +110,10 @@ namespace SollaBex.Views
         /// <param name="e"></param>
         void ListBoxScrollViewer_ScrollChanged(object sender, ScrollChangedEventArgs e)
         {
-            // AreVerticalScrollBarsNearBottom returns true while more than 400 px remain below the
+            // IsScrolledFarFromBottom returns true while more than 400 px remain below the
             // view. False here means the user is within 400 px of the end, so the next page is
             // fetched.
-            if (AreVerticalScrollBarsNearBottom() == false)
+            if (IsScrolledFarFromBottom() == false)
             {
                 GetObjectInfoFromCameraSynchronously();
             }
@@ -124,9 +124,9 @@ namespace SollaBex.Views
             DispatcherHelper.CheckBeginInvokeOnUI(() => Messenger.Default.Send<PtpObjectInfo>(t.ObjectInfo, MessageKeys.DownloadImageKey));
         }
 
-        void ObjectAddedNotification(PtpObjectInfo objInfo)
+        void ObjectDeletedNotification(PtpObjectInfo objInfo)
         {
-            DispatcherHelper.CheckBeginInvokeOnUI(() => ObjectAdded(objInfo));
+            DispatcherHelper.CheckBeginInvokeOnUI(() => ObjectDeleted(objInfo));
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace SollaBex.Views
         /// a file that no longer exists.
         /// </summary>
         /// <param name="objInfo"></param>
-        void ObjectAdded(PtpObjectInfo objInfo)
+        void ObjectDeleted(PtpObjectInfo objInfo)
         {
             // an invalid object id means the object is matched by its file name
             if (objInfo.ObjectId == uint.MaxValue)
@@ -170,7 +170,7 @@ namespace SollaBex.Views
             }
         }
 
-        void MainWindow_Loaded(object args, RoutedEventArgs arg2)
+        void MainWindow_Loaded(object sender, RoutedEventArgs e)
         {
             Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "MainWindow_Loaded start", 148, "MainWindow_Loaded");
             // Stops any loader and waits until it has exited before starting a fresh load.
@@ -178,7 +178,7 @@ namespace SollaBex.Views
             LoadThumbnails();
         }
 
-        void MainWindow_Unloaded(object args, RoutedEventArgs arg2)
+        void MainWindow_Unloaded(object sender, RoutedEventArgs e)
         {
             // Only signals the stop flag. Waiting on the UI thread here could block while a loader
             // is still posting work to that thread.
@@ -204,7 +204,7 @@ namespace SollaBex.Views
         {
             // Thumbnails_WorkToDoOnOtherThread sets this flag while a list fetch runs and the
             // completion callback clears it. A reload requested during a fetch is dropped.
-            if (mCancelThreads)
+            if (mIsFetchingList)
             {
                 Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "CancelThreads getting out", 172, "LoadThumbnails");
                 return;
@@ -242,7 +242,7 @@ namespace SollaBex.Views
         int Thumbnails_WorkToDoOnOtherThread()
         {
             mIsLoading = true;
-            mCancelThreads = true;
+            mIsFetchingList = true;
             GetObjectListFromCamera();
             return 1;
         }
@@ -250,7 +250,7 @@ namespace SollaBex.Views
         void Thumbnails_CompleteOnUIThread(int result)
         {
             mIsLoading = false;
-            mCancelThreads = false;
+            mIsFetchingList = false;
             // Starts the first page once the list is ready. It does nothing if the view is already
             // more than 400 px from the bottom.
             GetObjectInfoFromCameraSynchronously();
@@ -417,7 +417,7 @@ namespace SollaBex.Views
 
             // Only loads when the view is within 400 px of the bottom. Otherwise there is already
             // enough content below the visible area.
-            if (AreVerticalScrollBarsNearBottom())
+            if (IsScrolledFarFromBottom())
             {
                 Ptp.Log(Ptp.LOG_LEVEL_DEBUG, "Scrollbar getting out", 378, "GetObjectInfoFromCameraSynchronously");
                 return;
@@ -485,7 +485,7 @@ namespace SollaBex.Views
 
                 string fileName = mNameList[0];
 
-                // uint.MaxValue marks a card file with no object handle. ObjectAdded and
+                // uint.MaxValue marks a card file with no object handle. ObjectDeleted and
                 // DeleteButton_Click rely on this marker.
                 PtpObjectInfo info = new PtpObjectInfo
                         (new PtpObjectInfoStruct
@@ -551,7 +551,7 @@ namespace SollaBex.Views
 
                     // Once more than 400 px of content lies below the view, this page is finished.
                     // The flag stops the loop after the item in progress.
-                    if (AreVerticalScrollBarsNearBottom())
+                    if (IsScrolledFarFromBottom())
                     {
                         ReleaseLock(false);
                     }
@@ -693,7 +693,7 @@ namespace SollaBex.Views
                         mThumbnailList.Add(thumbnail);
                         oThumbnailGrid.ThumbnailListBox.ItemsSource = mThumbnailList;
 
-                        if (AreVerticalScrollBarsNearBottom())
+                        if (IsScrolledFarFromBottom())
                         {
                             ReleaseLock(false);
                         }
@@ -803,7 +803,7 @@ namespace SollaBex.Views
                     mThumbnailList.Add(thumbnail);
                     oThumbnailGrid.ThumbnailListBox.ItemsSource = mThumbnailList;
 
-                    if (AreVerticalScrollBarsNearBottom())
+                    if (IsScrolledFarFromBottom())
                     {
                         ReleaseLock(false);
                     }
@@ -820,7 +820,7 @@ namespace SollaBex.Views
         /// Returns true while the vertical scroll position is still more than 400 pixels away from the bottom.
         /// </summary>
         /// <returns></returns>
-        bool AreVerticalScrollBarsNearBottom()
+        bool IsScrolledFarFromBottom()
         {
             // 400 px is the margin kept below the visible area. True means more than that is still
             // left to scroll.
