@@ -41,13 +41,13 @@ namespace SollaBex.Views
         readonly int mMaxFocusValue = Int32.MaxValue;
         /// <summary>
         /// This is not a step size. ChangeMotor and MoveToPosition use it as a selector, and any
-        /// value other than mSmallChange means "go to position 1".
+        /// value other than mGoToPosition2 means "go to position 1".
         /// </summary>
-        readonly int mLargeChange = 1;
+        readonly int mGoToPosition1 = 1;
         /// <summary>
         /// This is a selector too. Passing this value to ChangeMotor means "go to position 2".
         /// </summary>
-        readonly int mSmallChange = 2;
+        readonly int mGoToPosition2 = 2;
 
         const uint FocalLengthPropertyCode = 20488;
         const uint FocusModePropertyCode = 20490;
@@ -329,7 +329,7 @@ namespace SollaBex.Views
                 var p = mFocusPosition1;
                 // Fuji drives to an absolute position, so the target is set directly rather than a
                 // delta.
-                if (pos == mSmallChange) p = mFocusPosition2;
+                if (pos == mGoToPosition2) p = mFocusPosition2;
 
                 driveLensResult = Ptp.FujiSetFocalDistance((short)p);
                 if (driveLensResult == PTP_OK)
@@ -341,7 +341,7 @@ namespace SollaBex.Views
             {
                 var delta = 0;
 
-                if (pos == mSmallChange)
+                if (pos == mGoToPosition2)
                     delta = mFocusPosition2 - mCurrentFocusPosition;
 
                 else
@@ -397,12 +397,12 @@ namespace SollaBex.Views
 
         private void Position1Button_Click(object sender, RoutedEventArgs e)
         {
-            MoveToPosition(mLargeChange);
+            MoveToPosition(mGoToPosition1);
         }
 
         private void Position2Button_Click(object sender, RoutedEventArgs e)
         {
-            MoveToPosition(mSmallChange);
+            MoveToPosition(mGoToPosition2);
         }
 
         /// <summary>
@@ -513,8 +513,8 @@ namespace SollaBex.Views
                         {
                             // Nikon steps from CalculateStep are 15 times the liveview units. For
                             // example, 90 is shown as 6.
-                            int nik = (int)Math.Round(calcValue / 15.0);
-                            this.oStepSizeTextBox.Text = nik.ToString();
+                            int nikonStep = (int)Math.Round(calcValue / 15.0);
+                            this.oStepSizeTextBox.Text = nikonStep.ToString();
                         }
                         else
                         {
@@ -581,7 +581,7 @@ namespace SollaBex.Views
             ShowLongDistanceChangeStartMessage(NumberOfShots);
 
             // the main operation here, this can be a LONG operation
-            var thinkingThread = new Thread(delegate ()
+            var stackingThread = new Thread(delegate ()
             {
                 // at this point busy overlay is up; it will go away when we take away the busy spinning overlay
                 Camera.LockLiveView();
@@ -600,7 +600,7 @@ namespace SollaBex.Views
             })
             { IsBackground = true };
 
-            thinkingThread.Start();
+            stackingThread.Start();
         }
 
         private void AdvancedMethodMorePointsButton_Click(object sender, RoutedEventArgs e)
@@ -753,7 +753,7 @@ namespace SollaBex.Views
             return (int)Math.Floor(step);
         }
 
-        private uint Steps(int numShots, int calcValue)
+        private uint RunClassicFocusStack(int numShots, int stepSize)
         {
             // ensure we turn off auto view when shooting to transfer images, which will double queue messages and quickly crash the app
             Settings.AutoView = 0;
@@ -783,7 +783,7 @@ namespace SollaBex.Views
 
             // The camera runs the stepped stack itself. The callback reports the current shot
             // number for the progress display.
-            var v = Ptp.DoFocusStack((uint)numShots, (uint)calcValue, (uint)(sequenceDelay * 1000), (int value) =>
+            var v = Ptp.DoFocusStack((uint)numShots, (uint)stepSize, (uint)(sequenceDelay * 1000), (int value) =>
             {
                 ShowLongDistanceChangeProgress(value);
             });
@@ -802,30 +802,30 @@ namespace SollaBex.Views
                 }
             }
 
-            int oStepSize, oNumSteps;
+            int stepSize, numShots;
             try
             {
                 // Any parse failure falls through to the positive-number check below.
-                oNumSteps = int.Parse(oClassicNumShotsTextBox.Text);
+                numShots = int.Parse(oClassicNumShotsTextBox.Text);
             }
             catch
             {
-                oNumSteps = 0;
+                numShots = 0;
             }
-            if (oNumSteps <= 0)
+            if (numShots <= 0)
             {
                 ImageService.ShowError("Number of pictures to take must be specified (as a positive whole number greater than zero)");
                 return;
             }
 
             // The combo items are 1 to 3, in order, so index + 1 is the step size.
-            oStepSize = (oClassicStepSizeComboBox.SelectedIndex + 1);
+            stepSize = (oClassicStepSizeComboBox.SelectedIndex + 1);
 
             new Thread(delegate ()
             {
                 Camera.LockLiveView();
 
-                ushort iRes = (ushort)Steps(oNumSteps, oStepSize);
+                ushort iRes = (ushort)RunClassicFocusStack(numShots, stepSize);
 
                 Camera.UnlockLiveView();
 
@@ -908,7 +908,7 @@ namespace SollaBex.Views
             Settings.AutoView = 0;
 
             // move the camera to our starting position
-            iRes = ChangeMotor(mLargeChange);
+            iRes = ChangeMotor(mGoToPosition1);
 
             if (iRes != PTP_OK)
             {
