@@ -38,12 +38,12 @@ namespace SollaBex.Views {
                 this.Title = @"SybeRel 2 - Diagnostic Mode" + args[1];
             }
 
-            Messenger.Default.Register<Tuple<PtpObjectInfo, string>>(this, CrDefines.MSG_SELECTED_THUMBNAIL_ITEM, (obj_file_path) => QueryForPtpObject(obj_file_path));
+            Messenger.Default.Register<Tuple<PtpObjectInfo, string>>(this, CrDefines.MSG_SELECTED_THUMBNAIL_ITEM, (obj_file_path) => ShowObjectImage(obj_file_path));
             Messenger.Default.Register<PtpObjectInfo>(this, CrDefines.MSG_PTP_OBJECT_DELETED, (deletedObject) => OnPtpObjectDeleted(deletedObject));
 
             Messenger.Default.Register<Tuple<IntPtr, uint>>(this, CrDefines.MSG_NEW_LIVE_VIEW_IMAGE, (kvp) => NewLiveViewImage(kvp));
 
-            Messenger.Default.Register<ConnectionStatus>(this, CrDefines.MSG_CONNECTION_STATUS, (isConnected) => ConnectionStatusChanged(isConnected));
+            Messenger.Default.Register<ConnectionStatus>(this, CrDefines.MSG_CONNECTION_STATUS, (connectionStatus) => ConnectionStatusChanged(connectionStatus));
             Messenger.Default.Register<PtpProperty>(this, CrDefines.MSG_PTP_PROPERTY_VALUES, (ptpPropertyValues) => OnPtpPropertyValues(ptpPropertyValues));
             Messenger.Default.Register<int>(this, CrDefines.MSG_CLOSE_POPUP, (nClosePopup) => ClosePopup(nClosePopup));
 
@@ -143,14 +143,14 @@ namespace SollaBex.Views {
 
         #region NewImage()
 
-        private void QueryForPtpObject(Tuple<PtpObjectInfo, string> folder_file_path) {
+        private void ShowObjectImage(Tuple<PtpObjectInfo, string> obj_file_path) {
             // Assigned on the messenger's thread before the UI update is queued, so
             // OnPtpObjectDeleted can compare against it right away.
-            m_ptpObjectInfoDoubleClicked = folder_file_path.Item1;
+            m_ptpObjectInfoDoubleClicked = obj_file_path.Item1;
 
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
             {
-                oImageViewControl.ShowImage(folder_file_path.Item2, (ExifOrientation)folder_file_path.Item1.ObjectStruct.orientation);
+                oImageViewControl.ShowImage(obj_file_path.Item2, (ExifOrientation)obj_file_path.Item1.ObjectStruct.orientation);
             });
         }
 
@@ -175,11 +175,11 @@ namespace SollaBex.Views {
 
         #region LiveView()
 
-        private void NewLiveViewImage(Tuple<IntPtr, uint> dataPointer_lengthInBytes_bitmapHeight) {
+        private void NewLiveViewImage(Tuple<IntPtr, uint> dataPointer_lengthInBytes) {
             // Live view replaces any chosen photo, so a later deletion of that photo must not
             // clear the live view image.
             m_ptpObjectInfoDoubleClicked = null;
-            DispatcherHelper.CheckBeginInvokeOnUI(() => oImageViewControl.ShowLiveViewImage(dataPointer_lengthInBytes_bitmapHeight.Item1, dataPointer_lengthInBytes_bitmapHeight.Item2));
+            DispatcherHelper.CheckBeginInvokeOnUI(() => oImageViewControl.ShowLiveViewImage(dataPointer_lengthInBytes.Item1, dataPointer_lengthInBytes.Item2));
         }
 
         #endregion

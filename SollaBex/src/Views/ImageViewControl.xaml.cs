@@ -99,7 +99,7 @@ namespace SollaBex.Views
 			}
 		}
 
-		bool mIsInitializing;
+		bool mIsSelectingZoomItem;
 		DateTime mMovieRecordingBeginDate = DateTime.MinValue;
 
 		private void OnSetZoomFitControlsEnabled(bool LiveViewModeActive)
@@ -481,16 +481,16 @@ namespace SollaBex.Views
 			{
 				// Draw center marker
 				PointF target = new PointF((float)oLiveViewImageView.RenderSize.Width / 2, (float)oLiveViewImageView.RenderSize.Height / 2);
-				float hyp = (float)Math.Max(oLiveViewImageView.ActualWidth, oLiveViewImageView.ActualHeight) / 20; // marker size
+				float markerSize = (float)Math.Max(oLiveViewImageView.ActualWidth, oLiveViewImageView.ActualHeight) / 20; // marker size
 				// Translate location to current display coordinates
 				Point currentLocation = oLiveViewImageView.TransformToAncestor(this).Transform(new Point(0, 0));       // oAfOverlayCanvas contains only the overlay and has predictable coordinate system, so use another reference.
 				oAfOverlayVerticalLine.X1 = target.X;
 				oAfOverlayVerticalLine.X2 = target.X;
-				oAfOverlayVerticalLine.Y1 = target.Y + hyp / 2;
-				oAfOverlayVerticalLine.Y2 = target.Y - hyp / 2;
+				oAfOverlayVerticalLine.Y1 = target.Y + markerSize / 2;
+				oAfOverlayVerticalLine.Y2 = target.Y - markerSize / 2;
 				oAfOverlayVerticalLine.Visibility = Visibility.Visible;
-				oAfOverlayHorizontalLine.X1 = target.X + hyp / 2;
-				oAfOverlayHorizontalLine.X2 = target.X - hyp / 2;
+				oAfOverlayHorizontalLine.X1 = target.X + markerSize / 2;
+				oAfOverlayHorizontalLine.X2 = target.X - markerSize / 2;
 				oAfOverlayHorizontalLine.Y1 = target.Y;
 				oAfOverlayHorizontalLine.Y2 = target.Y;
 				oAfOverlayHorizontalLine.Visibility = Visibility.Visible;
@@ -554,8 +554,8 @@ namespace SollaBex.Views
 				{
 					// With no rectangle from the camera, a default box of 12% by 8% of the longer
 					// view side is drawn.
-					float fww = Math.Max(sizeRotated.Width, sizeRotated.Height);
-					size = new PointF((fww * 0.12f), (fww * 0.08f));       // Sized to captured default unfocused display
+					float longerSide = Math.Max(sizeRotated.Width, sizeRotated.Height);
+					size = new PointF((longerSide * 0.12f), (longerSide * 0.08f));       // Sized to captured default unfocused display
 				}
 				else
 				{
@@ -878,7 +878,7 @@ namespace SollaBex.Views
 		{
 			ushort format = 0;
 			string jpgImagePath = null;
-			BitmapImage magickImage = null;
+			BitmapImage loadedImage = null;
 			Exif exifReader = null;
 			//
 			BusyRunner.Run(() =>
@@ -895,13 +895,13 @@ namespace SollaBex.Views
 						if (Ptp.IsRawFormat(format))
 						{
 							jpgImagePath = ExtractJpg(imagePath);
-							magickImage = new BitmapImage(new Uri(jpgImagePath, UriKind.Absolute));
+							loadedImage = new BitmapImage(new Uri(jpgImagePath, UriKind.Absolute));
 						}
 						else
 						{
-							magickImage = new BitmapImage(new Uri(imagePath, UriKind.Absolute));
+							loadedImage = new BitmapImage(new Uri(imagePath, UriKind.Absolute));
 						}
-						magickImage.Freeze();
+						loadedImage.Freeze();
 					}
 					catch (Exception e)
 					{
@@ -910,7 +910,7 @@ namespace SollaBex.Views
 						ImageService.ShowError("Error loading BitmapImage: " + imagePath);
 						return 0;
 					}
-					mImageOriginalSize = new Size(magickImage.Width, magickImage.Height);
+					mImageOriginalSize = new Size(loadedImage.Width, loadedImage.Height);
 					mClickedZoom = ZoomLevel.Zoom1;
 				}
 				catch (Exception e)
@@ -954,11 +954,11 @@ namespace SollaBex.Views
 						oZoom2Item.IsEnabled = true;
 						oZoom4Item.IsEnabled = true;
 						oLiveViewImageView.Source = null;
-						oImageViewControl.Source = magickImage;
+						oImageViewControl.Source = loadedImage;
 						imageRotateTransform.Angle = ImageService.GetRotationDegrees(orientation);
 						oFileNameTextBlock.Text = Path.GetFileName(imagePath).Replace("_", "__");
 						ZoomFitView();
-						SetMaxValue();
+						SetPresetZoomLevels();
 						oRedLineSeries.Values = new ChartValues<int>(mImageHistogram.Red.Values);
 						oGreenLineSeries.Values = new ChartValues<int>(mImageHistogram.Green.Values);
 						oBlueLineSeries.Values = new ChartValues<int>(mImageHistogram.Blue.Values);
@@ -1002,7 +1002,7 @@ namespace SollaBex.Views
 			oWhiteBalanceImage.Source = exifData.WhiteBalanceSource;
 		}
 
-		void SetMaxValue()
+		void SetPresetZoomLevels()
 		{
 			// Fill is the larger of the image-to-view size ratios, and the other presets are
 			// scaled from it. For a 6000x4000 image in a 1200x600 view, fill = max(5, 6.67) =
@@ -1017,7 +1017,7 @@ namespace SollaBex.Views
 
 		private void ZoomFitView()
 		{
-			if (oZoomAndPanView == null || mIsInitializing)
+			if (oZoomAndPanView == null || mIsSelectingZoomItem)
 			{
 				return;
 			}
@@ -1035,7 +1035,7 @@ namespace SollaBex.Views
 
 		private void ZoomView(ZoomLevel zoomLevel, Point mousePosition)
 		{
-			if (mIsInitializing)
+			if (mIsSelectingZoomItem)
 			{
 				return;
 			}
@@ -1070,9 +1070,9 @@ namespace SollaBex.Views
 			mImageViewFitted = true;
 			// Selecting the list item raises its Selected handler. The flag makes that re-entrant
 			// ZoomView return at once instead of zooming a second time.
-			mIsInitializing = true;
+			mIsSelectingZoomItem = true;
 			boxItem.IsSelected = true;
-			mIsInitializing = false;
+			mIsSelectingZoomItem = false;
 		}
 
 		private void SelectZoomListBoxItemForImageZoomLevel(ZoomLevel zoomLevel)
@@ -1134,13 +1134,13 @@ namespace SollaBex.Views
 
 		private void OnSizeChanged(object sender, SizeChangedEventArgs e)
 		{
-			SetMaxValue();
+			SetPresetZoomLevels();
 			mImageViewFitted = false;
 			// Selecting FIT here must not trigger ZoomFitView from its handler, so the flag is
 			// raised around the selection.
-			mIsInitializing = true;
+			mIsSelectingZoomItem = true;
 			oZoomFitItem.IsSelected = true;
-			mIsInitializing = false;
+			mIsSelectingZoomItem = false;
 		}
 
 		private void OnUnloaded(object sender, RoutedEventArgs e)
@@ -1369,7 +1369,7 @@ namespace SollaBex.Views
 		}
 
 		/// <summary>
-		/// The values are the preset order and pick the matching field set in SetMaxValue.
+		/// The values are the preset order and pick the matching field set in SetPresetZoomLevels.
 		/// </summary>
 		private enum ZoomLevel
 		{
