@@ -49,7 +49,7 @@ namespace SollaBex.Views
 		private float savedBracket;
 		private Timer movieTimer;
 		private int elapsedSeconds;
-		private bool isCheckingAF;
+		private bool isShowingTemporaryOffset;
 		private Thread delayedECThread;
 		private volatile uint lastECSetting;
 		#endregion Properties for buttons
@@ -308,27 +308,27 @@ namespace SollaBex.Views
 		/// <summary>
 		/// The argument is used as a property code and narrowed to ushort before the lookup.
 		/// </summary>
-		private void HandleIncrementalFocusData(uint focusStackImageStatus)
+		private void HandleIncrementalFocusData(uint propertyCode)
 		{
 			// Get the current drive mode
-			var focusModeProperty = Ptp.GetProperty((ushort)focusStackImageStatus, false);
-			if (focusModeProperty == null)
+			var driveModeProperty = Ptp.GetProperty((ushort)propertyCode, false);
+			if (driveModeProperty == null)
 			{
 				return;
 			}
 
 			// The burst count is forwarded only when the drive mode is continuous. Single-shot
 			// modes send nothing.
-			if (!Ptp.IsDriveModeContinuous(focusModeProperty.IntValue))
+			if (!Ptp.IsDriveModeContinuous(driveModeProperty.IntValue))
 			{
 				return;
 			}
 
 			// Get the number of captures in the shot
-			var driveProperty = Ptp.GetProperty(BurstNumberCode, false);
-			if (driveProperty != null)
+			var burstNumberProperty = Ptp.GetProperty(BurstNumberCode, false);
+			if (burstNumberProperty != null)
 			{
-				Messenger.Default.Send(driveProperty, Messages.ApplicationSetProperty);
+				Messenger.Default.Send(burstNumberProperty, Messages.ApplicationSetProperty);
 			}
 		}
 
@@ -927,7 +927,7 @@ namespace SollaBex.Views
 					float offset = Ptp.StopForExposureCompensationValue((int)value);
 					// The flag makes UpdateExposureOffset ignore updates while the temporary
 					// offset is on screen.
-					isCheckingAF = true;
+					isShowingTemporaryOffset = true;
 					_ExposureCompensationView.ExposureOffset = offset;
 					// A fixed range of ±12 stops is used for the temporary display.
 					_ExposureCompensationView.MaxExposureComp = 12f;
@@ -942,7 +942,7 @@ namespace SollaBex.Views
 							return;
 						}
 
-						isCheckingAF = false;
+						isShowingTemporaryOffset = false;
 						UpdateExposureOffset(0f);
 					});
 					delayedECThread.IsBackground = true;
@@ -980,7 +980,7 @@ namespace SollaBex.Views
 				return;
 			}
 
-			if (isCheckingAF)
+			if (isShowingTemporaryOffset)
 			{
 				return;
 			}
@@ -1030,8 +1030,8 @@ namespace SollaBex.Views
 
 		private void UpdateCaptureButtonOnUIThread()
 		{
-			var time = Ptp.IsFocusAuto();
-			if (time)
+			var isFocusAuto = Ptp.IsFocusAuto();
+			if (isFocusAuto)
 			{
 				_AFToggleButton.Content = "A_F On";
 				// On Selnevel with mode 1, autofocus shows as off and unchecked, even when

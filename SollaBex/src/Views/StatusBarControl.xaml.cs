@@ -28,9 +28,9 @@ namespace SollaBex.Views
         /// cleared when the warning fires and set again only after recovery, so a warning appears
         /// once per low spell.
         /// </summary>
-        private bool _cameraBattery;
-        private bool _sybeRelBatteryLow;
-        private bool _outOfShots;
+        private bool _cameraBatteryWarningArmed;
+        private bool _sybeRelBatteryWarningArmed;
+        private bool _outOfShotsWarningArmed;
         bool _sybeRelSetup;
         private System.Timers.Timer _batteryTimer;
         private Window _parentWindow;
@@ -40,9 +40,9 @@ namespace SollaBex.Views
         public StatusBarControl()
         {
             InitializeComponent();
-            _cameraBattery = true;
-            _sybeRelBatteryLow = true;
-            _outOfShots = true;
+            _cameraBatteryWarningArmed = true;
+            _sybeRelBatteryWarningArmed = true;
+            _outOfShotsWarningArmed = true;
             // Everything below, including the message registrations and the 30 s battery timer, is
             // set up only when a camera is connected at construction time; otherwise the bar stays
             // empty.
@@ -130,14 +130,14 @@ namespace SollaBex.Views
             oCameraBatteryPercentageImage.Source = IconImageFactory.CreateBatteryImage(new System.Windows.Size(120, 120), (int)percentage, false);
             // Hysteresis: the warning fires at 10% or less and is re-armed only above 20%, so the
             // level moving between 11 and 20 neither repeats nor re-arms it.
-            if (percentage <= 10 && _cameraBattery == true)
+            if (percentage <= 10 && _cameraBatteryWarningArmed == true)
             {
-                _cameraBattery = false;
+                _cameraBatteryWarningArmed = false;
                 ImageService.ShowWarning(Properties.Resources.FriendlyCameraBatteryLow);
             }
             else if (percentage > 20)
             {
-                _cameraBattery = true;
+                _cameraBatteryWarningArmed = true;
             }
 
         }
@@ -190,14 +190,14 @@ namespace SollaBex.Views
                         shouldResetBatteryWarning = true;
                     }
 
-                    if (true == shouldShowBatteryWarning && true == _sybeRelBatteryLow)
+                    if (true == shouldShowBatteryWarning && true == _sybeRelBatteryWarningArmed)
                     {
-                        _sybeRelBatteryLow = false;
+                        _sybeRelBatteryWarningArmed = false;
                         ImageService.ShowWarning(Properties.Resources.FriendlySybeRelBatteryLow);
                     }
                     else if (shouldResetBatteryWarning)
                     {
-                        _sybeRelBatteryLow = true;
+                        _sybeRelBatteryWarningArmed = true;
                     }
                 });
             })) { IsBackground = true }.Start();
@@ -313,19 +313,19 @@ namespace SollaBex.Views
         /// </summary>
         private async void OnBarcodeButtonEditClick(object sender, RoutedEventArgs e)
         {
-            bool flag = false;
+            bool accepted = false;
             InputDialog dialog = new InputDialog(Settings.FilePrefix);
             try
             {
                 // A failed Show call, such as when a dialog is already open on that host, aborts
                 // silently.
-                flag = (bool)await DialogHost.Show(dialog, UILibrary.RootDialogIdentifier);
+                accepted = (bool)await DialogHost.Show(dialog, UILibrary.RootDialogIdentifier);
             }
             catch
             {
                 return;
             }
-            if (flag)
+            if (accepted)
             {
                 // update the camera prefix
                 Settings.FilePrefix = dialog.FilePrefix();
@@ -413,15 +413,15 @@ namespace SollaBex.Views
 
             if (shots == 0)
             {
-                if (_outOfShots == true)
+                if (_outOfShotsWarningArmed == true)
                 {
                     ImageService.ShowError(Properties.Resources.FriendlyOutOfShots);
-                    _outOfShots = false;
+                    _outOfShotsWarningArmed = false;
                 }
             }
             else
             {
-                _outOfShots = true;
+                _outOfShotsWarningArmed = true;
             }
         }
         #endregion
