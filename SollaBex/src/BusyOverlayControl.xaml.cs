@@ -7,7 +7,7 @@ internal class BusyRunner
 {
 	public delegate int ResultFunc();
 	public delegate System.Threading.Tasks.Task<int> AsyncWorkFunc();
-	public delegate void CompletedCallback( int arg1 );
+	public delegate void CompletedCallback( int result );
 
 	ResultFunc m_oWorkDelegate = null;
 	AsyncWorkFunc m_oTaskWorkDelegate = null;
@@ -38,7 +38,7 @@ internal class BusyRunner
 	}
 	private void CallWorkCompleted( int result ) {
 		Ptp.Log( Ptp.LOG_LEVEL_INFO, $"WorkWitOverlay.CallWorkCompleted for {m_oWorkDelegate} body invoked ==> {m_oWorkCompletedCallback}", 50 );
-		// Set before the overlay is torn down, so a DoSignalMonitor still queued behind this skips
+		// Set before the overlay is torn down, so a ShowOverlay still queued behind this skips
 		// showing it.
 		m_bDidComplete = true;
 
@@ -147,14 +147,14 @@ internal class BusyRunner
 		// The overlay is queued on the UI thread while the work starts here at once, so fast work
 		// may finish before the overlay would appear.
 		GalaSoft.MvvmLight.Threading.DispatcherHelper.CheckBeginInvokeOnUI( () => {
-			DoSignalMonitor();
+			ShowOverlay();
 		} );
 		HandleDoWork();
 
 		Ptp.Log( Ptp.LOG_LEVEL_INFO, $"WorkWithOverlay.InvokeSignalMonitor ==> ", 153 );
 	} // InvokeSignalMonitor
 
-	void DoSignalMonitor() {
+	void ShowOverlay() {
 		// With no message, no overlay is shown and the window is not disabled.
 		if ( m_bDidComplete || string.IsNullOrEmpty( m_sMessage ) ) {
 			return;
@@ -175,7 +175,7 @@ internal class BusyRunner
 		if ( m_oParentWindow != null ) {
 			m_oParentWindow.IsEnabled = false;
 		}
-	} // DoSignalMonitor
+	} // ShowOverlay
 
 
 } // BusyRunner

@@ -260,12 +260,12 @@ namespace SollaBex.Views
                 {
                     var exposureBracketValue = Ptp.ExposureBracketValueForStop(_currentExposureBracketing);
                     return Ptp.SetBracketing(exposureBracketValue);
-                }, (int success) =>
+                }, (int result) =>
                 {
-                    if (success != Ptp.PTP_RC_OK)
+                    if (result != Ptp.PTP_RC_OK)
                     {
-                        Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format("Error: {0}", success), 0x110, MethodBase.GetCurrentMethod().Name);
-                        ImageService.ShowPtpError(Constants.CoultNotSendCommand, (ushort)success);
+                        Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format("Error: {0}", result), 0x110, MethodBase.GetCurrentMethod().Name);
+                        ImageService.ShowPtpError(Constants.CoultNotSendCommand, (ushort)result);
                         return;
                     }
                 }, "Exposure Bracket", false);

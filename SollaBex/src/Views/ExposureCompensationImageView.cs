@@ -69,7 +69,7 @@ namespace SollaBex.Views
             Font font = new Font("Helvetica", 12.0f);
             Font boldFont = new Font("Helvetica", 12.0f);
             // Width per mark; with width 300 and step 1/3 it is 0.2 + 100 / 6.333, about 16.
-            float spacing = (.2f + (float)(this.Width * step) / (end - start + step));
+            float markWidth = (.2f + (float)(this.Width * step) / (end - start + step));
             SolidColorBrush linesColor;
             if (_isEnabled)
             {
@@ -101,10 +101,10 @@ namespace SollaBex.Views
                         currentFont = font;
                     }
                     System.Drawing.Size s = System.Windows.Forms.TextRenderer.MeasureText(text, currentFont);
-                    float x = (spacing - s.Width) / 10.0f;
+                    float x = (markWidth - s.Width) / 10.0f;
                     if (stop == 0)
                     {
-                        if (spacing > 10)
+                        if (markWidth > 10)
                         {
                             x = 1.5f;
                         }
@@ -122,15 +122,15 @@ namespace SollaBex.Views
                         // Negative stops draw the minus sign separately, then the digits shifted 3
                         // units right.
                         x += 1;
-                        drawingContext.DrawText(new FormattedText("-", CultureInfo.GetCultureInfo("en-us"), FlowDirection.LeftToRight, new Typeface("Helvetica"), currentFont.Size, linesColor), new Point(index * spacing + x, 6));
+                        drawingContext.DrawText(new FormattedText("-", CultureInfo.GetCultureInfo("en-us"), FlowDirection.LeftToRight, new Typeface("Helvetica"), currentFont.Size, linesColor), new Point(index * markWidth + x, 6));
                         text = Math.Abs(stop).ToString();
                         x += 3;
                     }
-                    drawingContext.DrawText(new FormattedText(text, CultureInfo.GetCultureInfo("en-us"), FlowDirection.LeftToRight, new Typeface("Helvetica"), currentFont.Size, linesColor), new Point(index * spacing + x, 6));
+                    drawingContext.DrawText(new FormattedText(text, CultureInfo.GetCultureInfo("en-us"), FlowDirection.LeftToRight, new Typeface("Helvetica"), currentFont.Size, linesColor), new Point(index * markWidth + x, 6));
                 }
                 else
                 {
-                    float dotX = index * spacing + .5f * spacing;
+                    float dotX = index * markWidth + .5f * markWidth;
                     System.Windows.Point point = new Point(dotX - 2, this.Height / 2.0 - 1);
                     drawingContext.DrawEllipse(linesColor, null, point, 2, 2);
                 }

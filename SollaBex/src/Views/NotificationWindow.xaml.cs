@@ -31,9 +31,9 @@ namespace SollaBex.Views
             // Always show on the UI thread
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
             {
-                var Notification = new NotificationWindow();
-                Notification.oOKButton.Content = buttonText;
-                Notification.DoShow(title, type, message, autoDismiss);
+                var notification = new NotificationWindow();
+                notification.oOKButton.Content = buttonText;
+                notification.DoShow(title, type, message, autoDismiss);
             });
         }
 
@@ -92,7 +92,7 @@ namespace SollaBex.Views
             {
                 oOKButton.Visibility = Visibility.Collapsed;
                 Timer t = new Timer(3 * 1000); // 3 seconds.
-                t.Elapsed += T_Elapsed;
+                t.Elapsed += AutoDismissTimer_Elapsed;
 
                 // Fires once, closing three seconds after the dialog opens.
                 t.AutoReset = false;
@@ -112,7 +112,7 @@ namespace SollaBex.Views
         /// <summary>
         /// The timer fires on a pool thread, so Close is sent to the UI thread.
         /// </summary>
-        private void T_Elapsed(object sender, ElapsedEventArgs e)
+        private void AutoDismissTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
             {

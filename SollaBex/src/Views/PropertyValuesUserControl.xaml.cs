@@ -64,9 +64,9 @@ namespace SollaBex.Views
                 oPropertyValuesGrid.RowDefinitions.Add(row);
             }
 
-            int j2 = 0;
+            int buttonIndex = 0;
             _propertyButtonValueViewModelList = new List<PropertyButtonValueViewModel>();
-            foreach (var Value in property.PropertyValueNames)
+            foreach (var valueName in property.PropertyValueNames)
             {
                 var propertyButton = new PropertyButton();
                 propertyButton.Height = 40;
@@ -74,14 +74,14 @@ namespace SollaBex.Views
 
                 PropertyButtonValueViewModel propertyButtonValueViewModel = new PropertyButtonValueViewModel(
                     property.PropertyCode,
-                    Value.value,
+                    valueName.value,
                     property.IntValue,
                     propertyButton);
 
                 // Lays buttons out row by row: button 5 goes to row 1, column 1.
-                int rowIndex = j2 / numButtonsPerRow;
-                int colIndex = j2 - (rowIndex * numButtonsPerRow);
-                j2++;
+                int rowIndex = buttonIndex / numButtonsPerRow;
+                int colIndex = buttonIndex - (rowIndex * numButtonsPerRow);
+                buttonIndex++;
                 Grid.SetRow(propertyButton, rowIndex);
                 Grid.SetColumn(propertyButton, colIndex);                
                 oPropertyValuesGrid.Children.Add(propertyButton);
@@ -89,8 +89,8 @@ namespace SollaBex.Views
                 _propertyButtonValueViewModelList.Add(propertyButtonValueViewModel);
 
                 // We only scroll the first time its loaded
-                if( property.PropertyCode == 20483u && property.ValueName.Equals(Value.name) ||
-                    property.PropertyCode != 20483u && property.IntValue == Value.value)
+                if( property.PropertyCode == 20483u && property.ValueName.Equals(valueName.name) ||
+                    property.PropertyCode != 20483u && property.IntValue == valueName.value)
                 {
                     // Example: row 6 gives offset 6*40 - 20 = 220. It scrolls only when that is
                     // below half the viewer height, and scrolls 100 less.
@@ -138,7 +138,7 @@ namespace SollaBex.Views
                 oPropertyValuesGrid.RowDefinitions.Add(row);
             }
 
-            int j2 = 0;
+            int buttonIndex = 0;
             _propertyButtonValueViewModelList = new List<PropertyButtonValueViewModel>();
             for(int i = 0; i < buttonValues.Count; ++i)
             {
@@ -150,9 +150,9 @@ namespace SollaBex.Views
                 b.Padding = new Thickness(0);
                 b.Click += OnButtonClicked;
 
-                int rowIndex = j2 / buttonsPerRow;
-                int colIndex = j2 - (rowIndex * buttonsPerRow);
-                j2++;
+                int rowIndex = buttonIndex / buttonsPerRow;
+                int colIndex = buttonIndex - (rowIndex * buttonsPerRow);
+                buttonIndex++;
                 Grid.SetRow(b, rowIndex);
                 Grid.SetColumn(b, colIndex);
                 oPropertyValuesGrid.Children.Add(b);

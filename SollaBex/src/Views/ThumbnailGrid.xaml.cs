@@ -8,7 +8,7 @@ namespace SollaBex.Views
 {
     public partial class ThumbnailGrid
     {
-        public delegate void ThumbnailDoubleClickedDelegate(Thumbnail p0);
+        public delegate void ThumbnailDoubleClickedDelegate(Thumbnail thumbnail);
         public event ThumbnailDoubleClickedDelegate ThumbnailDoubleClickedEvent;
 
         private ScrollViewer _scrollViewer;
