@@ -36,7 +36,7 @@ namespace SollaBex.Views
             get { return _centerExposure; }
             set {
                 // for smoothing
-                float decimalPart = (float)Math.Abs(value) % 1.0f;
+                float decimalPart = Math.Abs(value) % 1.0f;
                 // Values within 0.05 of a sixth or five-sixths of a stop snap to the whole stop,
                 // so the scale does not settle between labels.
                 if (Math.Abs( 1.0f / 6.0f - decimalPart) < .05 || Math.Abs(5.0f / 6.0f - decimalPart) < .05)

@@ -500,7 +500,7 @@ namespace SollaBex.Views
                     }
                     else
                     {
-                        int calcValue = CalculateStep(apertureValue, (float)MaxFocalLength());
+                        int calcValue = CalculateStep(apertureValue, MaxFocalLength());
                         if (calcValue <= 0)
                         {
                             oStepSizeTextBox.Text = "n/a";

@@ -62,7 +62,7 @@ namespace SollaBex.Views
 
                 // One row is needed for every started group of three. For example, 7 formats give
                 // ceil(7/3) = 3 rows, with the last row holding one button.
-                int _rows = Convert.ToInt32(Math.Ceiling((double)rawFormats.Length / (double)_columns));
+                int _rows = Convert.ToInt32(Math.Ceiling((double)rawFormats.Length / _columns));
                 for (int i = 0; i < _rows; i++)
                 {
                     RowDefinition _row = new RowDefinition();
@@ -151,7 +151,7 @@ namespace SollaBex.Views
                     oJpgValuesGrid.ColumnDefinitions.Add(_col);
                 }
 
-                int _rows = Convert.ToInt32(Math.Ceiling((double)jpgFormats.Length / (double)_columns));
+                int _rows = Convert.ToInt32(Math.Ceiling((double)jpgFormats.Length / _columns));
                 for (int i = 0; i < _rows; i++)
                 {
                     RowDefinition _row = new RowDefinition();

@@ -210,9 +210,9 @@ namespace SollaBex.Views
 			}
 			float wRatio = (float)(viewSize.Width / imageSize.Width);
 			float hRatio = (float)(viewSize.Height / imageSize.Height);
-			float scale = (float)Math.Min(wRatio, hRatio);
-			float imageW = (float)(imageSize.Width * scale);
-			float imageH = (float)(imageSize.Height * scale);
+			float scale = Math.Min(wRatio, hRatio);
+			float imageW = imageSize.Width * scale;
+			float imageH = imageSize.Height * scale;
 			float deltaX = (float)((viewSize.Width - imageW) / 2);
 			float deltaY = (float)((viewSize.Height - imageH) / 2);
 			return new RectangleF(new PointF(deltaX, deltaY), new SizeF(imageW, imageH));
@@ -664,7 +664,7 @@ namespace SollaBex.Views
 							}
 							else
 							{
-								timerTextInt = (int)Math.Floor(newVal - (double)mMaxVideoTimerValue);
+								timerTextInt = (int)Math.Floor(newVal - mMaxVideoTimerValue);
 							}
 						}
 					}
@@ -1111,8 +1111,7 @@ namespace SollaBex.Views
 
 		private Point ZoomPoint()
 		{
-			Point p = new Point(oImageViewControl.ActualWidth / 2, oImageViewControl.ActualHeight / 2);
-			return p;
+			return new Point(oImageViewControl.ActualWidth / 2, oImageViewControl.ActualHeight / 2);
 		}
 
 		private void OnZoom2Selected(object sender, RoutedEventArgs e)

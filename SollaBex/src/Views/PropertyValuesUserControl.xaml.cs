@@ -57,7 +57,7 @@ namespace SollaBex.Views
 
             // Rows come from numValidValues, but buttons come from PropertyValueNames. Example: 10
             // values give ceil(10/4) = 3 rows.
-            int numButtonRows = Convert.ToInt32(Math.Ceiling((double)property.numValidValues / (double)numButtonsPerRow));
+            int numButtonRows = Convert.ToInt32(Math.Ceiling((double)property.numValidValues / numButtonsPerRow));
             for( int i = 0; i < numButtonRows; ++i)
             {
                 RowDefinition row = new RowDefinition();
@@ -131,7 +131,7 @@ namespace SollaBex.Views
                 oPropertyValuesGrid.ColumnDefinitions.Add(col);
             }
 
-            int numButtonRows = Convert.ToInt32(Math.Ceiling((double)buttonValues.Count / (double)buttonsPerRow));
+            int numButtonRows = Convert.ToInt32(Math.Ceiling((double)buttonValues.Count / buttonsPerRow));
             for (int i = 0; i < numButtonRows; ++i)
             {
                 RowDefinition row = new RowDefinition();

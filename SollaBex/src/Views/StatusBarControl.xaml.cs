@@ -127,7 +127,7 @@ namespace SollaBex.Views
         private void OnCameraBattery(int percentage)
         {
             // set the battery indicator for the camera
-            oCameraBatteryPercentageImage.Source = IconImageFactory.CreateBatteryImage(new System.Windows.Size(120, 120), (int)percentage, false);
+            oCameraBatteryPercentageImage.Source = IconImageFactory.CreateBatteryImage(new System.Windows.Size(120, 120), percentage, false);
             // Hysteresis: the warning fires at 10% or less and is re-armed only above 20%, so the
             // level moving between 11 and 20 neither repeats nor re-arms it.
             if (percentage <= 10 && _cameraBatteryWarningArmed == true)

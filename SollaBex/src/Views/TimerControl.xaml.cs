@@ -425,7 +425,7 @@ namespace SollaBex.Views
             float value;
             float.TryParse((sender as TextBox).Text, out value);
             // Unparsable text yields 0. Both start paths reject a duration of 0 or less.
-            bulbDurationInSeconds = (float)value;
+            bulbDurationInSeconds = value;
             UpdateStatusText();
         }
 
@@ -490,7 +490,7 @@ namespace SollaBex.Views
                     }
                     else if (hdrEnabled)
                     {
-                        float ms = (float)Ptp.MillisecondsForShutterSpeed(hdrPropertyValue);
+                        float ms = Ptp.MillisecondsForShutterSpeed(hdrPropertyValue);
                         // One extra second is allowed per exposure. This is multiplied by the
                         // sequences left and by the bracket steps.
                         ms = (1000.0f + ms) * (numShots - shotNumber) * hdrNumShots;
@@ -506,7 +506,7 @@ namespace SollaBex.Views
                         PtpProperty p = Ptp.GetProperty(PtpProperty.ShutterSpeedPropertyCode(), false);
                         if (p != null)
                         {
-                            float ms = (float)Ptp.MillisecondsForShutterSpeed(p.IntValue);
+                            float ms = Ptp.MillisecondsForShutterSpeed(p.IntValue);
                             ms = (1000.0f + ms) * (numShots - shotNumber); // 1000 milliseconds for sleep
                             ms /= 1000.0f; // milliseconds to seconds
                             if (ms >= 0.5f)
@@ -518,7 +518,7 @@ namespace SollaBex.Views
                     UpdateTimeLeft(numSecondsLeft);
                     // Progress is shown as a percentage of shots reported. For example, 3 of 12
                     // gives 25.
-                    oFeedbackProgressBar.Value = (double)shotNumber / (double)numShots * 100.0;
+                    oFeedbackProgressBar.Value = (double)shotNumber / numShots * 100.0;
                     // A new timer is created on each draw, and it ticks once per second until the
                     // count goes negative.
                     updateTimer = new Timer(1000.0);
@@ -693,7 +693,7 @@ namespace SollaBex.Views
             }
             else if (hdrEnabled)
             {
-                float ms = (float)Ptp.MillisecondsForShutterSpeed(hdrPropertyValue);
+                float ms = Ptp.MillisecondsForShutterSpeed(hdrPropertyValue);
                 ms = ms * numShots * hdrNumShots;
                 ms = ms / 1000.0f; // milliseconds to seconds
                 if (ms > 0.5f)
@@ -707,7 +707,7 @@ namespace SollaBex.Views
                 PtpProperty p = Ptp.GetProperty(PtpProperty.ShutterSpeedPropertyCode(), false);
                 if (p != null)
                 {
-                    float ms = (float)Ptp.MillisecondsForShutterSpeed(p.IntValue);
+                    float ms = Ptp.MillisecondsForShutterSpeed(p.IntValue);
                     ms *= numShots;
                     ms = ms / 1000.0f; // milliseconds to seconds
                     if (ms > 0.5f)
