@@ -349,7 +349,7 @@ namespace SollaBex.Views
 			Messenger.Default.Unregister(this);
 		}
 
-		private void HandleUpdatedProperties(object sender, System.Windows.RoutedEventArgs e)
+		private void UserControlLoaded(object sender, System.Windows.RoutedEventArgs e)
 		{
 			if (Ptp.SupportsHalfPress())
 			{

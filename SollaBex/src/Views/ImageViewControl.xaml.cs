@@ -51,7 +51,7 @@ namespace SollaBex.Views
 			oElectronicLevelButton.Visibility = Visibility.Collapsed;
 			//
 			// Receive messaging before any are auto-sent at launch
-			Messenger.Default.Register<bool>(this, ResourceStrings.eii(5923), OnSetZoomFitControlsEnabled);
+			Messenger.Default.Register<bool>(this, ResourceStrings.eii(5923), OnLiveViewStatusChanged);
 			Messenger.Default.Register<bool>(this, MessageKeys.MovieModeToggledKey, OnSetControlVisibilityForDisplayMode);
 		}
 
@@ -102,7 +102,7 @@ namespace SollaBex.Views
 		bool mIsSelectingZoomItem;
 		DateTime mMovieRecordingBeginDate = DateTime.MinValue;
 
-		private void OnSetZoomFitControlsEnabled(bool LiveViewModeActive)
+		private void OnLiveViewStatusChanged(bool LiveViewModeActive)
 		{
 			DispatcherHelper.CheckBeginInvokeOnUI(() => ApplyControlVisibilityForDisplayMode(LiveViewModeActive));
 		}

@@ -24,10 +24,10 @@ namespace SollaBex.Views
             this.oStatusBarControl.SetParentWindow(this);
 
             // if the command line contains an argument, show it in the Title
-            string[] commands = Environment.GetCommandLineArgs();
-            if (commands.Length > 1)
+            string[] args = Environment.GetCommandLineArgs();
+            if (args.Length > 1)
             {
-                this.Title = "SybeRel for Windows " + commands[1];
+                this.Title = "SybeRel for Windows " + args[1];
             }
 
             Messenger.Default.Register<ConnectionStatus>(this, ResourceStrings.eii(4538), ConnectionStatusChanged);
