@@ -35,16 +35,16 @@ class MessageKeys
 
     public static string FormatEventId(uint propertyCode)
     {
-        return Resources.downloadAllRegistration + propertyCode.ToString();
+        return Resources.propertyChangedRegistration + propertyCode.ToString();
     }
 
-    public static string FormatPropertyId(uint olcType)
+    public static string FormatOlcId(uint olcType)
     {
-        return Resources.downloadRegistration + olcType.ToString();
+        return Resources.olcChangedRegistration + olcType.ToString();
     }
 
     public static string FormatResponseId(uint propertyCode)
     {
-        return Resources.tapToFocusRegistration + propertyCode.ToString();
+        return Resources.responseRegistration + propertyCode.ToString();
     }
 }

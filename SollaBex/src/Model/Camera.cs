@@ -106,7 +106,7 @@ namespace SollaBex.Model
 
             void NotifyOlcUpdated()
             {
-                Messenger.Default.Send(olc.Value, MessageKeys.FormatPropertyId(olc.Type));
+                Messenger.Default.Send(olc.Value, MessageKeys.FormatOlcId(olc.Type));
             }
         }
 

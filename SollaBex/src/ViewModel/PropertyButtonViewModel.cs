@@ -139,16 +139,16 @@ namespace SollaBex.ViewModel
 
                 if (propertyCode == PropertyCode.EOS_Property_ShutterSpeed)
                 {
-                    Messenger.Default.Register<uint>(this, MessageKeys.FormatPropertyId(PropertyCode.EOS_OLC_ShutterSpeed), ShutterSpeedOlcChanged);
+                    Messenger.Default.Register<uint>(this, MessageKeys.FormatOlcId(PropertyCode.EOS_OLC_ShutterSpeed), ShutterSpeedOlcChanged);
                 }
                 else if (propertyCode == PropertyCode.EOS_Property_Aperture)
                 {
-                    Messenger.Default.Register<UInt32>(this, MessageKeys.FormatPropertyId(PropertyCode.EOS_OLC_Aperture), ApertureOlcChanged);
+                    Messenger.Default.Register<UInt32>(this, MessageKeys.FormatOlcId(PropertyCode.EOS_OLC_Aperture), ApertureOlcChanged);
                     Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(PropertyCode.EOS_Property_AutoExposureMode), property => ApertureExposureModeChanged(property.IntValue));
                 }
                 else if (propertyCode == PropertyCode.EOS_Property_IsoSpeed)
                 {
-                    Messenger.Default.Register<UInt32>(this, MessageKeys.FormatPropertyId(PropertyCode.EOS_OLC_Iso), IsoOlcChanged);
+                    Messenger.Default.Register<UInt32>(this, MessageKeys.FormatOlcId(PropertyCode.EOS_OLC_Iso), IsoOlcChanged);
                 }
             }
             // Every button except the auto-exposure one clears its OLC flag when auto exposure

@@ -117,7 +117,7 @@ namespace SollaBex.Views
 			if (Ptp.CameraManufacturer == CameraManufacturerValues.Selnevel)
 			{
 				Messenger.Default.Register<PtpProperty>(this, MessageKeys.FormatEventId(SelnevelEvfOutputDeviceCode), HandleSelnevelEvfOutputDeviceProperty);
-				Messenger.Default.Register<uint>(this, MessageKeys.FormatPropertyId(64u), ShowTemporaryExposureOffset);
+				Messenger.Default.Register<uint>(this, MessageKeys.FormatOlcId(64u), ShowTemporaryExposureOffset);
 			}
 			else if (Ptp.CameraManufacturer == CameraManufacturerValues.Sony)
 			{
