@@ -5,7 +5,7 @@ namespace SollaBex.Utilities
         public const string GUI_TIMER_POPUP_IDENTIFIER = "TimerDialog";
         public const string AutoStart = MessageKeys.SessionStartedKey;
         public const string SybeRel = "SybeRel ";
-        public const string CoultNotSendCommand = "Could not send the command to the camera";
+        public const string CouldNotSendCommand = "Could not send the command to the camera";
         public const string ShowExposureCompensationDialog = MessageKeys.ShowExposureCompensationKey;
         public const string OK = "OK";
         public const string CANCEL = "Cancel";

@@ -265,7 +265,7 @@ namespace SollaBex.Views
                     if (result != Ptp.PTP_RC_OK)
                     {
                         Ptp.Log(Ptp.LOG_LEVEL_ERROR, string.Format("Error: {0}", result), 0x110, MethodBase.GetCurrentMethod().Name);
-                        ImageService.ShowPtpError(Constants.CoultNotSendCommand, (ushort)result);
+                        ImageService.ShowPtpError(Constants.CouldNotSendCommand, (ushort)result);
                         return;
                     }
                 }, "Exposure Bracket", false);
