@@ -15,7 +15,7 @@ namespace SollaBex.Model.PaintCode
         {
             // This paint is shared and reused for every shape below, so each shape calls Reset on
             // it first. That way no style, colour or blur left by the previous shape carries over.
-            SKPaint linearGradient = ShapeGroup22.Paint1;
+            SKPaint fillPaint = ShapeGroup22.Paint1;
 
             // This is the raised shadow: black at alpha 191 of 255 (about 75% opaque), offset 1, 1
             // and no blur.
@@ -48,8 +48,8 @@ namespace SollaBex.Model.PaintCode
             // Resetting before cloning means the shadow clone starts from a default paint. Its own
             // colour doesn't matter, because the SrcIn layer below replaces it with the shadow
             // colour.
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
 
             SKPaint layerPaint = Helpers.PaintWithAlpha(255);
             // The outer layer limits the translate and the SrcIn recolouring to the shadow alone.
@@ -60,24 +60,24 @@ namespace SollaBex.Model.PaintCode
             // this shift before the visible fill.
             canvas.Translate(shownShadow.dx, shownShadow.dy);
 
-            SKPaint clonelinearGradient = linearGradient.Clone();
+            SKPaint shadowPaint = fillPaint.Clone();
             // Only the clone gets the blur, so the shared paint used for the sharp fill stays
             // unblurred.
-            shownShadow.setBlurOfPaint(clonelinearGradient);
+            shownShadow.setBlurOfPaint(shadowPaint);
 
-            canvas.DrawPath(ovalPath, clonelinearGradient);
+            canvas.DrawPath(ovalPath, shadowPaint);
             // With SrcIn, flooding the nested layer with the shadow colour keeps only the pixels
             // where the blurred shape was drawn. This turns the blurred shape into a shadow of
             // that colour.
-            clonelinearGradient.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient);
+            shadowPaint.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint);
             // Src writes the shadow colour, including its alpha, straight into the nested layer
             // without blending. On Restore, that layer is merged through the SrcIn paint.
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
             // Each shape gets a fresh clone and disposes it right after use, so native paint
             // memory does not build up across the many shapes.
-            clonelinearGradient.Dispose();
+            shadowPaint.Dispose();
 
             // Popping the outer layer here, before the fill, keeps the order shadow first and
             // shape second. Swapping the order would let the shadow cover the shape.
@@ -85,9 +85,9 @@ namespace SollaBex.Model.PaintCode
 
             // The shared paint still has its reset defaults at this point. The fill style and the
             // chosen colour are set only now, after the shadow pass.
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(ovalPath, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(ovalPath, fillPaint);
 
             // This is the top ray: a 7 by 28 bar spanning x 62..69, centred near the disc's x of
             // 65 and ending 10 above the disc's top edge at 71.
@@ -99,23 +99,23 @@ namespace SollaBex.Model.PaintCode
             rectanglePath.LineTo(rectangleRect.Right, rectangleRect.Bottom);
             rectanglePath.LineTo(rectangleRect.Left, rectangleRect.Bottom);
             rectanglePath.Close();
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint2 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint2);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient2 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient2);
-            canvas.DrawPath(rectanglePath, clonelinearGradient2);
-            clonelinearGradient2.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient2);
+            SKPaint shadowPaint2 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint2);
+            canvas.DrawPath(rectanglePath, shadowPaint2);
+            shadowPaint2.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint2);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient2.Dispose();
+            shadowPaint2.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rectanglePath, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rectanglePath, fillPaint);
 
             // This is the bottom ray, a mirror of the top one. It spans y 129..157 and starts 10
             // below the disc's bottom edge at 119.
@@ -127,23 +127,23 @@ namespace SollaBex.Model.PaintCode
             rect003Path.LineTo(rect003Rect.Right, rect003Rect.Bottom);
             rect003Path.LineTo(rect003Rect.Left, rect003Rect.Bottom);
             rect003Path.Close();
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint3 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint3);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient3 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient3);
-            canvas.DrawPath(rect003Path, clonelinearGradient3);
-            clonelinearGradient3.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient3);
+            SKPaint shadowPaint3 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint3);
+            canvas.DrawPath(rect003Path, shadowPaint3);
+            shadowPaint3.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint3);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient3.Dispose();
+            shadowPaint3.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rect003Path, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rect003Path, fillPaint);
 
             // This is a diagonal ray up and to the right. The path has only four points and is
             // never closed, but filling a path closes each contour implicitly, so it still fills
@@ -154,23 +154,23 @@ namespace SollaBex.Model.PaintCode
             rectPath.LineTo(frame.Left + 93, frame.Top + 40);
             rectPath.LineTo(frame.Left + 99, frame.Top + 44);
             rectPath.LineTo(frame.Left + 85, frame.Top + 67);
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint4 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint4);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient4 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient4);
-            canvas.DrawPath(rectPath, clonelinearGradient4);
-            clonelinearGradient4.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient4);
+            SKPaint shadowPaint4 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint4);
+            canvas.DrawPath(rectPath, shadowPaint4);
+            shadowPaint4.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint4);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient4.Dispose();
+            shadowPaint4.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rectPath, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rectPath, fillPaint);
 
             // This is a shallower diagonal ray to the right, above the horizontal one. As with the
             // other slanted rays, the open path is closed implicitly when filled.
@@ -180,23 +180,23 @@ namespace SollaBex.Model.PaintCode
             rect002Path.LineTo(frame.Left + 116.75f, frame.Top + 61);
             rect002Path.LineTo(frame.Left + 120, frame.Top + 66.53f);
             rect002Path.LineTo(frame.Left + 98.33f, frame.Top + 82);
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint5 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint5);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient5 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient5);
-            canvas.DrawPath(rect002Path, clonelinearGradient5);
-            clonelinearGradient5.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient5);
+            SKPaint shadowPaint5 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint5);
+            canvas.DrawPath(rect002Path, shadowPaint5);
+            shadowPaint5.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint5);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient5.Dispose();
+            shadowPaint5.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rect002Path, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rect002Path, fillPaint);
 
             // This is the right horizontal ray: 28 by 6, spanning y 92..98 and centred on the
             // disc's y of 95.
@@ -208,23 +208,23 @@ namespace SollaBex.Model.PaintCode
             rect001Path.LineTo(rect001Rect.Right, rect001Rect.Bottom);
             rect001Path.LineTo(rect001Rect.Left, rect001Rect.Bottom);
             rect001Path.Close();
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint6 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint6);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient6 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient6);
-            canvas.DrawPath(rect001Path, clonelinearGradient6);
-            clonelinearGradient6.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient6);
+            SKPaint shadowPaint6 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint6);
+            canvas.DrawPath(rect001Path, shadowPaint6);
+            shadowPaint6.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint6);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient6.Dispose();
+            shadowPaint6.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rect001Path, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rect001Path, fillPaint);
 
             // This is a diagonal ray down and to the right, the vertical mirror of the upper-right
             // ray around y 95.
@@ -234,23 +234,23 @@ namespace SollaBex.Model.PaintCode
             rectSPath.LineTo(frame.Left + 93, frame.Top + 150);
             rectSPath.LineTo(frame.Left + 99, frame.Top + 146);
             rectSPath.LineTo(frame.Left + 85, frame.Top + 123);
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint7 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint7);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient7 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient7);
-            canvas.DrawPath(rectSPath, clonelinearGradient7);
-            clonelinearGradient7.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient7);
+            SKPaint shadowPaint7 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint7);
+            canvas.DrawPath(rectSPath, shadowPaint7);
+            shadowPaint7.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint7);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient7.Dispose();
+            shadowPaint7.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rectSPath, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rectSPath, fillPaint);
 
             SKPath rect002SPath = ShapeGroup22.Path8;
             rect002SPath.Reset();
@@ -258,23 +258,23 @@ namespace SollaBex.Model.PaintCode
             rect002SPath.LineTo(frame.Left + 116.75f, frame.Top + 128);
             rect002SPath.LineTo(frame.Left + 120, frame.Top + 122.47f);
             rect002SPath.LineTo(frame.Left + 98.33f, frame.Top + 107);
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint8 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint8);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient8 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient8);
-            canvas.DrawPath(rect002SPath, clonelinearGradient8);
-            clonelinearGradient8.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient8);
+            SKPaint shadowPaint8 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint8);
+            canvas.DrawPath(rect002SPath, shadowPaint8);
+            shadowPaint8.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint8);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient8.Dispose();
+            shadowPaint8.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rect002SPath, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rect002SPath, fillPaint);
 
             // This is a diagonal ray up and to the left, the horizontal mirror of the upper-right
             // ray around x 65.5.
@@ -284,23 +284,23 @@ namespace SollaBex.Model.PaintCode
             rect2Path.LineTo(frame.Left + 38, frame.Top + 40);
             rect2Path.LineTo(frame.Left + 32, frame.Top + 44);
             rect2Path.LineTo(frame.Left + 46, frame.Top + 67);
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint9 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint9);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient9 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient9);
-            canvas.DrawPath(rect2Path, clonelinearGradient9);
-            clonelinearGradient9.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient9);
+            SKPaint shadowPaint9 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint9);
+            canvas.DrawPath(rect2Path, shadowPaint9);
+            shadowPaint9.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint9);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient9.Dispose();
+            shadowPaint9.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rect2Path, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rect2Path, fillPaint);
 
             // This is a shallower ray to the left. Its y values are one unit lower than the
             // right-hand version's, so the mirror is not exact.
@@ -310,23 +310,23 @@ namespace SollaBex.Model.PaintCode
             rect002wPath.LineTo(frame.Left + 15.25f, frame.Top + 62);
             rect002wPath.LineTo(frame.Left + 12, frame.Top + 67.53f);
             rect002wPath.LineTo(frame.Left + 33.67f, frame.Top + 83);
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint10 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint10);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient10 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient10);
-            canvas.DrawPath(rect002wPath, clonelinearGradient10);
-            clonelinearGradient10.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient10);
+            SKPaint shadowPaint10 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint10);
+            canvas.DrawPath(rect002wPath, shadowPaint10);
+            shadowPaint10.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint10);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient10.Dispose();
+            shadowPaint10.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rect002wPath, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rect002wPath, fillPaint);
 
             // This is the left horizontal ray. It spans x 3..31 and matches the right ray's 92..98
             // band.
@@ -338,23 +338,23 @@ namespace SollaBex.Model.PaintCode
             rect001wPath.LineTo(rect001wRect.Right, rect001wRect.Bottom);
             rect001wPath.LineTo(rect001wRect.Left, rect001wRect.Bottom);
             rect001wPath.Close();
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint11 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint11);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient11 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient11);
-            canvas.DrawPath(rect001wPath, clonelinearGradient11);
-            clonelinearGradient11.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient11);
+            SKPaint shadowPaint11 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint11);
+            canvas.DrawPath(rect001wPath, shadowPaint11);
+            shadowPaint11.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint11);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient11.Dispose();
+            shadowPaint11.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rect001wPath, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rect001wPath, fillPaint);
 
             // This is a diagonal ray down and to the left. Its coordinates are close to, but not
             // an exact mirror of, the lower-right ray.
@@ -364,23 +364,23 @@ namespace SollaBex.Model.PaintCode
             rect3Path.LineTo(frame.Left + 45, frame.Top + 122);
             rect3Path.LineTo(frame.Left + 51, frame.Top + 126);
             rect3Path.LineTo(frame.Left + 37, frame.Top + 149);
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint12 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint12);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient12 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient12);
-            canvas.DrawPath(rect3Path, clonelinearGradient12);
-            clonelinearGradient12.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient12);
+            SKPaint shadowPaint12 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint12);
+            canvas.DrawPath(rect3Path, shadowPaint12);
+            shadowPaint12.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint12);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient12.Dispose();
+            shadowPaint12.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rect3Path, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rect3Path, fillPaint);
 
             // This is a shallower ray down and to the left, paired with the one at the lower
             // right.
@@ -390,23 +390,23 @@ namespace SollaBex.Model.PaintCode
             rect002mPath.LineTo(frame.Left + 16.25f, frame.Top + 128);
             rect002mPath.LineTo(frame.Left + 13, frame.Top + 122.47f);
             rect002mPath.LineTo(frame.Left + 34.67f, frame.Top + 107);
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint13 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint13);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient13 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient13);
-            canvas.DrawPath(rect002mPath, clonelinearGradient13);
-            clonelinearGradient13.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient13);
+            SKPaint shadowPaint13 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint13);
+            canvas.DrawPath(rect002mPath, shadowPaint13);
+            shadowPaint13.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint13);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient13.Dispose();
+            shadowPaint13.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
-            canvas.DrawPath(rect002mPath, linearGradient);
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
+            canvas.DrawPath(rect002mPath, fillPaint);
 
             // This is the letter "A", drawn to the right of the sun. The first contour is the
             // small triangle inside the letter, and the second is the outer outline. How the two
@@ -434,25 +434,25 @@ namespace SollaBex.Model.PaintCode
             tPath.LineTo(frame.Left + 165.5f, frame.Top + 64.5f);
             tPath.LineTo(frame.Left + 165.5f, frame.Top + 64.5f);
             tPath.Close();
-            linearGradient.Reset();
-            linearGradient.IsAntialias = true;
+            fillPaint.Reset();
+            fillPaint.IsAntialias = true;
             SKPaint layerPaint14 = Helpers.PaintWithAlpha(255);
             canvas.SaveLayer(layerPaint14);
             canvas.Translate(shownShadow.dx, shownShadow.dy);
-            SKPaint clonelinearGradient14 = linearGradient.Clone();
-            shownShadow.setBlurOfPaint(clonelinearGradient14);
-            canvas.DrawPath(tPath, clonelinearGradient14);
-            clonelinearGradient14.BlendMode = SKBlendMode.SrcIn;
-            canvas.SaveLayer(clonelinearGradient14);
+            SKPaint shadowPaint14 = fillPaint.Clone();
+            shownShadow.setBlurOfPaint(shadowPaint14);
+            canvas.DrawPath(tPath, shadowPaint14);
+            shadowPaint14.BlendMode = SKBlendMode.SrcIn;
+            canvas.SaveLayer(shadowPaint14);
             canvas.DrawColor(shownShadow.color, SKBlendMode.Src);
             canvas.Restore();
-            clonelinearGradient14.Dispose();
+            shadowPaint14.Dispose();
             canvas.Restore();
-            linearGradient.Style = SKPaintStyle.Fill;
-            linearGradient.Color = color3;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = color3;
             // The letter is the last shape drawn, so its fill lands on top of every earlier shape
             // and shadow.
-            canvas.DrawPath(tPath, linearGradient);
+            canvas.DrawPath(tPath, fillPaint);
         }
     }
 }
