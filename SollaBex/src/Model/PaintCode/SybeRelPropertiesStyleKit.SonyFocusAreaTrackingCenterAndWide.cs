@@ -19,7 +19,7 @@ namespace SollaBex.Model.PaintCode {
         /// </summary>
         public static void drawSony_FocusArea_Tracking_Center (SKCanvas canvas, SKRect frame, float r, float g, float b) {
             /////// General Colors ///////
-            SKPaint lineColor = MenuPaths.MenuPaint;
+            SKPaint fillPaint = MenuPaths.MenuPaint;
             // r, g and b are expected in 0..1 and alpha is always 255. The byte cast truncates
             // rather than rounds, so 0.5 gives 127, not 128. Values outside 0..1 are not clamped,
             // and the cast result is not defined for out-of-range floats in unchecked context, so
@@ -54,11 +54,11 @@ namespace SollaBex.Model.PaintCode {
             // The shared paint is reset before each fill because another caller may have left a
             // stroke style, shader or other state on it. Only antialias, fill style and colour are
             // set again after the reset.
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(squareRotate10, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(squareRotate10, fillPaint);
 
             // This bar spans the full group width and sits along the bottom edge, from 0.90476 of
             // the height down to the full height. Its right edge adds 0.5 after the Floor, unlike
@@ -77,11 +77,11 @@ namespace SollaBex.Model.PaintCode {
             squareCopy.LineTo(squareCopyRect.Right, squareCopyRect.Bottom);
             squareCopy.LineTo(squareCopyRect.Left, squareCopyRect.Bottom);
             squareCopy.Close();
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(squareCopy, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(squareCopy, fillPaint);
 
             // A downward triangle that points at the vertical bar below it. The first and last
             // points are the same, and Close then adds a closing edge of zero length.
@@ -93,11 +93,11 @@ namespace SollaBex.Model.PaintCode {
             rectangle.LineTo(group27Rect.Left + group27Rect.Width * 0.52632f, group27Rect.Top + group27Rect.Height * 0.58929f);
             rectangle.Close();
 
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(rectangle, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(rectangle, fillPaint);
 
             // A thin vertical stem from the top of the group down to 0.54762 of its height, the
             // same height at which the square drawn first begins.
@@ -114,11 +114,11 @@ namespace SollaBex.Model.PaintCode {
             square.LineTo(squareRect.Left, squareRect.Bottom);
             square.Close();
 
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(square, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(square, fillPaint);
 
             // Two closed contours in one path: an inner rectangle and an outer rectangle. The fill
             // uses the path's fill type after Reset, which is winding unless something else sets
@@ -145,11 +145,11 @@ namespace SollaBex.Model.PaintCode {
             bG.LineTo(frame.Left + frame.Width * 0.82898f, frame.Top + frame.Height * 0.10127f);
             bG.Close();
 
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(bG, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(bG, fillPaint);
 
             // A right-hand bracket shape. All the cubics keep x constant, so every edge is
             // straight. The shape is traced as one closed outline, with the inner notch running
@@ -172,11 +172,11 @@ namespace SollaBex.Model.PaintCode {
             frame10.LineTo(frame.Left + frame.Width * 0.67467f, frame.Top + frame.Height * 0.21699f);
             frame10.Close();
 
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(frame10, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(frame10, fillPaint);
 
             // The left-hand bracket mirrors the right one about x of roughly 0.4266. That is the
             // midpoint of 0.17867 and 0.67467, and the tabs reach 0.34951 and 0.50382, which are
@@ -198,11 +198,11 @@ namespace SollaBex.Model.PaintCode {
             frame9.LineTo(frame.Left + frame.Width * 0.17867f, frame.Top + frame.Height * 0.21698f);
             frame9.LineTo(frame.Left + frame.Width * 0.17867f, frame.Top + frame.Height * 0.21699f);
             frame9.Close();
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(frame9, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(frame9, fillPaint);
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace SollaBex.Model.PaintCode {
         /// </summary>
         public static void drawSony_FocusArea_Tracking_Wide (SKCanvas canvas, SKRect frame, float r, float g, float b) {
             /////// General Colors ///////
-            SKPaint lineColor = DialogPaths.DialogPaint;
+            SKPaint fillPaint = DialogPaths.DialogPaint;
             // This follows the same colour rule as the centre icon: inputs in 0..1, alpha always
             // 255, and the byte cast truncates, so values should be clamped beforehand.
             SKColor lineColorSKColor = Helpers.ColorFromArgb(255, (byte)(r*255), (byte)(g*255), (byte)(b*255));
@@ -243,11 +243,11 @@ namespace SollaBex.Model.PaintCode {
             squareRotate10.LineTo(squareRotate10Rect.Left, squareRotate10Rect.Bottom);
             squareRotate10.Close();
 
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(squareRotate10, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(squareRotate10, fillPaint);
 
             SKRect squareCopyRect = new SKRect (group27Rect.Left, group27Rect.Top + (float) System.Math.Floor(group27Rect.Height * 0.90476f + 0.5f),
                                                 group27Rect.Left + (float) System.Math.Floor(group27Rect.Width) + 0.5f,
@@ -261,11 +261,11 @@ namespace SollaBex.Model.PaintCode {
             squareCopy.LineTo(squareCopyRect.Left, squareCopyRect.Bottom);
             squareCopy.Close();
 
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(squareCopy, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(squareCopy, fillPaint);
 
             SKPath rectangle = DialogPaths.DialogPathC;
             rectangle.Reset();
@@ -275,11 +275,11 @@ namespace SollaBex.Model.PaintCode {
             rectangle.LineTo(group27Rect.Left + group27Rect.Width * 0.52632f, group27Rect.Top + group27Rect.Height * 0.58929f);
             rectangle.Close();
 
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(rectangle, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(rectangle, fillPaint);
 
             SKRect squareRect = new SKRect (group27Rect.Left + (float) System.Math.Floor(group27Rect.Width * 0.50526f + 0.5f),
                                             group27Rect.Top,
@@ -294,11 +294,11 @@ namespace SollaBex.Model.PaintCode {
             square.LineTo(squareRect.Left, squareRect.Bottom);
             square.Close();
 
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(square, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(square, fillPaint);
 
             // This outer frame is shifted about 0.0067 of the width to the right compared with the
             // centre icon, from 0.02436 to 0.03102, while keeping the same width of 0.80462.
@@ -317,11 +317,11 @@ namespace SollaBex.Model.PaintCode {
             bG.LineTo(frame.Left + frame.Width * 0.83564f, frame.Top + frame.Height * 0.10124f);
             bG.LineTo(frame.Left + frame.Width * 0.83564f, frame.Top + frame.Height * 0.10127f);
             bG.Close();
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(bG, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(bG, fillPaint);
 
             // This is a right-hand bracket drawn lower and narrower than in the centre icon,
             // spanning from 0.25556 to 0.5256 of the height.
@@ -341,11 +341,11 @@ namespace SollaBex.Model.PaintCode {
             frame10.LineTo(frame.Left + frame.Width * 0.74196f, frame.Top + frame.Height * 0.25556f);
             frame10.LineTo(frame.Left + frame.Width * 0.74196f, frame.Top + frame.Height * 0.25556f);
             frame10.Close();
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(frame10, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(frame10, fillPaint);
 
             // This mirrors the right bracket about x = 0.43058, which is the midpoint of 0.1192
             // and 0.74196.
@@ -366,11 +366,11 @@ namespace SollaBex.Model.PaintCode {
             frame9.LineTo(frame.Left + frame.Width * 0.1192f, frame.Top + frame.Height * 0.25556f);
             frame9.Close();
 
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(frame9, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(frame9, fillPaint);
 
             // A top bracket that opens downward, spanning x from 0.30107 to 0.57111, with legs
             // reaching down to 0.31067 of the height.
@@ -389,11 +389,11 @@ namespace SollaBex.Model.PaintCode {
             frame10_2.LineTo(frame.Left + frame.Width * 0.57111f, frame.Top + frame.Height * 0.17289f);
             frame10_2.LineTo(frame.Left + frame.Width * 0.57111f, frame.Top + frame.Height * 0.1729f);
             frame10_2.Close();
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(frame10_2, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(frame10_2, fillPaint);
 
             // The bottom bracket mirrors the top one about y of roughly 0.39333, the midpoint of
             // 0.1729 and 0.61377. It uses the ninth shared path, DialogPathI.
@@ -412,11 +412,11 @@ namespace SollaBex.Model.PaintCode {
             frame9_2.LineTo(frame.Left + frame.Width * 0.57111f, frame.Top + frame.Height * 0.61378f);
             frame9_2.LineTo(frame.Left + frame.Width * 0.57111f, frame.Top + frame.Height * 0.61377f);
             frame9_2.Close();
-            lineColor.Reset ();
-            lineColor.IsAntialias = true;
-            lineColor.Style = SKPaintStyle.Fill;
-            lineColor.Color = lineColorSKColor;
-            canvas.DrawPath(frame9_2, lineColor);
+            fillPaint.Reset ();
+            fillPaint.IsAntialias = true;
+            fillPaint.Style = SKPaintStyle.Fill;
+            fillPaint.Color = lineColorSKColor;
+            canvas.DrawPath(frame9_2, fillPaint);
         }
     }
 }
