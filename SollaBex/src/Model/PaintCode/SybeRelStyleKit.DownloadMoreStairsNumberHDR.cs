@@ -15,7 +15,7 @@ namespace SollaBex.Model.PaintCode
 		public static void drawDownloadWhite(SKCanvas canvas, SKRect frame)
 		{
 			// Color Declarations
-			var ks = DownloadWhiteStyle.Paint14;
+			var iconPaint = DownloadWhiteStyle.Paint14;
 
 			// Variable Declarations
 			var squareOriginal = new SKRect(frame.Left + 42.5f, frame.Top, frame.Left + 77.5f, frame.Top + 86.5f);
@@ -40,11 +40,11 @@ namespace SollaBex.Model.PaintCode
 			bezierPath.LineTo(frame.Left + frame.Width * 0.5f, frame.Top + frame.Height * 0.72083f);
 			// The paint keeps colour, style and any filter from the previous user, so it is reset
 			// before the fill settings are applied.
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = Helpers.ColorWhite;
-			canvas.DrawPath(bezierPath, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = Helpers.ColorWhite;
+			canvas.DrawPath(bezierPath, iconPaint);
 
 			// Rectangle Drawing
 			var rectangleOriginal = new SKRect(frame.Left + 15f, frame.Top + 20f, frame.Left + 105f, frame.Top + 120f);
@@ -74,11 +74,11 @@ namespace SollaBex.Model.PaintCode
 			bezier2Path.LineTo(frame.Left + frame.Width * 0.875f, frame.Top + frame.Height * 0.16667f);
 			bezier2Path.LineTo(frame.Left + frame.Width * 0.875f, frame.Top + frame.Height * 0.16668f);
 			bezier2Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = Helpers.ColorWhite;
-			canvas.DrawPath(bezier2Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = Helpers.ColorWhite;
+			canvas.DrawPath(bezier2Path, iconPaint);
 		}
 
 		/// <summary>
@@ -89,7 +89,7 @@ namespace SollaBex.Model.PaintCode
 		public static void drawMore(SKCanvas canvas, SKRect frame, bool buttonHighlighted)
 		{
 			// Color Declarations
-			var ks = MoreStyle.Paint15A;
+			var iconPaint = MoreStyle.Paint15A;
 
 			// Alpha 200 out of 255 lets the shadow underneath show faintly through the dot.
 			var color = Helpers.ColorFromArgb(200, 0, 90, 220);
@@ -110,8 +110,8 @@ namespace SollaBex.Model.PaintCode
 
 			// The paint is reset before it is cloned, so the shadow paint starts with default
 			// settings plus antialiasing.
-			ks.Reset();
-			ks.IsAntialias = true;
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
 			// The shadow goes into its own layer, so the SrcIn recolouring below only touches
 			// pixels drawn inside this layer and not what is already on the canvas.
 			var newPaint = Helpers.PaintWithAlpha(255);
@@ -119,7 +119,7 @@ namespace SollaBex.Model.PaintCode
 			// Offsets the shadow by (dx, dy). The outer Restore below also undoes this
 			// translation, so the dot itself is filled at its true position.
 			canvas.Translate(shadow.dx, shadow.dy);
-			var newPaint2 = ks.Clone();
+			var newPaint2 = iconPaint.Clone();
 			// Only the clone gets the blur, so the shared paint used for the dot fill stays sharp.
 			shadow.setBlurOfPaint(newPaint2);
 			canvas.DrawPath(ovalPath, newPaint2);
@@ -137,9 +137,9 @@ namespace SollaBex.Model.PaintCode
 
 			// The fill comes after the shadow block so the dot covers the shadow instead of being
 			// tinted by it.
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = fillColor2;
-			canvas.DrawPath(ovalPath, ks);
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = fillColor2;
+			canvas.DrawPath(ovalPath, iconPaint);
 
 
 			// Oval 2 Drawing
@@ -149,12 +149,12 @@ namespace SollaBex.Model.PaintCode
 			oval2Path.Reset();
 			oval2Path.AddOval(oval2Rect);
 
-			ks.Reset();
-			ks.IsAntialias = true;
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
 			var newPaint3 = Helpers.PaintWithAlpha(255);
 			canvas.SaveLayer(newPaint3);
 			canvas.Translate(shadow.dx, shadow.dy);
-			var newPaint4 = ks.Clone();
+			var newPaint4 = iconPaint.Clone();
 			shadow.setBlurOfPaint(newPaint4);
 			canvas.DrawPath(oval2Path, newPaint4);
 			newPaint4.BlendMode = SKBlendMode.SrcIn;
@@ -164,9 +164,9 @@ namespace SollaBex.Model.PaintCode
 			newPaint4.Dispose();
 			canvas.Restore();
 
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = fillColor2;
-			canvas.DrawPath(oval2Path, ks);
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = fillColor2;
+			canvas.DrawPath(oval2Path, iconPaint);
 
 
 			// Oval 3 Drawing
@@ -177,12 +177,12 @@ namespace SollaBex.Model.PaintCode
 			oval3Path.Reset();
 			oval3Path.AddOval(oval3Rect);
 
-			ks.Reset();
-			ks.IsAntialias = true;
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
 			var newPaint5 = Helpers.PaintWithAlpha(255);
 			canvas.SaveLayer(newPaint5);
 			canvas.Translate(shadow.dx, shadow.dy);
-			var newPaint6 = ks.Clone();
+			var newPaint6 = iconPaint.Clone();
 			shadow.setBlurOfPaint(newPaint6);
 			canvas.DrawPath(oval3Path, newPaint6);
 			newPaint6.BlendMode = SKBlendMode.SrcIn;
@@ -192,9 +192,9 @@ namespace SollaBex.Model.PaintCode
 			newPaint6.Dispose();
 			canvas.Restore();
 
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = fillColor2;
-			canvas.DrawPath(oval3Path, ks);
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = fillColor2;
+			canvas.DrawPath(oval3Path, iconPaint);
 		}
 
 		/// <summary>
@@ -204,7 +204,7 @@ namespace SollaBex.Model.PaintCode
 		public static void drawStairs(SKCanvas canvas, SKRect frame)
 		{
 			// Color Declarations
-			var ks = ShapeCache16.Paint16;
+			var iconPaint = ShapeCache16.Paint16;
 
 			// Edges are snapped to whole pixels with Math.Floor(v + 0.5), which rounds to the
 			// nearest pixel. For a 160 by 160 frame this bar spans x 9 to 52 and y 124 to 132, so
@@ -224,11 +224,11 @@ namespace SollaBex.Model.PaintCode
 			rectanglePath.Close();
 			// The shared paint is reset before every bar, so each bar starts from a known state
 			// whatever drew last.
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectanglePath, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectanglePath, iconPaint);
 
 
 			// Rectangle 2 Drawing
@@ -240,11 +240,11 @@ namespace SollaBex.Model.PaintCode
 			rectangle2Path.LineTo(rectangle2Rect.Right, rectangle2Rect.Bottom);
 			rectangle2Path.LineTo(rectangle2Rect.Left, rectangle2Rect.Bottom);
 			rectangle2Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectangle2Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectangle2Path, iconPaint);
 
 
 			// Rectangle 3 Drawing
@@ -256,11 +256,11 @@ namespace SollaBex.Model.PaintCode
 			rectangle3Path.LineTo(rectangle3Rect.Right, rectangle3Rect.Bottom);
 			rectangle3Path.LineTo(rectangle3Rect.Left, rectangle3Rect.Bottom);
 			rectangle3Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectangle3Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectangle3Path, iconPaint);
 
 
 			// Rectangle 4 Drawing
@@ -272,11 +272,11 @@ namespace SollaBex.Model.PaintCode
 			rectangle4Path.LineTo(rectangle4Rect.Right, rectangle4Rect.Bottom);
 			rectangle4Path.LineTo(rectangle4Rect.Left, rectangle4Rect.Bottom);
 			rectangle4Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectangle4Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectangle4Path, iconPaint);
 
 
 			// Rectangle 5 Drawing
@@ -288,11 +288,11 @@ namespace SollaBex.Model.PaintCode
 			rectangle5Path.LineTo(rectangle5Rect.Right, rectangle5Rect.Bottom);
 			rectangle5Path.LineTo(rectangle5Rect.Left, rectangle5Rect.Bottom);
 			rectangle5Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectangle5Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectangle5Path, iconPaint);
 
 
 			// Rectangle 6 Drawing
@@ -304,11 +304,11 @@ namespace SollaBex.Model.PaintCode
 			rectangle6Path.LineTo(rectangle6Rect.Right, rectangle6Rect.Bottom);
 			rectangle6Path.LineTo(rectangle6Rect.Left, rectangle6Rect.Bottom);
 			rectangle6Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectangle6Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectangle6Path, iconPaint);
 
 
 			// Rectangle 7 Drawing
@@ -320,11 +320,11 @@ namespace SollaBex.Model.PaintCode
 			rectangle7Path.LineTo(rectangle7Rect.Right, rectangle7Rect.Bottom);
 			rectangle7Path.LineTo(rectangle7Rect.Left, rectangle7Rect.Bottom);
 			rectangle7Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectangle7Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectangle7Path, iconPaint);
 		}
 
 		/// <summary>
@@ -334,7 +334,7 @@ namespace SollaBex.Model.PaintCode
 		public static void drawNumber(SKCanvas canvas, SKRect frame)
 		{
 			// Color Declarations
-			var ks = NumberStyle.Paint17;
+			var iconPaint = NumberStyle.Paint17;
 
 			// Every part of the icon is filled with this one opaque colour.
 			var color = Helpers.ColorFromArgb(255, 255, 149, 0);
@@ -348,11 +348,11 @@ namespace SollaBex.Model.PaintCode
 			rectangle2Path.LineTo(rectangle2Rect.Right, rectangle2Rect.Bottom);
 			rectangle2Path.LineTo(rectangle2Rect.Left, rectangle2Rect.Bottom);
 			rectangle2Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectangle2Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectangle2Path, iconPaint);
 
 
 			// Rectangle 3 Drawing
@@ -364,11 +364,11 @@ namespace SollaBex.Model.PaintCode
 			rectangle3Path.LineTo(rectangle3Rect.Right, rectangle3Rect.Bottom);
 			rectangle3Path.LineTo(rectangle3Rect.Left, rectangle3Rect.Bottom);
 			rectangle3Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectangle3Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectangle3Path, iconPaint);
 
 			// Rectangle 4 Drawing
 			var rectangle4Rect = new SKRect(frame.Left + 41.5f, frame.Top + 16.5f, frame.Left + 70.5f, frame.Top + 144.5f);
@@ -383,11 +383,11 @@ namespace SollaBex.Model.PaintCode
 			rectangle4Path.LineTo(frame.Left + frame.Width * 0.39063f, frame.Top + frame.Height * 0.10312f);
 			rectangle4Path.LineTo(frame.Left + frame.Width * 0.25938f, frame.Top + frame.Height * 0.88979f);
 			rectangle4Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectangle4Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectangle4Path, iconPaint);
 
 			// Rectangle 5 Drawing
 			var rectangle5Rect = new SKRect(frame.Left + 89f, frame.Top + 16f, frame.Left + 118f, frame.Top + 144f);
@@ -400,11 +400,11 @@ namespace SollaBex.Model.PaintCode
 			rectangle5Path.LineTo(frame.Left + frame.Width * 0.6875f, frame.Top + frame.Height * 0.1f);
 			rectangle5Path.LineTo(frame.Left + frame.Width * 0.55625f, frame.Top + frame.Height * 0.88667f);
 			rectangle5Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
-			ks.Style = SKPaintStyle.Fill;
-			ks.Color = color;
-			canvas.DrawPath(rectangle5Path, ks);
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
+			iconPaint.Style = SKPaintStyle.Fill;
+			iconPaint.Color = color;
+			canvas.DrawPath(rectangle5Path, iconPaint);
 		}
 
 		/// <summary>
@@ -413,7 +413,7 @@ namespace SollaBex.Model.PaintCode
 		public static void drawHDRProperty(SKCanvas canvas, SKRect frame)
 		{
 			// Shared cached paint. It is reset below before the stroke settings are set.
-			var ks = HdrPropertyStyle.Paint18;
+			var iconPaint = HdrPropertyStyle.Paint18;
 			var color = Helpers.ColorFromArgb(255, 255, 59, 48);
 
 			var squareOriginal = new SKRect(frame.Left + 23.67f, frame.Top + 23.67f, frame.Left + 136.33f, frame.Top + 136.33f);
@@ -463,17 +463,17 @@ namespace SollaBex.Model.PaintCode
 			bezier2Path.CubicTo(frame.Left + frame.Width * 0.57482f, frame.Top + frame.Height * 0.3666f, frame.Left + frame.Width * 0.63203f, frame.Top + frame.Height * 0.42346f, frame.Left + frame.Width * 0.63203f, frame.Top + frame.Height * 0.49781f);
 			bezier2Path.CubicTo(frame.Left + frame.Width * 0.63203f, frame.Top + frame.Height * 0.57217f, frame.Left + frame.Width * 0.57482f, frame.Top + frame.Height * 0.62902f, frame.Left + frame.Width * 0.5f, frame.Top + frame.Height * 0.62902f);
 			bezier2Path.Close();
-			ks.Reset();
-			ks.IsAntialias = true;
+			iconPaint.Reset();
+			iconPaint.IsAntialias = true;
 			// The stroke width is a fixed 1.5 pixels and does not scale with the frame, so the
 			// outline looks thinner relative to the icon as the frame grows.
-			ks.StrokeWidth = 1.5f;
+			iconPaint.StrokeWidth = 1.5f;
 			// The Save/Restore pair brackets the draw so canvas state is put back afterwards.
 			// Nothing between them changes the canvas matrix or clip.
 			canvas.Save();
-			ks.Style = SKPaintStyle.Stroke;
-			ks.Color = color;
-			canvas.DrawPath(bezier2Path, ks);
+			iconPaint.Style = SKPaintStyle.Stroke;
+			iconPaint.Color = color;
+			canvas.DrawPath(bezier2Path, iconPaint);
 			canvas.Restore();
 		}
 	}
