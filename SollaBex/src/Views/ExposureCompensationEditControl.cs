@@ -44,11 +44,11 @@ namespace SollaBex.Views
             _originalExposureCompensation = Ptp.StopForExposureCompensationValue((int)_ev.IntValue);
 
             _bracket = Ptp.GetProperty(PtpProperty.ExposureBracketingPropertyCode(), false);
-            // When bracketing is not reported the compensation baseline is reset to zero and the
-            // bracketing fields stay at zero.
+            // When bracketing is not reported the bracketing baseline is zero; the compensation
+            // just read stays.
             if (_bracket == null)
             {
-                _originalExposureCompensation = 0;
+                _originalExposureBracketing = 0;
             }
             else
             {
