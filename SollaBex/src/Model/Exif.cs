@@ -83,9 +83,8 @@ namespace SollaBex.Model {
       NikonType2MakernoteDirectory nikonDirectory=null;
       SonyType1MakernoteDirectory sonyDirectory=null;
       CameraManufacturerValues manf=CameraManufacturerValues.NoCameraManufacturer;
-      var makerFromFile = ifd0Directory?.GetDescription(ExifDirectoryBase.TagMake);
-      // A file without an IFD0 Make tag leaves makerFromFile null. IndexOf then throws, and the
-      // constructor logs the failure.
+      // A file without an IFD0 Make tag is read with no brand.
+      var makerFromFile = ifd0Directory?.GetDescription(ExifDirectoryBase.TagMake) ?? @"";
       if(makerFromFile.IndexOf(@"selnevel",StringComparison.OrdinalIgnoreCase)>=0) {
         manf=CameraManufacturerValues.Selnevel;
         selnevelDirectory=directories.OfType<SelnevelMakernoteDirectory>().FirstOrDefault();
@@ -111,9 +110,8 @@ namespace SollaBex.Model {
       // SubIFD reach the formatting below.
       float val=(float)exifSubIfdDirectory?.GetSingle(ExifDirectoryBase.TagExposureTime);
       if(val<1f) {
-        // The second Nikon branch can never run, because any value above 0.34 is also above 0.25.
-        // A Nikon 0.3 s prints as "3".
-        if(manf==CameraManufacturerValues.Nikon && val>0.25f) {
+        // A Nikon 0.3 s prints as "3"; longer Nikon times take the second branch.
+        if(manf==CameraManufacturerValues.Nikon && val>0.25f && val<=0.34f) {
           string s=string.Format(@"{0:0.###}",val);
           ShutterSpeed=s.Replace(@"0.",@"");
         } else if(manf==CameraManufacturerValues.Nikon && val>0.34f) {
@@ -149,7 +147,7 @@ namespace SollaBex.Model {
           ExposureCompensation=@"-";
         }
         if(evFull!=0) {
-          ExposureCompensation+=evFull.ToString();
+          ExposureCompensation+=Math.Abs(evFull).ToString();
         }
         // The fraction part is matched to thirds or halves. Any remainder at or below 0.43 gives "
         // 1/3", so -1.33 shows as "-1 1/3" and 0.5 shows as "+ 1/2".
