@@ -623,8 +623,12 @@ namespace SollaBex.Views
 
 			Ptp.Log(Ptp.LOG_LEVEL_TRACE, string.Format(ResourceStrings.eii(6083), property.PropertyCode), 459, ResourceStrings.eii(6137));
 			// The property is read again, so the value used is the current one rather than the one
-			// carried by the event.
+			// carried by the event. A failed read leaves the controls as they are.
 			property = Ptp.GetProperty(property.PropertyCode, false);
+			if (property == null)
+			{
+				return;
+			}
 			if (property.PropertyCode == PtpProperty.AutoExposurePropertyCode())
 			{
 				foreach (var v in liveViewButtonViewModels)
