@@ -52,6 +52,7 @@ namespace SollaBex.Views
                 // populate the RAW buttons in the grid
                 oRawValuesGrid.ColumnDefinitions.Clear();
                 oRawValuesGrid.RowDefinitions.Clear();
+                oRawValuesGrid.Children.Clear();
 
                 int _columns = 3;
                 for (int i = 0; i < _columns; i++)
@@ -143,6 +144,7 @@ namespace SollaBex.Views
                 // populate the JPG buttons in the grid
                 oJpgValuesGrid.ColumnDefinitions.Clear();
                 oJpgValuesGrid.RowDefinitions.Clear();
+                oJpgValuesGrid.Children.Clear();
 
                 int _columns = 3;
                 for (int i = 0; i < _columns; i++)
@@ -302,19 +304,18 @@ namespace SollaBex.Views
                 return;
             }
 
-            // If either list was never built, no highlights change at all, including in the list
-            // that does exist. This happens when LoadButtons skipped a grid because its format
-            // query failed or returned an empty array.
-            if (_rawButtons == null || _jpgButtons == null)
+            // A list that was never built is skipped; this happens when LoadButtons skipped a grid
+            // because its format query failed or returned an empty array.
+            if (_rawButtons == null && _jpgButtons == null)
             {
                 return;
             }
 
-            foreach (PropertyButton _button in _rawButtons)
+            foreach (PropertyButton _button in _rawButtons ?? new List<PropertyButton>())
             {
                 SetButtonHighlighted(_button, (int)rawFormat == Convert.ToInt32(_button.Tag));
             }
-            foreach (PropertyButton _button in _jpgButtons)
+            foreach (PropertyButton _button in _jpgButtons ?? new List<PropertyButton>())
             {
                 SetButtonHighlighted(_button, (int)jpgFormat == Convert.ToInt32(_button.Tag));
             }
